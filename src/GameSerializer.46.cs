@@ -1,0 +1,623 @@
+using ElroRia.Hellraiser.Net.Generated;
+using AllianceCommon = ElroRia.Hellraiser.Net.Generated.AllianceCommon;
+using System.Collections.Generic;
+using System;
+using ProtoBuf;
+using ProtoBuf.Meta;
+
+public sealed partial class GameSerializer : TypeModel
+{
+    /// <summary>
+    /// Writes a standalone AllianceMemberStatus as field 1. Each member is mapped to a fixed wire
+    /// number rather than to its underlying enum value, so reordering or renumbering the enum does
+    /// not change the bytes.
+    /// </summary>
+    private static void Write(AllianceCommon.AllianceMemberStatus valueOut, ProtoWriter writer)
+    {
+        ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
+        // The wire numbers are NONE=1, PENDING=2 and MEMBER=3. The Read counterpart must use the
+        // same table, or values will round-trip to the wrong member.
+        switch(valueOut)
+        {
+            case AllianceCommon.AllianceMemberStatus.NONE: ProtoWriter.WriteInt32((int) 1, writer); break;
+            case AllianceCommon.AllianceMemberStatus.PENDING: ProtoWriter.WriteInt32((int) 2, writer); break;
+            case AllianceCommon.AllianceMemberStatus.MEMBER: ProtoWriter.WriteInt32((int) 3, writer); break;
+            // Any value outside the three named members, such as a cast integer, throws instead of
+            // being written as a raw number.
+            default: ProtoWriter.ThrowEnumException(writer, valueOut); break;
+        }
+    }
+    /// <summary>
+    /// Reads one varint at the reader's current position and maps it back to a member. No field
+    /// header is read here.
+    /// </summary>
+    private static AllianceCommon.AllianceMemberStatus Read(AllianceCommon.AllianceMemberStatus value, ProtoReader reader)
+    {
+        AllianceCommon.AllianceMemberStatus result = default(AllianceCommon.AllianceMemberStatus);
+        int h = reader.ReadInt32();
+        switch(h)
+        {
+            case (int) 1: result = AllianceCommon.AllianceMemberStatus.NONE; break;
+            case (int) 2: result = AllianceCommon.AllianceMemberStatus.PENDING; break;
+            case (int) 3: result = AllianceCommon.AllianceMemberStatus.MEMBER; break;
+            // An unknown wire number throws, so the default assigned above is never returned for
+            // bad input.
+            default: reader.ThrowEnumException(typeof(AllianceCommon.AllianceMemberStatus), h); break;
+            
+        }
+        return result;
+    }
+    /// <summary>
+    /// Writes field 1 (type), field 2 (timestamp), each replacement parameter as field 3, and then
+    /// any stored unknown fields.
+    /// </summary>
+    private static void Write(AllianceCommon.AllianceNotification valueOut, ProtoWriter writer)
+    {
+        Type type = valueOut.GetType();
+        // Only the exact type is accepted. A subclass would carry members this writer knows
+        // nothing about, so it is rejected rather than silently truncated.
+        if(type != typeof(AllianceCommon.AllianceNotification)) TypeModel.ThrowUnexpectedSubtype(typeof(AllianceCommon.AllianceNotification), type);
+        
+        AllianceCommon.AllianceNotificationType val0 = valueOut.type;
+        ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
+        // This uses the same 1..3 mapping as the standalone AllianceNotificationType writer, and
+        // the two tables must stay in sync.
+        switch(val0)
+        {
+            case AllianceCommon.AllianceNotificationType.RESOURCE_COINS: ProtoWriter.WriteInt32((int) 1, writer); break;
+            case AllianceCommon.AllianceNotificationType.RESOURCE_MYTHIC_COINS: ProtoWriter.WriteInt32((int) 2, writer); break;
+            case AllianceCommon.AllianceNotificationType.RESOURCE_GEMS: ProtoWriter.WriteInt32((int) 3, writer); break;
+            default: ProtoWriter.ThrowEnumException(writer, val0); break;
+        }
+        // The timestamp is always written, even when it is zero, so the reader never has to tell
+        // an absent field from a zero value.
+        int val1 = valueOut.timestamp;
+        ProtoWriter.WriteFieldHeader(2, WireType.Variant, writer);
+        ProtoWriter.WriteInt32(val1, writer);
+        List<AllianceCommon.AllianceNotificationParameter> parameters = valueOut.replacementParams;
+        // A null list and an empty list both produce no field 3. After a round trip the two cannot
+        // be told apart.
+        if(parameters != null)
+        {
+            List<AllianceCommon.AllianceNotificationParameter>.Enumerator en = parameters.GetEnumerator();
+            while(en.MoveNext())
+            {
+                AllianceCommon.AllianceNotificationParameter item = en.Current;
+                // This is repeated, not packed: every parameter gets its own field-3 header (tag
+                // byte 0x1A = 3<<3 | 2) and its own length prefix.
+                ProtoWriter.WriteFieldHeader(3, WireType.String, writer);
+                // The token brackets the nested message so that its length prefix is filled in
+                // when EndSubItem runs.
+                SubItemToken token = ProtoWriter.StartSubItem(item, writer);
+                Write(item, writer);
+                ProtoWriter.EndSubItem(token, writer);
+            }
+        }
+        // Fields this model does not know, kept from an earlier read, are re-emitted after the
+        // known ones, so they survive a read and write cycle.
+        ProtoWriter.AppendExtensionData(valueOut, writer);
+    }
+    /// <summary>
+    /// Reads fields until the end of the current message. A null value means a new instance is
+    /// created on the first field. A non-null value is merged into, and fields absent from the
+    /// input keep their current values.
+    /// </summary>
+    private static AllianceCommon.AllianceNotification Read(AllianceCommon.AllianceNotification value, ProtoReader reader)
+    {
+        int num;
+        while((num = reader.ReadFieldHeader()) > 0) switch(num)
+        {
+            case 1:
+                if(value == null)
+                {
+                    AllianceCommon.AllianceNotification tmp = new AllianceCommon.AllianceNotification();
+                    // The new instance is registered with the reader before any of its fields are
+                    // filled in.
+                    ProtoReader.NoteObject(tmp, reader);
+                    value = tmp;
+                }
+                AllianceCommon.AllianceNotificationType val1 = default(AllianceCommon.AllianceNotificationType);
+                int h = reader.ReadInt32();
+                switch(h)
+                {
+                    case (int) 1: val1 = AllianceCommon.AllianceNotificationType.RESOURCE_COINS; break;
+                    case (int) 2: val1 = AllianceCommon.AllianceNotificationType.RESOURCE_MYTHIC_COINS; break;
+                    case (int) 3: val1 = AllianceCommon.AllianceNotificationType.RESOURCE_GEMS; break;
+                    default: reader.ThrowEnumException(typeof(AllianceCommon.AllianceNotificationType), h); break;
+                    
+                }
+                value.type = val1;
+                break;
+            case 2:
+                if(value == null)
+                {
+                    AllianceCommon.AllianceNotification tmp = new AllianceCommon.AllianceNotification();
+                    ProtoReader.NoteObject(tmp, reader);
+                    value = tmp;
+                }
+                value.timestamp = reader.ReadInt32();
+                break;
+            case 3:
+                if(value == null)
+                {
+                    AllianceCommon.AllianceNotification tmp = new AllianceCommon.AllianceNotification();
+                    ProtoReader.NoteObject(tmp, reader);
+                    value = tmp;
+                }
+                List<AllianceCommon.AllianceNotificationParameter> val3 = value.replacementParams;
+                if(val3 == null)
+                {
+                    val3 = new List<AllianceCommon.AllianceNotificationParameter>();
+                }
+                // Adjacent field-3 entries are read in one pass. The field number is saved so that
+                // the loop only continues while the next header repeats it.
+                int fieldNumberToBackfill = reader.FieldNumber;
+                do
+                {
+                    List<AllianceCommon.AllianceNotificationParameter> list = val3;
+                    SubItemToken token = ProtoReader.StartSubItem(reader);
+                    // Passing null makes every element a fresh object. Existing elements are never
+                    // merged into.
+                    AllianceCommon.AllianceNotificationParameter newItem = Read((AllianceCommon.AllianceNotificationParameter) null, reader);
+                    ProtoReader.EndSubItem(token, reader);
+                    list.Add(newItem);
+                }
+                while(reader.TryReadFieldHeader(fieldNumberToBackfill));
+                break;
+            default:
+                if(value == null)
+                {
+                    AllianceCommon.AllianceNotification tmp = new AllianceCommon.AllianceNotification();
+                    ProtoReader.NoteObject(tmp, reader);
+                    value = tmp;
+                }
+                // Unknown field numbers are stored as extension data rather than dropped. Write
+                // appends them again later.
+                reader.AppendExtensionData(value);
+                break;
+            
+        }
+        // An empty message, or one with no fields, still yields a default instance. This method
+        // never returns null.
+        if(value == null)
+        {
+            AllianceCommon.AllianceNotification tmp = new AllianceCommon.AllianceNotification();
+            ProtoReader.NoteObject(tmp, reader);
+            value = tmp;
+        }
+        return value;
+    }
+    /// <summary>
+    /// Both strings are optional: a null string is skipped, while an empty string is written as a
+    /// zero-length field.
+    /// </summary>
+    private static void Write(AllianceCommon.AllianceNotificationParameter valueOut, ProtoWriter writer)
+    {
+        Type type = valueOut.GetType();
+        if(type != typeof(AllianceCommon.AllianceNotificationParameter)) TypeModel.ThrowUnexpectedSubtype(typeof(AllianceCommon.AllianceNotificationParameter), type);
+        
+        string val0 = valueOut.thekey;
+        if(val0 != null)
+        {
+            ProtoWriter.WriteFieldHeader(1, WireType.String, writer);
+            ProtoWriter.WriteString(val0, writer);
+        }
+        string val1 = valueOut.thevalue;
+        if(val1 != null)
+        {
+            ProtoWriter.WriteFieldHeader(2, WireType.String, writer);
+            ProtoWriter.WriteString(val1, writer);
+        }
+        ProtoWriter.AppendExtensionData(valueOut, writer);
+    }
+    private static AllianceCommon.AllianceNotificationParameter Read(AllianceCommon.AllianceNotificationParameter value, ProtoReader reader)
+    {
+        int num;
+        while((num = reader.ReadFieldHeader()) > 0) switch(num)
+        {
+            case 1:
+                if(value == null)
+                {
+                    AllianceCommon.AllianceNotificationParameter tmp = new AllianceCommon.AllianceNotificationParameter();
+                    ProtoReader.NoteObject(tmp, reader);
+                    value = tmp;
+                }
+                string val1 = reader.ReadString();
+                // If the reader yields null, the existing key is left in place.
+                if(val1 != null) value.thekey = val1;
+                break;
+            case 2:
+                if(value == null)
+                {
+                    AllianceCommon.AllianceNotificationParameter tmp = new AllianceCommon.AllianceNotificationParameter();
+                    ProtoReader.NoteObject(tmp, reader);
+                    value = tmp;
+                }
+                string val2 = reader.ReadString();
+                if(val2 != null) value.thevalue = val2;
+                break;
+            default:
+                if(value == null)
+                {
+                    AllianceCommon.AllianceNotificationParameter tmp = new AllianceCommon.AllianceNotificationParameter();
+                    ProtoReader.NoteObject(tmp, reader);
+                    value = tmp;
+                }
+                reader.AppendExtensionData(value);
+                break;
+            
+        }
+        if(value == null)
+        {
+            AllianceCommon.AllianceNotificationParameter tmp = new AllianceCommon.AllianceNotificationParameter();
+            ProtoReader.NoteObject(tmp, reader);
+            value = tmp;
+        }
+        return value;
+    }
+    /// <summary>
+    /// Standalone writer for AllianceNotificationType as field 1. It uses the same number table as
+    /// the inline copy in the notification writer.
+    /// </summary>
+    private static void Write(AllianceCommon.AllianceNotificationType valueOut, ProtoWriter writer)
+    {
+        ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
+        switch(valueOut)
+        {
+            case AllianceCommon.AllianceNotificationType.RESOURCE_COINS: ProtoWriter.WriteInt32((int) 1, writer); break;
+            case AllianceCommon.AllianceNotificationType.RESOURCE_MYTHIC_COINS: ProtoWriter.WriteInt32((int) 2, writer); break;
+            case AllianceCommon.AllianceNotificationType.RESOURCE_GEMS: ProtoWriter.WriteInt32((int) 3, writer); break;
+            default: ProtoWriter.ThrowEnumException(writer, valueOut); break;
+        }
+    }
+    /// <summary>
+    /// Reads one varint with no field header. Unknown numbers throw.
+    /// </summary>
+    private static AllianceCommon.AllianceNotificationType Read(AllianceCommon.AllianceNotificationType value, ProtoReader reader)
+    {
+        AllianceCommon.AllianceNotificationType result = default(AllianceCommon.AllianceNotificationType);
+        int h = reader.ReadInt32();
+        switch(h)
+        {
+            case (int) 1: result = AllianceCommon.AllianceNotificationType.RESOURCE_COINS; break;
+            case (int) 2: result = AllianceCommon.AllianceNotificationType.RESOURCE_MYTHIC_COINS; break;
+            case (int) 3: result = AllianceCommon.AllianceNotificationType.RESOURCE_GEMS; break;
+            default: reader.ThrowEnumException(typeof(AllianceCommon.AllianceNotificationType), h); break;
+            
+        }
+        return result;
+    }
+    /// <summary>
+    /// All eight counters are always written, including zeros. An empty AlliancePoints therefore
+    /// still costs 16 bytes: a one-byte tag and a one-byte zero for each field.
+    /// </summary>
+    private static void Write(AllianceCommon.AlliancePoints valueOut, ProtoWriter writer)
+    {
+        Type type = valueOut.GetType();
+        if(type != typeof(AllianceCommon.AlliancePoints)) TypeModel.ThrowUnexpectedSubtype(typeof(AllianceCommon.AlliancePoints), type);
+        
+        int value1 = valueOut.pvpPoints;
+        // For example, pvpPoints = 300 becomes 0x08 (field 1, varint) followed by 0xAC 0x02. A
+        // negative value is sign-extended and takes 10 bytes.
+        ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
+        ProtoWriter.WriteInt32(value1, writer);
+        int value2 = valueOut.pvePoints;
+        ProtoWriter.WriteFieldHeader(2, WireType.Variant, writer);
+        ProtoWriter.WriteInt32(value2, writer);
+        int value3 = valueOut.combinationPoints;
+        ProtoWriter.WriteFieldHeader(3, WireType.Variant, writer);
+        ProtoWriter.WriteInt32(value3, writer);
+        int value4 = valueOut.evolutionPoints;
+        ProtoWriter.WriteFieldHeader(4, WireType.Variant, writer);
+        ProtoWriter.WriteInt32(value4, writer);
+        int value5 = valueOut.fusionPoints;
+        ProtoWriter.WriteFieldHeader(5, WireType.Variant, writer);
+        ProtoWriter.WriteInt32(value5, writer);
+        int value6 = valueOut.relicLevelPoints;
+        ProtoWriter.WriteFieldHeader(6, WireType.Variant, writer);
+        ProtoWriter.WriteInt32(value6, writer);
+        int value7 = valueOut.relicRankPoints;
+        ProtoWriter.WriteFieldHeader(7, WireType.Variant, writer);
+        ProtoWriter.WriteInt32(value7, writer);
+        int value8 = valueOut.overpowerPoints;
+        ProtoWriter.WriteFieldHeader(8, WireType.Variant, writer);
+        ProtoWriter.WriteInt32(value8, writer);
+        ProtoWriter.AppendExtensionData(valueOut, writer);
+    }
+    /// <summary>
+    /// Each case overwrites its counter, so if a field number appears twice the last value wins.
+    /// Counters absent from the input keep whatever value already holds.
+    /// </summary>
+    private static AllianceCommon.AlliancePoints Read(AllianceCommon.AlliancePoints value, ProtoReader reader)
+    {
+        int num;
+        while((num = reader.ReadFieldHeader()) > 0) switch(num)
+        {
+            case 1:
+                if(value == null)
+                {
+                    AllianceCommon.AlliancePoints tmp = new AllianceCommon.AlliancePoints();
+                    ProtoReader.NoteObject(tmp, reader);
+                    value = tmp;
+                }
+                value.pvpPoints = reader.ReadInt32();
+                break;
+            case 2:
+                if(value == null)
+                {
+                    AllianceCommon.AlliancePoints tmp = new AllianceCommon.AlliancePoints();
+                    ProtoReader.NoteObject(tmp, reader);
+                    value = tmp;
+                }
+                value.pvePoints = reader.ReadInt32();
+                break;
+            case 3:
+                if(value == null)
+                {
+                    AllianceCommon.AlliancePoints tmp = new AllianceCommon.AlliancePoints();
+                    ProtoReader.NoteObject(tmp, reader);
+                    value = tmp;
+                }
+                value.combinationPoints = reader.ReadInt32();
+                break;
+            case 4:
+                if(value == null)
+                {
+                    AllianceCommon.AlliancePoints tmp = new AllianceCommon.AlliancePoints();
+                    ProtoReader.NoteObject(tmp, reader);
+                    value = tmp;
+                }
+                value.evolutionPoints = reader.ReadInt32();
+                break;
+            case 5:
+                if(value == null)
+                {
+                    AllianceCommon.AlliancePoints tmp = new AllianceCommon.AlliancePoints();
+                    ProtoReader.NoteObject(tmp, reader);
+                    value = tmp;
+                }
+                value.fusionPoints = reader.ReadInt32();
+                break;
+            case 6:
+                if(value == null)
+                {
+                    AllianceCommon.AlliancePoints tmp = new AllianceCommon.AlliancePoints();
+                    ProtoReader.NoteObject(tmp, reader);
+                    value = tmp;
+                }
+                value.relicLevelPoints = reader.ReadInt32();
+                break;
+            case 7:
+                if(value == null)
+                {
+                    AllianceCommon.AlliancePoints tmp = new AllianceCommon.AlliancePoints();
+                    ProtoReader.NoteObject(tmp, reader);
+                    value = tmp;
+                }
+                value.relicRankPoints = reader.ReadInt32();
+                break;
+            case 8:
+                if(value == null)
+                {
+                    AllianceCommon.AlliancePoints tmp = new AllianceCommon.AlliancePoints();
+                    ProtoReader.NoteObject(tmp, reader);
+                    value = tmp;
+                }
+                value.overpowerPoints = reader.ReadInt32();
+                break;
+            default:
+                if(value == null)
+                {
+                    AllianceCommon.AlliancePoints tmp = new AllianceCommon.AlliancePoints();
+                    ProtoReader.NoteObject(tmp, reader);
+                    value = tmp;
+                }
+                reader.AppendExtensionData(value);
+                break;
+            
+        }
+        if(value == null)
+        {
+            AllianceCommon.AlliancePoints tmp = new AllianceCommon.AlliancePoints();
+            ProtoReader.NoteObject(tmp, reader);
+            value = tmp;
+        }
+        return value;
+    }
+    /// <summary>
+    /// Writes rank, points, memberCount and memberLimit unconditionally. allianceId, name, crest
+    /// and tag are written only when non-null, so a reader cannot tell a null reference from an
+    /// absent field.
+    /// </summary>
+    private static void Write(AllianceCommon.AllianceRankingEntry valueOut, ProtoWriter writer)
+    {
+        Type type = valueOut.GetType();
+        if(type != typeof(AllianceCommon.AllianceRankingEntry)) TypeModel.ThrowUnexpectedSubtype(typeof(AllianceCommon.AllianceRankingEntry), type);
+        
+        int val0 = valueOut.rank;
+        ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
+        ProtoWriter.WriteInt32(val0, writer);
+        ElroRia.Hellraiser.Net.Generated.UUID valueref1 = valueOut.allianceId;
+        if(valueref1 != null)
+        {
+            ProtoWriter.WriteFieldHeader(2, WireType.String, writer);
+            // The UUID is nested as a length-delimited sub-message with its own length prefix.
+            SubItemToken token = ProtoWriter.StartSubItem(valueref1, writer);
+            Write(valueref1, writer);
+            ProtoWriter.EndSubItem(token, writer);
+        }
+        string val1 = valueOut.name;
+        if(val1 != null)
+        {
+            ProtoWriter.WriteFieldHeader(3, WireType.String, writer);
+            ProtoWriter.WriteString(val1, writer);
+        }
+        int val2 = valueOut.points;
+        ProtoWriter.WriteFieldHeader(4, WireType.Variant, writer);
+        ProtoWriter.WriteInt32(val2, writer);
+        ElroRia.Hellraiser.Net.Generated.AllianceCrest valueref3 = valueOut.crest;
+        if(valueref3 != null)
+        {
+            ProtoWriter.WriteFieldHeader(5, WireType.String, writer);
+            SubItemToken token = ProtoWriter.StartSubItem(valueref3, writer);
+            Write(valueref3, writer);
+            ProtoWriter.EndSubItem(token, writer);
+        }
+        string val3 = valueOut.tag;
+        if(val3 != null)
+        {
+            ProtoWriter.WriteFieldHeader(6, WireType.String, writer);
+            ProtoWriter.WriteString(val3, writer);
+        }
+        int val4 = valueOut.memberCount;
+        ProtoWriter.WriteFieldHeader(7, WireType.Variant, writer);
+        ProtoWriter.WriteInt32(val4, writer);
+        int val5 = valueOut.memberLimit;
+        ProtoWriter.WriteFieldHeader(8, WireType.Variant, writer);
+        ProtoWriter.WriteInt32(val5, writer);
+        ProtoWriter.AppendExtensionData(valueOut, writer);
+    }
+    /// <summary>
+    /// Same lazy-creation pattern as the other readers. Scalars overwrite, and nested messages
+    /// merge into the existing instance.
+    /// </summary>
+    private static AllianceCommon.AllianceRankingEntry Read(AllianceCommon.AllianceRankingEntry value, ProtoReader reader)
+    {
+        int num;
+        while((num = reader.ReadFieldHeader()) > 0) switch(num)
+        {
+            case 1:
+                if(value == null)
+                {
+                    AllianceCommon.AllianceRankingEntry tmp = new AllianceCommon.AllianceRankingEntry();
+                    ProtoReader.NoteObject(tmp, reader);
+                    value = tmp;
+                }
+                value.rank = reader.ReadInt32();
+                break;
+            case 2:
+                if(value == null)
+                {
+                    AllianceCommon.AllianceRankingEntry tmp = new AllianceCommon.AllianceRankingEntry();
+                    ProtoReader.NoteObject(tmp, reader);
+                    value = tmp;
+                }
+                ElroRia.Hellraiser.Net.Generated.UUID val2 = value.allianceId;
+                SubItemToken token = ProtoReader.StartSubItem(reader);
+                // The current allianceId is passed in, so a second field-2 occurrence merges into
+                // it instead of replacing it.
+                ElroRia.Hellraiser.Net.Generated.UUID val2ItemRead = Read(val2, reader);
+                ProtoReader.EndSubItem(token, reader);
+                val2 = val2ItemRead;
+                // A null result leaves the existing allianceId untouched.
+                if(val2 != null) value.allianceId = val2;
+                break;
+            case 3:
+                if(value == null)
+                {
+                    AllianceCommon.AllianceRankingEntry tmp = new AllianceCommon.AllianceRankingEntry();
+                    ProtoReader.NoteObject(tmp, reader);
+                    value = tmp;
+                }
+                string val3 = reader.ReadString();
+                if(val3 != null) value.name = val3;
+                break;
+            case 4:
+                if(value == null)
+                {
+                    AllianceCommon.AllianceRankingEntry tmp = new AllianceCommon.AllianceRankingEntry();
+                    ProtoReader.NoteObject(tmp, reader);
+                    value = tmp;
+                }
+                value.points = reader.ReadInt32();
+                break;
+            case 5:
+                if(value == null)
+                {
+                    AllianceCommon.AllianceRankingEntry tmp = new AllianceCommon.AllianceRankingEntry();
+                    ProtoReader.NoteObject(tmp, reader);
+                    value = tmp;
+                }
+                ElroRia.Hellraiser.Net.Generated.AllianceCrest val5 = value.crest;
+                SubItemToken token0 = ProtoReader.StartSubItem(reader);
+                // Like allianceId, the crest is merged into the existing instance when one is
+                // present.
+                ElroRia.Hellraiser.Net.Generated.AllianceCrest val5ItemRead = Read(val5, reader);
+                ProtoReader.EndSubItem(token0, reader);
+                val5 = val5ItemRead;
+                if(val5 != null) value.crest = val5;
+                break;
+            case 6:
+                if(value == null)
+                {
+                    AllianceCommon.AllianceRankingEntry tmp = new AllianceCommon.AllianceRankingEntry();
+                    ProtoReader.NoteObject(tmp, reader);
+                    value = tmp;
+                }
+                string val6 = reader.ReadString();
+                if(val6 != null) value.tag = val6;
+                break;
+            case 7:
+                if(value == null)
+                {
+                    AllianceCommon.AllianceRankingEntry tmp = new AllianceCommon.AllianceRankingEntry();
+                    ProtoReader.NoteObject(tmp, reader);
+                    value = tmp;
+                }
+                value.memberCount = reader.ReadInt32();
+                break;
+            case 8:
+                if(value == null)
+                {
+                    AllianceCommon.AllianceRankingEntry tmp = new AllianceCommon.AllianceRankingEntry();
+                    ProtoReader.NoteObject(tmp, reader);
+                    value = tmp;
+                }
+                value.memberLimit = reader.ReadInt32();
+                break;
+            default:
+                if(value == null)
+                {
+                    AllianceCommon.AllianceRankingEntry tmp = new AllianceCommon.AllianceRankingEntry();
+                    ProtoReader.NoteObject(tmp, reader);
+                    value = tmp;
+                }
+                reader.AppendExtensionData(value);
+                break;
+            
+        }
+        if(value == null)
+        {
+            AllianceCommon.AllianceRankingEntry tmp = new AllianceCommon.AllianceRankingEntry();
+            ProtoReader.NoteObject(tmp, reader);
+            value = tmp;
+        }
+        return value;
+    }
+    /// <summary>
+    /// Writes each search result as a separate field-1 sub-message, then the extension data.
+    /// </summary>
+    private static void Write(AllianceCommon.AllianceSearchResults valueOut, ProtoWriter writer)
+    {
+        Type type = valueOut.GetType();
+        if(type != typeof(AllianceCommon.AllianceSearchResults)) TypeModel.ThrowUnexpectedSubtype(typeof(AllianceCommon.AllianceSearchResults), type);
+        
+        List<AllianceCommon.AllianceBasicData> results = valueOut.searchResults;
+        // A null list and an empty list both write no field 1, so a reader cannot tell them apart.
+        if(results != null)
+        {
+            List<AllianceCommon.AllianceBasicData>.Enumerator en = results.GetEnumerator();
+            while(en.MoveNext())
+            {
+                AllianceCommon.AllianceBasicData item = en.Current;
+                // The entries are not packed: each one repeats the field-1 header (0x0A) and
+                // carries its own length prefix.
+                ProtoWriter.WriteFieldHeader(1, WireType.String, writer);
+                SubItemToken token = ProtoWriter.StartSubItem(item, writer);
+                Write(item, writer);
+                ProtoWriter.EndSubItem(token, writer);
+            }
+        }
+        ProtoWriter.AppendExtensionData(valueOut, writer);
+    }
+}

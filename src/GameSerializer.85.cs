@@ -1,0 +1,361 @@
+using System;
+using System.Collections.Generic;
+using System.Linq;
+using ProtoBuf.Meta;
+using ProtoBuf;
+using System.Runtime.CompilerServices;
+using ElroRia.Hellraiser.Net.Generated;
+
+/// <summary>
+/// Provides methods for reading/writing the object graph from this specific assembly (Net.Generated).
+/// </summary>
+public sealed partial class GameSerializer : TypeModel
+{
+	/// <summary>
+	/// Serializes one Response as protobuf fields 1 to 8 in ascending order, then appends any
+	/// unknown fields kept from an earlier read. Fields 1, 2, 4, 6, 7 and 8 are always written,
+	/// even when zero, so a reader always sees an explicit error code and explicit timers. Fields 3
+	/// and 5 are written only when present.
+	/// </summary>
+	private static void Write(ElroRia.Hellraiser.Net.Generated.Pvp.GetPvpOpponents.Response a, global::ProtoBuf.ProtoWriter b)
+	{
+		switch(true)
+		{
+			// Only the exact Response type may be written here. A derived instance is rejected,
+			// because this method would silently drop any fields the subtype adds.
+			case true when a.GetType() != typeof(ElroRia.Hellraiser.Net.Generated.Pvp.GetPvpOpponents.Response): ThrowUnexpectedSubtype(typeof(ElroRia.Hellraiser.Net.Generated.Pvp.GetPvpOpponents.Response), (object)a.GetType()); break;
+		}
+		ElroRia.Hellraiser.Net.Generated.ErrorCodes mbiElroRiaHellraiserNetGeneratedPvpGetPvpOpponentsResponseError = a.error;
+		global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, b);
+		// The wire numbers are fixed by this table, not by the enum's underlying values, so
+		// renumbering an enum member does not change what goes on the wire. The cases are not in
+		// numeric order; for example AlreadyRegistered writes 7, while InternalHeroError writes
+		// 16.
+		switch((ElroRia.Hellraiser.Net.Generated.ErrorCodes)mbiElroRiaHellraiserNetGeneratedPvpGetPvpOpponentsResponseError)
+		{
+			case ElroRia.Hellraiser.Net.Generated.ErrorCodes.Ok: global::ProtoBuf.ProtoWriter.WriteInt32((int)0, b); break;
+			case ElroRia.Hellraiser.Net.Generated.ErrorCodes.BadPackage: global::ProtoBuf.ProtoWriter.WriteInt32((int)1, b); break;
+			case ElroRia.Hellraiser.Net.Generated.ErrorCodes.BadParameters: global::ProtoBuf.ProtoWriter.WriteInt32((int)2, b); break;
+			case ElroRia.Hellraiser.Net.Generated.ErrorCodes.InvalidRequest: global::ProtoBuf.ProtoWriter.WriteInt32((int)3, b); break;
+			case ElroRia.Hellraiser.Net.Generated.ErrorCodes.TableNotFound: global::ProtoBuf.ProtoWriter.WriteInt32((int)4, b); break;
+			case ElroRia.Hellraiser.Net.Generated.ErrorCodes.NotAuthorized: global::ProtoBuf.ProtoWriter.WriteInt32((int)5, b); break;
+			case ElroRia.Hellraiser.Net.Generated.ErrorCodes.ServerUnavailable: global::ProtoBuf.ProtoWriter.WriteInt32((int)6, b); break;
+			// InternalHeroError through InvalidPlayerName map to 16 to 19 and 27 to 29. They sit
+			// between the 0 to 6 block and the 7 to 15 block, so a new code must take a number
+			// that no case here uses.
+			case ElroRia.Hellraiser.Net.Generated.ErrorCodes.InternalHeroError: global::ProtoBuf.ProtoWriter.WriteInt32((int)16, b); break;
+			case ElroRia.Hellraiser.Net.Generated.ErrorCodes.InternalItemError: global::ProtoBuf.ProtoWriter.WriteInt32((int)17, b); break;
+			case ElroRia.Hellraiser.Net.Generated.ErrorCodes.InternalPvpError: global::ProtoBuf.ProtoWriter.WriteInt32((int)18, b); break;
+			case ElroRia.Hellraiser.Net.Generated.ErrorCodes.InternalBattleError: global::ProtoBuf.ProtoWriter.WriteInt32((int)19, b); break;
+			case ElroRia.Hellraiser.Net.Generated.ErrorCodes.InvalidPlayerId: global::ProtoBuf.ProtoWriter.WriteInt32((int)27, b); break;
+			case ElroRia.Hellraiser.Net.Generated.ErrorCodes.InternalBuildingError: global::ProtoBuf.ProtoWriter.WriteInt32((int)28, b); break;
+			case ElroRia.Hellraiser.Net.Generated.ErrorCodes.InvalidPlayerName: global::ProtoBuf.ProtoWriter.WriteInt32((int)29, b); break;
+			case ElroRia.Hellraiser.Net.Generated.ErrorCodes.AlreadyRegistered: global::ProtoBuf.ProtoWriter.WriteInt32((int)7, b); break;
+			case ElroRia.Hellraiser.Net.Generated.ErrorCodes.InvalidSessionId: global::ProtoBuf.ProtoWriter.WriteInt32((int)8, b); break;
+			case ElroRia.Hellraiser.Net.Generated.ErrorCodes.NotRegistered: global::ProtoBuf.ProtoWriter.WriteInt32((int)9, b); break;
+			case ElroRia.Hellraiser.Net.Generated.ErrorCodes.SessionTimeout: global::ProtoBuf.ProtoWriter.WriteInt32((int)10, b); break;
+			case ElroRia.Hellraiser.Net.Generated.ErrorCodes.LoginGeneralError: global::ProtoBuf.ProtoWriter.WriteInt32((int)11, b); break;
+			case ElroRia.Hellraiser.Net.Generated.ErrorCodes.ServerOverloaded: global::ProtoBuf.ProtoWriter.WriteInt32((int)12, b); break;
+			case ElroRia.Hellraiser.Net.Generated.ErrorCodes.ServerUpdating: global::ProtoBuf.ProtoWriter.WriteInt32((int)13, b); break;
+			case ElroRia.Hellraiser.Net.Generated.ErrorCodes.ServerConnectionProblem: global::ProtoBuf.ProtoWriter.WriteInt32((int)14, b); break;
+			case ElroRia.Hellraiser.Net.Generated.ErrorCodes.ArchiveSessionMissing: global::ProtoBuf.ProtoWriter.WriteInt32((int)15, b); break;
+			case ElroRia.Hellraiser.Net.Generated.ErrorCodes.TooManySessions: global::ProtoBuf.ProtoWriter.WriteInt32((int)20, b); break;
+			case ElroRia.Hellraiser.Net.Generated.ErrorCodes.SessionNotPersistedYet: global::ProtoBuf.ProtoWriter.WriteInt32((int)23, b); break;
+			case ElroRia.Hellraiser.Net.Generated.ErrorCodes.CheatDetected: global::ProtoBuf.ProtoWriter.WriteInt32((int)21, b); break;
+			case ElroRia.Hellraiser.Net.Generated.ErrorCodes.CheatBlocked: global::ProtoBuf.ProtoWriter.WriteInt32((int)22, b); break;
+			case ElroRia.Hellraiser.Net.Generated.ErrorCodes.LoginBlocked: global::ProtoBuf.ProtoWriter.WriteInt32((int)24, b); break;
+			case ElroRia.Hellraiser.Net.Generated.ErrorCodes.WrongVersion: global::ProtoBuf.ProtoWriter.WriteInt32((int)25, b); break;
+			case ElroRia.Hellraiser.Net.Generated.ErrorCodes.NotEnoughRights: global::ProtoBuf.ProtoWriter.WriteInt32((int)26, b); break;
+			case ElroRia.Hellraiser.Net.Generated.ErrorCodes.NameRejectedByFilter: global::ProtoBuf.ProtoWriter.WriteInt32((int)30, b); break;
+			case ElroRia.Hellraiser.Net.Generated.ErrorCodes.NameAlreadyInUse: global::ProtoBuf.ProtoWriter.WriteInt32((int)31, b); break;
+			case ElroRia.Hellraiser.Net.Generated.ErrorCodes.InviteCodeNotFound: global::ProtoBuf.ProtoWriter.WriteInt32((int)32, b); break;
+			case ElroRia.Hellraiser.Net.Generated.ErrorCodes.InviteCodeAlreadyRedeemed: global::ProtoBuf.ProtoWriter.WriteInt32((int)33, b); break;
+			case ElroRia.Hellraiser.Net.Generated.ErrorCodes.InviteCodeExpired: global::ProtoBuf.ProtoWriter.WriteInt32((int)34, b); break;
+			case ElroRia.Hellraiser.Net.Generated.ErrorCodes.SpawnLocationNotFound: global::ProtoBuf.ProtoWriter.WriteInt32((int)35, b); break;
+			case ElroRia.Hellraiser.Net.Generated.ErrorCodes.SpawnLocationTaken: global::ProtoBuf.ProtoWriter.WriteInt32((int)36, b); break;
+			case ElroRia.Hellraiser.Net.Generated.ErrorCodes.MapAlreadyExists: global::ProtoBuf.ProtoWriter.WriteInt32((int)37, b); break;
+			case ElroRia.Hellraiser.Net.Generated.ErrorCodes.InvalidMap: global::ProtoBuf.ProtoWriter.WriteInt32((int)38, b); break;
+			case ElroRia.Hellraiser.Net.Generated.ErrorCodes.AccountAlreadyExists: global::ProtoBuf.ProtoWriter.WriteInt32((int)39, b); break;
+			case ElroRia.Hellraiser.Net.Generated.ErrorCodes.ObtainableNotFound: global::ProtoBuf.ProtoWriter.WriteInt32((int)40, b); break;
+			case ElroRia.Hellraiser.Net.Generated.ErrorCodes.ObtainableSystemError: global::ProtoBuf.ProtoWriter.WriteInt32((int)41, b); break;
+			case ElroRia.Hellraiser.Net.Generated.ErrorCodes.InternalShopError: global::ProtoBuf.ProtoWriter.WriteInt32((int)42, b); break;
+			case ElroRia.Hellraiser.Net.Generated.ErrorCodes.InternalPaymentError: global::ProtoBuf.ProtoWriter.WriteInt32((int)43, b); break;
+			case ElroRia.Hellraiser.Net.Generated.ErrorCodes.StoreProductNotFound: global::ProtoBuf.ProtoWriter.WriteInt32((int)44, b); break;
+			case ElroRia.Hellraiser.Net.Generated.ErrorCodes.VipLevelTooLow: global::ProtoBuf.ProtoWriter.WriteInt32((int)45, b); break;
+			case ElroRia.Hellraiser.Net.Generated.ErrorCodes.HeroDescriptionItemNotFound: global::ProtoBuf.ProtoWriter.WriteInt32((int)46, b); break;
+			case ElroRia.Hellraiser.Net.Generated.ErrorCodes.HeroDefinitionItemNotFound: global::ProtoBuf.ProtoWriter.WriteInt32((int)47, b); break;
+			case ElroRia.Hellraiser.Net.Generated.ErrorCodes.BackendException: global::ProtoBuf.ProtoWriter.WriteInt32((int)48, b); break;
+			case ElroRia.Hellraiser.Net.Generated.ErrorCodes.CustormerHasCreditcard: global::ProtoBuf.ProtoWriter.WriteInt32((int)49, b); break;
+			case ElroRia.Hellraiser.Net.Generated.ErrorCodes.OptimisticLockingFailure: global::ProtoBuf.ProtoWriter.WriteInt32((int)50, b); break;
+			case ElroRia.Hellraiser.Net.Generated.ErrorCodes.ApplicationUpdateRequired: global::ProtoBuf.ProtoWriter.WriteInt32((int)51, b); break;
+			case ElroRia.Hellraiser.Net.Generated.ErrorCodes.TooManyVotes: global::ProtoBuf.ProtoWriter.WriteInt32((int)52, b); break;
+			case ElroRia.Hellraiser.Net.Generated.ErrorCodes.SnoozingVoteNotSupported: global::ProtoBuf.ProtoWriter.WriteInt32((int)53, b); break;
+			case ElroRia.Hellraiser.Net.Generated.ErrorCodes.GiftCodeEmpty: global::ProtoBuf.ProtoWriter.WriteInt32((int)54, b); break;
+			case ElroRia.Hellraiser.Net.Generated.ErrorCodes.GiftCodeAlreadyRedeemed: global::ProtoBuf.ProtoWriter.WriteInt32((int)55, b); break;
+			case ElroRia.Hellraiser.Net.Generated.ErrorCodes.GiftCodeExpired: global::ProtoBuf.ProtoWriter.WriteInt32((int)56, b); break;
+			case ElroRia.Hellraiser.Net.Generated.ErrorCodes.GiftCodeNotFound: global::ProtoBuf.ProtoWriter.WriteInt32((int)57, b); break;
+			case ElroRia.Hellraiser.Net.Generated.ErrorCodes.GiftCodeSegmentMismatch: global::ProtoBuf.ProtoWriter.WriteInt32((int)58, b); break;
+			case ElroRia.Hellraiser.Net.Generated.ErrorCodes.GiftCodeRejected: global::ProtoBuf.ProtoWriter.WriteInt32((int)59, b); break;
+			// A value with no case here, such as an int cast to ErrorCodes, fails the whole write
+			// instead of sending a number that the reading side would also reject.
+			default: global::ProtoBuf.ProtoWriter.ThrowEnumException(b, mbiElroRiaHellraiserNetGeneratedPvpGetPvpOpponentsResponseError); break;
+		}
+		int mbiElroRiaHellraiserNetGeneratedPvpGetPvpOpponentsResponseTierRefreshTimeLeftS = a.tierRefreshTimeLeftS;
+		global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, b);
+		global::ProtoBuf.ProtoWriter.WriteInt32(mbiElroRiaHellraiserNetGeneratedPvpGetPvpOpponentsResponseTierRefreshTimeLeftS, b);
+		{
+			ElroRia.Hellraiser.Net.Generated.ObtainedProducts mbiElroRiaHellraiserNetGeneratedPvpGetPvpOpponentsResponseTierObtainedProducts = a.tierObtainedProducts;
+			if(mbiElroRiaHellraiserNetGeneratedPvpGetPvpOpponentsResponseTierObtainedProducts != null)
+			{
+				// A null tierObtainedProducts writes nothing at all. After a round trip the field
+				// stays null rather than becoming an empty object.
+				global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.String, b);
+				// The sub-message is length-prefixed. The token returned by StartSubItem must be
+				// passed to the matching EndSubItem, so that the length covers exactly the nested
+				// Write.
+				global::ProtoBuf.SubItemToken mbiToken0 = global::ProtoBuf.ProtoWriter.StartSubItem(mbiElroRiaHellraiserNetGeneratedPvpGetPvpOpponentsResponseTierObtainedProducts, b);
+				Write(mbiElroRiaHellraiserNetGeneratedPvpGetPvpOpponentsResponseTierObtainedProducts, b);
+				global::ProtoBuf.ProtoWriter.EndSubItem(mbiToken0, b);
+			}
+		}
+		int mbiElroRiaHellraiserNetGeneratedPvpGetPvpOpponentsResponseTierID = a.tierID;
+		global::ProtoBuf.ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.Variant, b);
+		global::ProtoBuf.ProtoWriter.WriteInt32(mbiElroRiaHellraiserNetGeneratedPvpGetPvpOpponentsResponseTierID, b);
+		{
+			List<ElroRia.Hellraiser.Net.Generated.PvpCommon.PvpOpponent> mbiElroRiaHellraiserNetGeneratedPvpGetPvpOpponentsResponsePvpOpponents = a.pvpOpponents;
+			// A null list and an empty list both write nothing. A reader therefore gets null back
+			// in either case, unless it is merging into an object that already has a list.
+			if(mbiElroRiaHellraiserNetGeneratedPvpGetPvpOpponentsResponsePvpOpponents != null)
+			{
+				List<ElroRia.Hellraiser.Net.Generated.PvpCommon.PvpOpponent> mbiCollOfElroRiaHellraiserNetGeneratedPvpGetPvpOpponentsResponsePvpOpponents = mbiElroRiaHellraiserNetGeneratedPvpGetPvpOpponentsResponsePvpOpponents;
+				foreach(ElroRia.Hellraiser.Net.Generated.PvpCommon.PvpOpponent mbiItem in mbiCollOfElroRiaHellraiserNetGeneratedPvpGetPvpOpponentsResponsePvpOpponents)
+				{
+					// Each opponent is a separate field 5 entry, one length-prefixed sub-message
+					// per item, not a packed block. List order is kept on the wire.
+					global::ProtoBuf.ProtoWriter.WriteFieldHeader(5, global::ProtoBuf.WireType.String, b);
+					global::ProtoBuf.SubItemToken mbiToken0 = global::ProtoBuf.ProtoWriter.StartSubItem(mbiItem, b);
+					// A null item in the list reaches the nested Write and StartSubItem as null.
+					// Callers should keep the list free of nulls.
+					Write(mbiItem, b);
+					global::ProtoBuf.ProtoWriter.EndSubItem(mbiToken0, b);
+				}
+			}
+		}
+		int mbiElroRiaHellraiserNetGeneratedPvpGetPvpOpponentsResponseRefreshCost = a.refreshCost;
+		global::ProtoBuf.ProtoWriter.WriteFieldHeader(6, global::ProtoBuf.WireType.Variant, b);
+		global::ProtoBuf.ProtoWriter.WriteInt32(mbiElroRiaHellraiserNetGeneratedPvpGetPvpOpponentsResponseRefreshCost, b);
+		int mbiElroRiaHellraiserNetGeneratedPvpGetPvpOpponentsResponseDailyTierResetTimeLeftS = a.dailyTierResetTimeLeftS;
+		global::ProtoBuf.ProtoWriter.WriteFieldHeader(7, global::ProtoBuf.WireType.Variant, b);
+		global::ProtoBuf.ProtoWriter.WriteInt32(mbiElroRiaHellraiserNetGeneratedPvpGetPvpOpponentsResponseDailyTierResetTimeLeftS, b);
+		int mbiElroRiaHellraiserNetGeneratedPvpGetPvpOpponentsResponsePlayerPvPRanking = a.playerPvPRanking;
+		global::ProtoBuf.ProtoWriter.WriteFieldHeader(8, global::ProtoBuf.WireType.Variant, b);
+		global::ProtoBuf.ProtoWriter.WriteInt32(mbiElroRiaHellraiserNetGeneratedPvpGetPvpOpponentsResponsePlayerPvPRanking, b);
+		// Unknown fields captured during Read are written back after field 8. This keeps data from
+		// a newer schema across a read and write round trip.
+		global::ProtoBuf.ProtoWriter.AppendExtensionData(a, b);
+	}
+
+	/// <summary>
+	/// Deserializes a Response from the current message, merging into a if it is given, or creating
+	/// a new one otherwise. Fields may arrive in any order and more than once. For a scalar, the
+	/// last value read wins, and opponents are appended to any existing list. An empty message
+	/// still returns a new, default Response, never null.
+	/// </summary>
+	private static ElroRia.Hellraiser.Net.Generated.Pvp.GetPvpOpponents.Response Read(ElroRia.Hellraiser.Net.Generated.Pvp.GetPvpOpponents.Response a, global::ProtoBuf.ProtoReader b)
+	{
+		int fieldNumber;
+
+		// ReadFieldHeader returns 0 at the end of the message or sub-message, which ends the loop.
+		while((fieldNumber = b.ReadFieldHeader()) > 0)
+		{
+			switch(fieldNumber)
+			{
+				case 1:
+				{
+					// The instance is created lazily on the first field, and in every case, so
+					// that merging into a caller's object works. NoteObject registers the new
+					// object with the reader before any of its fields are read.
+					if(a == null) { ElroRia.Hellraiser.Net.Generated.Pvp.GetPvpOpponents.Response tmp = new ElroRia.Hellraiser.Net.Generated.Pvp.GetPvpOpponents.Response(); global::ProtoBuf.ProtoReader.NoteObject(tmp, b); a = tmp; }
+					ElroRia.Hellraiser.Net.Generated.ErrorCodes tmgiElroRiaHellraiserNetGeneratedPvpGetPvpOpponentsResponseError = default(ElroRia.Hellraiser.Net.Generated.ErrorCodes);
+					// An error code is read as a plain int. Only values listed below are accepted.
+					int gEnumValue = b.ReadInt32();
+					switch(gEnumValue)
+					{
+						// Each case compares against the enum's own underlying value, while Write
+						// uses its fixed table. The two agree only while every member's value
+						// equals the number that Write emits for it.
+						case (int)ElroRia.Hellraiser.Net.Generated.ErrorCodes.Ok: tmgiElroRiaHellraiserNetGeneratedPvpGetPvpOpponentsResponseError = ElroRia.Hellraiser.Net.Generated.ErrorCodes.Ok; break;
+						case (int)ElroRia.Hellraiser.Net.Generated.ErrorCodes.BadPackage: tmgiElroRiaHellraiserNetGeneratedPvpGetPvpOpponentsResponseError = ElroRia.Hellraiser.Net.Generated.ErrorCodes.BadPackage; break;
+						case (int)ElroRia.Hellraiser.Net.Generated.ErrorCodes.BadParameters: tmgiElroRiaHellraiserNetGeneratedPvpGetPvpOpponentsResponseError = ElroRia.Hellraiser.Net.Generated.ErrorCodes.BadParameters; break;
+						case (int)ElroRia.Hellraiser.Net.Generated.ErrorCodes.InvalidRequest: tmgiElroRiaHellraiserNetGeneratedPvpGetPvpOpponentsResponseError = ElroRia.Hellraiser.Net.Generated.ErrorCodes.InvalidRequest; break;
+						case (int)ElroRia.Hellraiser.Net.Generated.ErrorCodes.TableNotFound: tmgiElroRiaHellraiserNetGeneratedPvpGetPvpOpponentsResponseError = ElroRia.Hellraiser.Net.Generated.ErrorCodes.TableNotFound; break;
+						case (int)ElroRia.Hellraiser.Net.Generated.ErrorCodes.NotAuthorized: tmgiElroRiaHellraiserNetGeneratedPvpGetPvpOpponentsResponseError = ElroRia.Hellraiser.Net.Generated.ErrorCodes.NotAuthorized; break;
+						case (int)ElroRia.Hellraiser.Net.Generated.ErrorCodes.ServerUnavailable: tmgiElroRiaHellraiserNetGeneratedPvpGetPvpOpponentsResponseError = ElroRia.Hellraiser.Net.Generated.ErrorCodes.ServerUnavailable; break;
+						case (int)ElroRia.Hellraiser.Net.Generated.ErrorCodes.InternalHeroError: tmgiElroRiaHellraiserNetGeneratedPvpGetPvpOpponentsResponseError = ElroRia.Hellraiser.Net.Generated.ErrorCodes.InternalHeroError; break;
+						case (int)ElroRia.Hellraiser.Net.Generated.ErrorCodes.InternalItemError: tmgiElroRiaHellraiserNetGeneratedPvpGetPvpOpponentsResponseError = ElroRia.Hellraiser.Net.Generated.ErrorCodes.InternalItemError; break;
+						case (int)ElroRia.Hellraiser.Net.Generated.ErrorCodes.InternalPvpError: tmgiElroRiaHellraiserNetGeneratedPvpGetPvpOpponentsResponseError = ElroRia.Hellraiser.Net.Generated.ErrorCodes.InternalPvpError; break;
+						case (int)ElroRia.Hellraiser.Net.Generated.ErrorCodes.InternalBattleError: tmgiElroRiaHellraiserNetGeneratedPvpGetPvpOpponentsResponseError = ElroRia.Hellraiser.Net.Generated.ErrorCodes.InternalBattleError; break;
+						case (int)ElroRia.Hellraiser.Net.Generated.ErrorCodes.InvalidPlayerId: tmgiElroRiaHellraiserNetGeneratedPvpGetPvpOpponentsResponseError = ElroRia.Hellraiser.Net.Generated.ErrorCodes.InvalidPlayerId; break;
+						case (int)ElroRia.Hellraiser.Net.Generated.ErrorCodes.InternalBuildingError: tmgiElroRiaHellraiserNetGeneratedPvpGetPvpOpponentsResponseError = ElroRia.Hellraiser.Net.Generated.ErrorCodes.InternalBuildingError; break;
+						case (int)ElroRia.Hellraiser.Net.Generated.ErrorCodes.InvalidPlayerName: tmgiElroRiaHellraiserNetGeneratedPvpGetPvpOpponentsResponseError = ElroRia.Hellraiser.Net.Generated.ErrorCodes.InvalidPlayerName; break;
+						case (int)ElroRia.Hellraiser.Net.Generated.ErrorCodes.AlreadyRegistered: tmgiElroRiaHellraiserNetGeneratedPvpGetPvpOpponentsResponseError = ElroRia.Hellraiser.Net.Generated.ErrorCodes.AlreadyRegistered; break;
+						case (int)ElroRia.Hellraiser.Net.Generated.ErrorCodes.InvalidSessionId: tmgiElroRiaHellraiserNetGeneratedPvpGetPvpOpponentsResponseError = ElroRia.Hellraiser.Net.Generated.ErrorCodes.InvalidSessionId; break;
+						case (int)ElroRia.Hellraiser.Net.Generated.ErrorCodes.NotRegistered: tmgiElroRiaHellraiserNetGeneratedPvpGetPvpOpponentsResponseError = ElroRia.Hellraiser.Net.Generated.ErrorCodes.NotRegistered; break;
+						case (int)ElroRia.Hellraiser.Net.Generated.ErrorCodes.SessionTimeout: tmgiElroRiaHellraiserNetGeneratedPvpGetPvpOpponentsResponseError = ElroRia.Hellraiser.Net.Generated.ErrorCodes.SessionTimeout; break;
+						case (int)ElroRia.Hellraiser.Net.Generated.ErrorCodes.LoginGeneralError: tmgiElroRiaHellraiserNetGeneratedPvpGetPvpOpponentsResponseError = ElroRia.Hellraiser.Net.Generated.ErrorCodes.LoginGeneralError; break;
+						case (int)ElroRia.Hellraiser.Net.Generated.ErrorCodes.ServerOverloaded: tmgiElroRiaHellraiserNetGeneratedPvpGetPvpOpponentsResponseError = ElroRia.Hellraiser.Net.Generated.ErrorCodes.ServerOverloaded; break;
+						case (int)ElroRia.Hellraiser.Net.Generated.ErrorCodes.ServerUpdating: tmgiElroRiaHellraiserNetGeneratedPvpGetPvpOpponentsResponseError = ElroRia.Hellraiser.Net.Generated.ErrorCodes.ServerUpdating; break;
+						case (int)ElroRia.Hellraiser.Net.Generated.ErrorCodes.ServerConnectionProblem: tmgiElroRiaHellraiserNetGeneratedPvpGetPvpOpponentsResponseError = ElroRia.Hellraiser.Net.Generated.ErrorCodes.ServerConnectionProblem; break;
+						case (int)ElroRia.Hellraiser.Net.Generated.ErrorCodes.ArchiveSessionMissing: tmgiElroRiaHellraiserNetGeneratedPvpGetPvpOpponentsResponseError = ElroRia.Hellraiser.Net.Generated.ErrorCodes.ArchiveSessionMissing; break;
+						case (int)ElroRia.Hellraiser.Net.Generated.ErrorCodes.TooManySessions: tmgiElroRiaHellraiserNetGeneratedPvpGetPvpOpponentsResponseError = ElroRia.Hellraiser.Net.Generated.ErrorCodes.TooManySessions; break;
+						case (int)ElroRia.Hellraiser.Net.Generated.ErrorCodes.SessionNotPersistedYet: tmgiElroRiaHellraiserNetGeneratedPvpGetPvpOpponentsResponseError = ElroRia.Hellraiser.Net.Generated.ErrorCodes.SessionNotPersistedYet; break;
+						case (int)ElroRia.Hellraiser.Net.Generated.ErrorCodes.CheatDetected: tmgiElroRiaHellraiserNetGeneratedPvpGetPvpOpponentsResponseError = ElroRia.Hellraiser.Net.Generated.ErrorCodes.CheatDetected; break;
+						case (int)ElroRia.Hellraiser.Net.Generated.ErrorCodes.CheatBlocked: tmgiElroRiaHellraiserNetGeneratedPvpGetPvpOpponentsResponseError = ElroRia.Hellraiser.Net.Generated.ErrorCodes.CheatBlocked; break;
+						case (int)ElroRia.Hellraiser.Net.Generated.ErrorCodes.LoginBlocked: tmgiElroRiaHellraiserNetGeneratedPvpGetPvpOpponentsResponseError = ElroRia.Hellraiser.Net.Generated.ErrorCodes.LoginBlocked; break;
+						case (int)ElroRia.Hellraiser.Net.Generated.ErrorCodes.WrongVersion: tmgiElroRiaHellraiserNetGeneratedPvpGetPvpOpponentsResponseError = ElroRia.Hellraiser.Net.Generated.ErrorCodes.WrongVersion; break;
+						case (int)ElroRia.Hellraiser.Net.Generated.ErrorCodes.NotEnoughRights: tmgiElroRiaHellraiserNetGeneratedPvpGetPvpOpponentsResponseError = ElroRia.Hellraiser.Net.Generated.ErrorCodes.NotEnoughRights; break;
+						case (int)ElroRia.Hellraiser.Net.Generated.ErrorCodes.NameRejectedByFilter: tmgiElroRiaHellraiserNetGeneratedPvpGetPvpOpponentsResponseError = ElroRia.Hellraiser.Net.Generated.ErrorCodes.NameRejectedByFilter; break;
+						case (int)ElroRia.Hellraiser.Net.Generated.ErrorCodes.NameAlreadyInUse: tmgiElroRiaHellraiserNetGeneratedPvpGetPvpOpponentsResponseError = ElroRia.Hellraiser.Net.Generated.ErrorCodes.NameAlreadyInUse; break;
+						case (int)ElroRia.Hellraiser.Net.Generated.ErrorCodes.InviteCodeNotFound: tmgiElroRiaHellraiserNetGeneratedPvpGetPvpOpponentsResponseError = ElroRia.Hellraiser.Net.Generated.ErrorCodes.InviteCodeNotFound; break;
+						case (int)ElroRia.Hellraiser.Net.Generated.ErrorCodes.InviteCodeAlreadyRedeemed: tmgiElroRiaHellraiserNetGeneratedPvpGetPvpOpponentsResponseError = ElroRia.Hellraiser.Net.Generated.ErrorCodes.InviteCodeAlreadyRedeemed; break;
+						case (int)ElroRia.Hellraiser.Net.Generated.ErrorCodes.InviteCodeExpired: tmgiElroRiaHellraiserNetGeneratedPvpGetPvpOpponentsResponseError = ElroRia.Hellraiser.Net.Generated.ErrorCodes.InviteCodeExpired; break;
+						case (int)ElroRia.Hellraiser.Net.Generated.ErrorCodes.SpawnLocationNotFound: tmgiElroRiaHellraiserNetGeneratedPvpGetPvpOpponentsResponseError = ElroRia.Hellraiser.Net.Generated.ErrorCodes.SpawnLocationNotFound; break;
+						case (int)ElroRia.Hellraiser.Net.Generated.ErrorCodes.SpawnLocationTaken: tmgiElroRiaHellraiserNetGeneratedPvpGetPvpOpponentsResponseError = ElroRia.Hellraiser.Net.Generated.ErrorCodes.SpawnLocationTaken; break;
+						case (int)ElroRia.Hellraiser.Net.Generated.ErrorCodes.MapAlreadyExists: tmgiElroRiaHellraiserNetGeneratedPvpGetPvpOpponentsResponseError = ElroRia.Hellraiser.Net.Generated.ErrorCodes.MapAlreadyExists; break;
+						case (int)ElroRia.Hellraiser.Net.Generated.ErrorCodes.InvalidMap: tmgiElroRiaHellraiserNetGeneratedPvpGetPvpOpponentsResponseError = ElroRia.Hellraiser.Net.Generated.ErrorCodes.InvalidMap; break;
+						case (int)ElroRia.Hellraiser.Net.Generated.ErrorCodes.AccountAlreadyExists: tmgiElroRiaHellraiserNetGeneratedPvpGetPvpOpponentsResponseError = ElroRia.Hellraiser.Net.Generated.ErrorCodes.AccountAlreadyExists; break;
+						case (int)ElroRia.Hellraiser.Net.Generated.ErrorCodes.ObtainableNotFound: tmgiElroRiaHellraiserNetGeneratedPvpGetPvpOpponentsResponseError = ElroRia.Hellraiser.Net.Generated.ErrorCodes.ObtainableNotFound; break;
+						case (int)ElroRia.Hellraiser.Net.Generated.ErrorCodes.ObtainableSystemError: tmgiElroRiaHellraiserNetGeneratedPvpGetPvpOpponentsResponseError = ElroRia.Hellraiser.Net.Generated.ErrorCodes.ObtainableSystemError; break;
+						case (int)ElroRia.Hellraiser.Net.Generated.ErrorCodes.InternalShopError: tmgiElroRiaHellraiserNetGeneratedPvpGetPvpOpponentsResponseError = ElroRia.Hellraiser.Net.Generated.ErrorCodes.InternalShopError; break;
+						case (int)ElroRia.Hellraiser.Net.Generated.ErrorCodes.InternalPaymentError: tmgiElroRiaHellraiserNetGeneratedPvpGetPvpOpponentsResponseError = ElroRia.Hellraiser.Net.Generated.ErrorCodes.InternalPaymentError; break;
+						case (int)ElroRia.Hellraiser.Net.Generated.ErrorCodes.StoreProductNotFound: tmgiElroRiaHellraiserNetGeneratedPvpGetPvpOpponentsResponseError = ElroRia.Hellraiser.Net.Generated.ErrorCodes.StoreProductNotFound; break;
+						case (int)ElroRia.Hellraiser.Net.Generated.ErrorCodes.VipLevelTooLow: tmgiElroRiaHellraiserNetGeneratedPvpGetPvpOpponentsResponseError = ElroRia.Hellraiser.Net.Generated.ErrorCodes.VipLevelTooLow; break;
+						case (int)ElroRia.Hellraiser.Net.Generated.ErrorCodes.HeroDescriptionItemNotFound: tmgiElroRiaHellraiserNetGeneratedPvpGetPvpOpponentsResponseError = ElroRia.Hellraiser.Net.Generated.ErrorCodes.HeroDescriptionItemNotFound; break;
+						case (int)ElroRia.Hellraiser.Net.Generated.ErrorCodes.HeroDefinitionItemNotFound: tmgiElroRiaHellraiserNetGeneratedPvpGetPvpOpponentsResponseError = ElroRia.Hellraiser.Net.Generated.ErrorCodes.HeroDefinitionItemNotFound; break;
+						case (int)ElroRia.Hellraiser.Net.Generated.ErrorCodes.BackendException: tmgiElroRiaHellraiserNetGeneratedPvpGetPvpOpponentsResponseError = ElroRia.Hellraiser.Net.Generated.ErrorCodes.BackendException; break;
+						case (int)ElroRia.Hellraiser.Net.Generated.ErrorCodes.CustormerHasCreditcard: tmgiElroRiaHellraiserNetGeneratedPvpGetPvpOpponentsResponseError = ElroRia.Hellraiser.Net.Generated.ErrorCodes.CustormerHasCreditcard; break;
+						case (int)ElroRia.Hellraiser.Net.Generated.ErrorCodes.OptimisticLockingFailure: tmgiElroRiaHellraiserNetGeneratedPvpGetPvpOpponentsResponseError = ElroRia.Hellraiser.Net.Generated.ErrorCodes.OptimisticLockingFailure; break;
+						case (int)ElroRia.Hellraiser.Net.Generated.ErrorCodes.ApplicationUpdateRequired: tmgiElroRiaHellraiserNetGeneratedPvpGetPvpOpponentsResponseError = ElroRia.Hellraiser.Net.Generated.ErrorCodes.ApplicationUpdateRequired; break;
+						case (int)ElroRia.Hellraiser.Net.Generated.ErrorCodes.TooManyVotes: tmgiElroRiaHellraiserNetGeneratedPvpGetPvpOpponentsResponseError = ElroRia.Hellraiser.Net.Generated.ErrorCodes.TooManyVotes; break;
+						case (int)ElroRia.Hellraiser.Net.Generated.ErrorCodes.SnoozingVoteNotSupported: tmgiElroRiaHellraiserNetGeneratedPvpGetPvpOpponentsResponseError = ElroRia.Hellraiser.Net.Generated.ErrorCodes.SnoozingVoteNotSupported; break;
+						case (int)ElroRia.Hellraiser.Net.Generated.ErrorCodes.GiftCodeEmpty: tmgiElroRiaHellraiserNetGeneratedPvpGetPvpOpponentsResponseError = ElroRia.Hellraiser.Net.Generated.ErrorCodes.GiftCodeEmpty; break;
+						case (int)ElroRia.Hellraiser.Net.Generated.ErrorCodes.GiftCodeAlreadyRedeemed: tmgiElroRiaHellraiserNetGeneratedPvpGetPvpOpponentsResponseError = ElroRia.Hellraiser.Net.Generated.ErrorCodes.GiftCodeAlreadyRedeemed; break;
+						case (int)ElroRia.Hellraiser.Net.Generated.ErrorCodes.GiftCodeExpired: tmgiElroRiaHellraiserNetGeneratedPvpGetPvpOpponentsResponseError = ElroRia.Hellraiser.Net.Generated.ErrorCodes.GiftCodeExpired; break;
+						case (int)ElroRia.Hellraiser.Net.Generated.ErrorCodes.GiftCodeNotFound: tmgiElroRiaHellraiserNetGeneratedPvpGetPvpOpponentsResponseError = ElroRia.Hellraiser.Net.Generated.ErrorCodes.GiftCodeNotFound; break;
+						case (int)ElroRia.Hellraiser.Net.Generated.ErrorCodes.GiftCodeSegmentMismatch: tmgiElroRiaHellraiserNetGeneratedPvpGetPvpOpponentsResponseError = ElroRia.Hellraiser.Net.Generated.ErrorCodes.GiftCodeSegmentMismatch; break;
+						case (int)ElroRia.Hellraiser.Net.Generated.ErrorCodes.GiftCodeRejected: tmgiElroRiaHellraiserNetGeneratedPvpGetPvpOpponentsResponseError = ElroRia.Hellraiser.Net.Generated.ErrorCodes.GiftCodeRejected; break;
+						// An unknown error code, such as one added on the server after this table,
+						// makes the whole read fail rather than storing an unnamed value.
+						default: b.ThrowEnumException(typeof(ElroRia.Hellraiser.Net.Generated.ErrorCodes), gEnumValue); break;
+					}
+					a.error = tmgiElroRiaHellraiserNetGeneratedPvpGetPvpOpponentsResponseError;
+					continue;
+				}
+				case 2:
+				{
+					if(a == null) { ElroRia.Hellraiser.Net.Generated.Pvp.GetPvpOpponents.Response tmp = new ElroRia.Hellraiser.Net.Generated.Pvp.GetPvpOpponents.Response(); global::ProtoBuf.ProtoReader.NoteObject(tmp, b); a = tmp; }
+					int tmpElroRiaHellraiserNetGeneratedPvpGetPvpOpponentsResponseTierRefreshTimeLeftS = b.ReadInt32();
+					a.tierRefreshTimeLeftS = tmpElroRiaHellraiserNetGeneratedPvpGetPvpOpponentsResponseTierRefreshTimeLeftS;
+					continue;
+				}
+				case 3:
+				{
+					if(a == null) { ElroRia.Hellraiser.Net.Generated.Pvp.GetPvpOpponents.Response tmp = new ElroRia.Hellraiser.Net.Generated.Pvp.GetPvpOpponents.Response(); global::ProtoBuf.ProtoReader.NoteObject(tmp, b); a = tmp; }
+					// The existing tierObtainedProducts is passed to the nested Read so it is
+					// merged into. A second field 3 in the same message updates the same object
+					// rather than replacing it.
+					ElroRia.Hellraiser.Net.Generated.ObtainedProducts tmgiElroRiaHellraiserNetGeneratedPvpGetPvpOpponentsResponseTierObtainedProducts = a.tierObtainedProducts;
+					// StartSubItem limits the nested Read to the length prefix of this field.
+					// EndSubItem then checks that the nested Read consumed exactly that many
+					// bytes.
+					global::ProtoBuf.SubItemToken mbiToken0 = global::ProtoBuf.ProtoReader.StartSubItem(b);
+					ElroRia.Hellraiser.Net.Generated.ObtainedProducts nextValue = Read(tmgiElroRiaHellraiserNetGeneratedPvpGetPvpOpponentsResponseTierObtainedProducts, b);
+					global::ProtoBuf.ProtoReader.EndSubItem(mbiToken0, b);
+					tmgiElroRiaHellraiserNetGeneratedPvpGetPvpOpponentsResponseTierObtainedProducts = nextValue;
+					// This guard keeps the earlier value if the nested Read returns null. The Read
+					// overloads shown here never return null, so in practice this is a plain
+					// assignment.
+					if(tmgiElroRiaHellraiserNetGeneratedPvpGetPvpOpponentsResponseTierObtainedProducts != null)
+					{
+						a.tierObtainedProducts = tmgiElroRiaHellraiserNetGeneratedPvpGetPvpOpponentsResponseTierObtainedProducts;
+					}
+					continue;
+				}
+				case 4:
+				{
+					if(a == null) { ElroRia.Hellraiser.Net.Generated.Pvp.GetPvpOpponents.Response tmp = new ElroRia.Hellraiser.Net.Generated.Pvp.GetPvpOpponents.Response(); global::ProtoBuf.ProtoReader.NoteObject(tmp, b); a = tmp; }
+					int tmpElroRiaHellraiserNetGeneratedPvpGetPvpOpponentsResponseTierID = b.ReadInt32();
+					a.tierID = tmpElroRiaHellraiserNetGeneratedPvpGetPvpOpponentsResponseTierID;
+					continue;
+				}
+				case 5:
+				{
+					if(a == null) { ElroRia.Hellraiser.Net.Generated.Pvp.GetPvpOpponents.Response tmp = new ElroRia.Hellraiser.Net.Generated.Pvp.GetPvpOpponents.Response(); global::ProtoBuf.ProtoReader.NoteObject(tmp, b); a = tmp; }
+					// If an existing list is present, decoded opponents are appended to it and not
+					// cleared first. Reading into an object that already holds opponents therefore
+					// keeps the old ones.
+					List<ElroRia.Hellraiser.Net.Generated.PvpCommon.PvpOpponent> tmgiElroRiaHellraiserNetGeneratedPvpGetPvpOpponentsResponsePvpOpponents = a.pvpOpponents;
+					if(tmgiElroRiaHellraiserNetGeneratedPvpGetPvpOpponentsResponsePvpOpponents == null)
+					{
+						// A new list is created only locally here. Nothing in the code shown
+						// assigns it back to a.pvpOpponents, so this case needs checking before
+						// relying on it.
+						tmgiElroRiaHellraiserNetGeneratedPvpGetPvpOpponentsResponsePvpOpponents = new List<ElroRia.Hellraiser.Net.Generated.PvpCommon.PvpOpponent>();
+					}
+					{
+						// The field number is captured so that the loop below keeps consuming
+						// back-to-back field 5 entries. A different field number ends the batch
+						// and returns control to the outer switch.
+						int vmElroRiaHellraiserNetGeneratedPvpGetPvpOpponentsResponsePvpOpponentsFieldNumber = b.FieldNumber;
+						do
+						{
+							List<ElroRia.Hellraiser.Net.Generated.PvpCommon.PvpOpponent> tmpElroRiaHellraiserNetGeneratedPvpGetPvpOpponentsResponsePvpOpponentsCoNtAiNeR = tmgiElroRiaHellraiserNetGeneratedPvpGetPvpOpponentsResponsePvpOpponents;
+							global::ProtoBuf.SubItemToken mbiToken0 = global::ProtoBuf.ProtoReader.StartSubItem(b);
+							// Each opponent is read into a fresh instance by passing null, so
+							// entries never share an object.
+							ElroRia.Hellraiser.Net.Generated.PvpCommon.PvpOpponent tmgiElroRiaHellraiserNetGeneratedPvpGetPvpOpponentsResponsePvpOpponentsNeXtLoCal = Read((ElroRia.Hellraiser.Net.Generated.PvpCommon.PvpOpponent)null, b);
+							global::ProtoBuf.ProtoReader.EndSubItem(mbiToken0, b);
+							tmpElroRiaHellraiserNetGeneratedPvpGetPvpOpponentsResponsePvpOpponentsCoNtAiNeR.Add(tmgiElroRiaHellraiserNetGeneratedPvpGetPvpOpponentsResponsePvpOpponentsNeXtLoCal);
+						} while(b.TryReadFieldHeader(vmElroRiaHellraiserNetGeneratedPvpGetPvpOpponentsResponsePvpOpponentsFieldNumber));
+					}
+					continue;
+				}
+				case 6:
+				{
+					if(a == null) { ElroRia.Hellraiser.Net.Generated.Pvp.GetPvpOpponents.Response tmp = new ElroRia.Hellraiser.Net.Generated.Pvp.GetPvpOpponents.Response(); global::ProtoBuf.ProtoReader.NoteObject(tmp, b); a = tmp; }
+					int tmpElroRiaHellraiserNetGeneratedPvpGetPvpOpponentsResponseRefreshCost = b.ReadInt32();
+					a.refreshCost = tmpElroRiaHellraiserNetGeneratedPvpGetPvpOpponentsResponseRefreshCost;
+					continue;
+				}
+				case 7:
+				{
+					if(a == null) { ElroRia.Hellraiser.Net.Generated.Pvp.GetPvpOpponents.Response tmp = new ElroRia.Hellraiser.Net.Generated.Pvp.GetPvpOpponents.Response(); global::ProtoBuf.ProtoReader.NoteObject(tmp, b); a = tmp; }
+					int tmpElroRiaHellraiserNetGeneratedPvpGetPvpOpponentsResponseDailyTierResetTimeLeftS = b.ReadInt32();
+					a.dailyTierResetTimeLeftS = tmpElroRiaHellraiserNetGeneratedPvpGetPvpOpponentsResponseDailyTierResetTimeLeftS;
+					continue;
+				}
+				case 8:
+				{
+					if(a == null) { ElroRia.Hellraiser.Net.Generated.Pvp.GetPvpOpponents.Response tmp = new ElroRia.Hellraiser.Net.Generated.Pvp.GetPvpOpponents.Response(); global::ProtoBuf.ProtoReader.NoteObject(tmp, b); a = tmp; }
+					int tmpElroRiaHellraiserNetGeneratedPvpGetPvpOpponentsResponsePlayerPvPRanking = b.ReadInt32();
+					a.playerPvPRanking = tmpElroRiaHellraiserNetGeneratedPvpGetPvpOpponentsResponsePlayerPvPRanking;
+					continue;
+				}
+				default:
+				{
+					if(a == null) { ElroRia.Hellraiser.Net.Generated.Pvp.GetPvpOpponents.Response tmp = new ElroRia.Hellraiser.Net.Generated.Pvp.GetPvpOpponents.Response(); global::ProtoBuf.ProtoReader.NoteObject(tmp, b); a = tmp; }
+					// An unrecognised field number is kept as extension data rather than skipped.
+					// Write appends it back unchanged, which lets an older client pass newer
+					// fields through.
+					b.AppendExtensionData(a);
+					break;
+				}
+			}
+		}
+
+		// An empty input, or one made only of the end marker, still returns a registered default
+		// instance. Callers can rely on a non-null result.
+		if(a == null) { ElroRia.Hellraiser.Net.Generated.Pvp.GetPvpOpponents.Response tmp = new ElroRia.Hellraiser.Net.Generated.Pvp.GetPvpOpponents.Response(); global::ProtoBuf.ProtoReader.NoteObject(tmp, b); a = tmp; }
+		return a;
+	}
+}
