@@ -15,7 +15,7 @@ public sealed partial class GameSerializer : global::ProtoBuf.Meta.TypeModel
             }
             // Field 1 is the error code as a varint. The header is written before the switch, so
             // an unmapped code throws after the header is already in the output.
-            global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
             // The enum is mapped to wire numbers by name, not by its underlying value. Reordering
             // or renumbering the enum therefore leaves the wire format unchanged.
             switch (obj.error)
@@ -90,11 +90,11 @@ public sealed partial class GameSerializer : global::ProtoBuf.Meta.TypeModel
         
             // Field 2 holds the level as a signed 32-bit varint. A negative level is encoded
             // sign-extended to ten bytes, not zigzag.
-            global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, WireType.Varint, writer);
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, WireType.Variant, writer);
             global::ProtoBuf.ProtoWriter.WriteInt32(obj.level, writer);
             // Field 3 holds xp as a 64-bit varint. Values from 0 to 127 take one byte, and 300
             // takes two bytes (0xAC 0x02).
-            global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, WireType.Varint, writer);
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, WireType.Variant, writer);
             global::ProtoBuf.ProtoWriter.WriteInt64(obj.xp, writer);
         
             // Unknown fields kept from an earlier Read are written back after the known ones, so a

@@ -20,7 +20,7 @@ public sealed partial class GameSerializer : TypeModel
 		ElroRia.Hellraiser.Net.Generated.ErrorCodes value2 = value.error;
 		// The error and the level are always written, even at their defaults, so the reader sees
 		// both fields on every message.
-		ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest);
+		ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
 		// The wire numbers are fixed by the protocol, not by the C# enum's order; the cases run
 		// out of numeric order (16–19 and 27–29 before 7, 23 before 21), so a new member needs its
 		// own explicit number. Reusing or changing one breaks every peer that reads this field.
@@ -214,7 +214,7 @@ public sealed partial class GameSerializer : TypeModel
 			break;
 		}
 		int num = value.newLevel;
-		ProtoWriter.WriteFieldHeader(2, WireType.Varint, dest);
+		ProtoWriter.WriteFieldHeader(2, WireType.Variant, dest);
 		// Negative levels are legal here; as an int32 varint a negative number takes ten bytes on
 		// the wire.
 		ProtoWriter.WriteInt32(num, dest);

@@ -21,7 +21,7 @@ public sealed partial class GameSerializer : TypeModel
 		global::ElroRia.Hellraiser.Net.Generated.ErrorCodes errorCodes = obj.error;
 		// The header is written before the switch, so if the default case throws, the writer
 		// already holds a header with no value and the output must be discarded.
-		ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, writer);
+		ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
 		// The wire number for each code is fixed by this table, not by the enum's own numeric
 		// value, and the cases are not in wire order (for example MAINTENANCE is 16 while
 		// PLAYER_NOT_INITIALIZED is 7). A new code needs a case here and a matching case in Read,
@@ -527,24 +527,24 @@ public sealed partial class GameSerializer : TypeModel
 		long num = obj.accountHash;
 		if (num != 0L)
 		{
-			ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.Varint, writer);
+			ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.Variant, writer);
 			ProtoWriter.WriteInt64(num, writer);
 		}
 		int num2 = obj.deviceId;
 		if (num2 != 0)
 		{
-			ProtoWriter.WriteFieldHeader(5, global::ProtoBuf.WireType.Varint, writer);
+			ProtoWriter.WriteFieldHeader(5, global::ProtoBuf.WireType.Variant, writer);
 			ProtoWriter.WriteInt32(num2, writer);
 		}
 		// hasUserSetMail is written every time, false included, unlike the other fields, so this
 		// flag is always present on the wire.
 		bool flag = obj.hasUserSetMail;
-		ProtoWriter.WriteFieldHeader(6, global::ProtoBuf.WireType.Varint, writer);
+		ProtoWriter.WriteFieldHeader(6, global::ProtoBuf.WireType.Variant, writer);
 		ProtoWriter.WriteBoolean(flag, writer);
 		long num3 = obj.partnerId;
 		if (num3 != 0L)
 		{
-			ProtoWriter.WriteFieldHeader(7, global::ProtoBuf.WireType.Varint, writer);
+			ProtoWriter.WriteFieldHeader(7, global::ProtoBuf.WireType.Variant, writer);
 			ProtoWriter.WriteInt64(num3, writer);
 		}
 		ProtoWriter.AppendExtensionData(obj, writer);

@@ -18,7 +18,7 @@ public sealed partial class GameSerializer : TypeModel
         ErrorCodes val0 = ((ErrorCodes)(instance).error);
         // The header goes out before the value is checked, so an unmapped error code throws with a
         // field header already in the output. The header is (1 << 3) | 0 = 8, one byte.
-        ProtoBuf.ProtoWriter.WriteFieldHeader(((int)(1)), ProtoBuf.WireType.Varint, dest);
+        ProtoBuf.ProtoWriter.WriteFieldHeader(((int)(1)), ProtoBuf.WireType.Variant, dest);
         // The wire numbers do not follow the order of the cases. For example,
         // HR_TICK_VERIFY_FAILED goes out as 16 while BUILDING_TYPE_IS_NOT_EXISTING goes out as 7.
         // This table must stay an exact mirror of the one in Read, or a code will come back as a

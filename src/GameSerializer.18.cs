@@ -225,7 +225,8 @@ public sealed partial class GameSerializer : ProtoBuf.Meta.TypeModel
 				// The numbers here must match those written in Write; any number with no case
 				// throws, so a newer server code is rejected instead of being stored as an unnamed
 				// enum value.
-				switch (reader.ReadInt32())
+				int raw = reader.ReadInt32();
+				switch (raw)
 				{
 				case 0:
 				current = ElroRia.Hellraiser.Net.Generated.ErrorCodes.OK;
@@ -408,7 +409,7 @@ public sealed partial class GameSerializer : ProtoBuf.Meta.TypeModel
 				current = ElroRia.Hellraiser.Net.Generated.ErrorCodes.ErrorClanPetitionsDisabled;
 				break;
 				default:
-				reader.ThrowEnumException(typeof(ElroRia.Hellraiser.Net.Generated.ErrorCodes), reader.Value);
+				reader.ThrowEnumException(typeof(ElroRia.Hellraiser.Net.Generated.ErrorCodes), raw);
 				break;
 				}
 				// When field 1 appears more than once, each occurrence overwrites the previous

@@ -128,7 +128,7 @@ public sealed partial class GameSerializer: TypeModel
 		global::ElroRia.Hellraiser.Net.Generated.ErrorCodes __enum_1 = instance.error;
 		// The header is written unconditionally, so the error field is always sent, including
 		// NoError as 0. This differs from the string fields, which are skipped when null.
-		ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest);
+		ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
 		// Wire numbers are not in enum order: SessionAlreadyExists through ServerError take 16 to
 		// 19 and sit before LanguageInvalid at 7, and TooManyWorlds takes 23 ahead of 21 and 22.
 		// Each name is bound to its number only by this table, so reordering or renumbering the

@@ -9,7 +9,7 @@ public sealed partial class GameSerializer : ProtoBuf.Meta.TypeModel
   private static void Write(global::ElroRia.Hellraiser.Net.Generated.AdventureMode.CollectStarReward.Response value, global::ProtoBuf.ProtoWriter writer)
   {
     var __key = value.GetType();
-    const ProtoBuf.WireType __wt = ProtoBuf.WireType.Varint;
+    const ProtoBuf.WireType __wt = ProtoBuf.WireType.Variant;
     // Only the exact Response type is accepted. A subclass would carry data this layout cannot
     // express, so it throws instead of silently writing a partial message.
     if (__key != typeof(global::ElroRia.Hellraiser.Net.Generated.AdventureMode.CollectStarReward.Response)) ThrowUnexpectedSubtype(typeof(global::ElroRia.Hellraiser.Net.Generated.AdventureMode.CollectStarReward.Response), __key);

@@ -4,6 +4,8 @@ using ElroRia.Hellraiser.Net.Generated.AllianceCommon;
 using ProtoBuf;
 using ProtoBuf.Meta;
 using System;
+using AllianceMemberAutoKicked = global::ElroRia.Hellraiser.Net.Generated.Alliance.AllianceMemberAutoKicked;
+using AllianceMemberJoined = global::ElroRia.Hellraiser.Net.Generated.Alliance.AllianceMemberJoined;
 
 public sealed partial class GameSerializer : TypeModel
 {

@@ -5,6 +5,8 @@ using ElroRia.Hellraiser.Net.Generated.Alliance;
 using ElroRia.Hellraiser.Net.Generated.AllianceCommon;
 using ProtoBuf;
 using ProtoBuf.Meta;
+using AllianceRankingPage = global::ElroRia.Hellraiser.Net.Generated.Alliance.AllianceRankingPage;
+using AllianceRankingPrevSeasonPage = global::ElroRia.Hellraiser.Net.Generated.Alliance.AllianceRankingPrevSeasonPage;
 
 public sealed partial class GameSerializer : TypeModel
 {

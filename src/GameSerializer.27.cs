@@ -24,7 +24,7 @@ public sealed partial class GameSerializer : TypeModel
                 // A reader therefore always sees field 1, and a change that skips it on OK would
                 // alter the bytes sent.
                 ElroRia.Hellraiser.Net.Generated.ErrorCodes val = obj.error;
-                ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest);
+                ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
                 // Each enum member is mapped to its wire number explicitly, so the order of these
                 // cases does not matter. Changing a number breaks compatibility with the other
                 // side. The Read switch must stay the exact inverse of this one; for example,
@@ -226,7 +226,7 @@ public sealed partial class GameSerializer : TypeModel
                 int amount = obj.topEntryAmount;
                 if (amount != 0)
                 {
-                    ProtoWriter.WriteFieldHeader(2, WireType.Varint, dest);
+                    ProtoWriter.WriteFieldHeader(2, WireType.Variant, dest);
                     ProtoWriter.WriteInt32(amount, dest);
                 }
             }

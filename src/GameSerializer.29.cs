@@ -16,7 +16,7 @@ public sealed partial class GameSerializer:TypeModel
 		error=message.error;
 		// The status code header is written unconditionally, so field 1 is present even when the
 		// code is 0, unlike fields 2 to 5, which are skipped at zero or empty.
-		ProtoWriter.WriteFieldHeader(1,global::ProtoBuf.WireType.Varint,writer);
+		ProtoWriter.WriteFieldHeader(1,global::ProtoBuf.WireType.Variant,writer);
 		// Each known code is written as its own number; the switch only acts as a whitelist, so a
 		// new ErrorCodes member must be added here and to the matching switch in Read, or it
 		// throws on both sides.
@@ -213,7 +213,7 @@ public sealed partial class GameSerializer:TypeModel
 		// eventId at 0, so 0 round-trips without taking space.
 		if(eventId!=0)
 		{
-			ProtoWriter.WriteFieldHeader(2,global::ProtoBuf.WireType.Varint,writer);
+			ProtoWriter.WriteFieldHeader(2,global::ProtoBuf.WireType.Variant,writer);
 			ProtoWriter.WriteInt32(eventId,writer);
 		}
 		int remainingTime;
@@ -222,7 +222,7 @@ public sealed partial class GameSerializer:TypeModel
 		// as an Int32 varint it takes ten bytes.
 		if(remainingTime!=0)
 		{
-			ProtoWriter.WriteFieldHeader(3,global::ProtoBuf.WireType.Varint,writer);
+			ProtoWriter.WriteFieldHeader(3,global::ProtoBuf.WireType.Variant,writer);
 			ProtoWriter.WriteInt32(remainingTime,writer);
 		}
 		int duration;
@@ -231,7 +231,7 @@ public sealed partial class GameSerializer:TypeModel
 		// restored as 0 by the reader.
 		if(duration!=0)
 		{
-			ProtoWriter.WriteFieldHeader(4,global::ProtoBuf.WireType.Varint,writer);
+			ProtoWriter.WriteFieldHeader(4,global::ProtoBuf.WireType.Variant,writer);
 			ProtoWriter.WriteInt32(duration,writer);
 		}
 		string eventParams;

@@ -1,17 +1,7 @@
 using ElroRia.Hellraiser.Net.Generated;
-using ElroRia.Hellraiser.Net.Generated.Contacts.GetContactsUpdate;
-using Com.Elroria.Utils;
-using ElroRia.Hellraiser.Net.Generated.Reports;
-using ElroRia.Hellraiser.Net.Generated.Reports.Cache;
 using ProtoBuf;
 using ProtoBuf.Meta;
 using System;
-using ElroRia.Hellraiser.Net.Generated.AllianceBuildings.SpeedUpBuilding;
-using ElroRia.Hellraiser.Net.Generated.CityHero;
-using Com.Elroria.Hellraiser;
-using Com.Elroria.Logic.Mercenaries.Hero;
-using ElroRia.Hellraiser.Net.Generated.User;
-using ElroRia.Hellraiser.Net.Generated.Status;
 
 
 ///<summary>
@@ -49,7 +39,7 @@ public sealed partial class GameSerializer : TypeModel
         var val3 = obj.requiredInfamy;
         // Written even when zero, so the field is always present. A negative value takes ten bytes
         // on the wire, because protobuf writes a negative int32 as a sign-extended 64-bit varint.
-        ProtoWriter.WriteFieldHeader(3, WireType.Varint, dest);
+        ProtoWriter.WriteFieldHeader(3, WireType.Variant, dest);
         ProtoWriter.WriteInt32(val3, dest);
         var val4 = obj.language;
         if (val4 != null)
@@ -60,7 +50,7 @@ public sealed partial class GameSerializer : TypeModel
         var val5 = obj.accessType;
         // The header goes out before the value is checked. If the switch throws, the output
         // already ends in a header with no value, so that buffer must be thrown away, not sent.
-        ProtoWriter.WriteFieldHeader(5, WireType.Varint, dest);
+        ProtoWriter.WriteFieldHeader(5, WireType.Variant, dest);
         // Only Invite and Private can be written; any other value throws. A new access type needs
         // a case here and in Read, or it cannot travel in either direction.
         switch (val5)
@@ -91,7 +81,7 @@ public sealed partial class GameSerializer : TypeModel
         // object already had.
         if (val7)
         {
-            ProtoWriter.WriteFieldHeader(7, WireType.Varint, dest);
+            ProtoWriter.WriteFieldHeader(7, WireType.Variant, dest);
             ProtoWriter.WriteBoolean(val7, dest);
         }
         // Unknown fields gathered by Read are emitted again here, so fields this schema does not
@@ -247,7 +237,7 @@ public sealed partial class GameSerializer : TypeModel
     TypeModel.ThrowUnexpectedSubtype(typeof(ElroRia.Hellraiser.Net.Generated.Alliance.CreateAlliance.Response), obj.GetType());
     }
         var val1 = obj.error;
-        ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest);
+        ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
         // Each ErrorCodes member has its own case. A member added to the enum without a case here
         // throws when a reply carrying it is written, and the header already written at field 1 is
         // left without a value.

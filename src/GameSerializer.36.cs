@@ -180,7 +180,7 @@ public sealed partial class GameSerializer : TypeModel
         Generated.ErrorCodes _error = value.error;
         // The error code is always written, even when it is 0, unlike roleId and status below.
         // Receivers therefore always see field 1.
-        ProtoWriter.WriteFieldHeader(1, WireType.Varint, specific);
+        ProtoWriter.WriteFieldHeader(1, WireType.Variant, specific);
         // Mirrors the accepted set in the Read switch. A value outside it throws before any bytes
         // of the value are written, though the field header has already gone out.
         switch(_error)
@@ -252,7 +252,7 @@ public sealed partial class GameSerializer : TypeModel
         int _roleId = value.roleId;
         if (_roleId != default(int))
         {
-            ProtoWriter.WriteFieldHeader(2, WireType.Varint, specific);
+            ProtoWriter.WriteFieldHeader(2, WireType.Variant, specific);
             ProtoWriter.WriteInt32(_roleId, specific);
         }
         Generated.AllianceCommon.AllianceMemberStatus _status = value.status;
@@ -261,7 +261,7 @@ public sealed partial class GameSerializer : TypeModel
         // absent field 3 to 1.
         if (_status != (Generated.AllianceCommon.AllianceMemberStatus)1)
         {
-            ProtoWriter.WriteFieldHeader(3, WireType.Varint, specific);
+            ProtoWriter.WriteFieldHeader(3, WireType.Variant, specific);
             switch(_status)
             {
                 case (Generated.AllianceCommon.AllianceMemberStatus)1: ProtoWriter.WriteInt32((int)1, specific); break;

@@ -296,7 +296,7 @@ public sealed partial class GameSerializer : ProtoBuf.Meta.TypeModel
     // The flag is written even when it is false. Field 2 is therefore always present, and a reader
     // always overwrites isFromSearchList.
     bool isFromSearchList = a.isFromSearchList;
-    ProtoBuf.ProtoWriter.WriteFieldHeader(2, WireType.Varint, b);
+    ProtoBuf.ProtoWriter.WriteFieldHeader(2, WireType.Variant, b);
     ProtoBuf.ProtoWriter.WriteBoolean(isFromSearchList, b);
     // This must come after the known fields. It re-emits unknown fields captured by an earlier
     // read, so they are not lost.
@@ -373,7 +373,7 @@ public sealed partial class GameSerializer : ProtoBuf.Meta.TypeModel
     // The error code is written in every case, including ERR_OK, so the reader always receives
     // field 1.
     ElroRia.Hellraiser.Net.Generated.ErrorCodes error = a.error;
-    ProtoBuf.ProtoWriter.WriteFieldHeader(1, WireType.Varint, b);
+    ProtoBuf.ProtoWriter.WriteFieldHeader(1, WireType.Variant, b);
     // Each named code maps to a fixed wire number. When adding a code, add the same number to
     // every reader's table as well, or those readers will throw on it.
     switch (error)

@@ -162,7 +162,7 @@ public sealed partial class GameSerializer : TypeModel
 		// accepted is always written, even when false. A reject therefore travels as an explicit 0
 		// and does not depend on the reader's default.
 		var value = instance.accepted;
-		ProtoWriter.WriteFieldHeader(2, WireType.Varint, dest);
+		ProtoWriter.WriteFieldHeader(2, WireType.Variant, dest);
 		ProtoWriter.WriteBoolean(value, dest);
 		}
 		// Unknown fields captured on an earlier read are emitted after the known ones, so they
@@ -255,7 +255,7 @@ public sealed partial class GameSerializer : TypeModel
 		// The header goes out before the value is checked. If the value is not a known member, the
 		// throw below leaves a field header with no value in dest, so that writer's output cannot
 		// be used.
-		ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest);
+		ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
 		// This case list must stay in step with the enum mapping in every Read of an ErrorCodes
 		// field. A member written here but unknown to a reader makes that reader's whole message
 		// fail.

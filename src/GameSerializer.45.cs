@@ -267,7 +267,7 @@ public sealed partial class GameSerializer : TypeModel
 	/// </summary>
 	private static void Write(Generated.AllianceCommon.AllianceAccessType obj, ProtoWriter writer)
 	{
-		ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+		ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
 		switch (obj)
 		{
 		case Generated.AllianceCommon.AllianceAccessType.AT_UnlockedAlliance:
@@ -331,7 +331,7 @@ public sealed partial class GameSerializer : TypeModel
 		// Value-type fields are always written, even when zero. Reference fields (playerId,
 		// playerName, message) are omitted when null.
 		int infamyPoints = obj.infamyPoints;
-		ProtoWriter.WriteFieldHeader(3, WireType.Varint, writer);
+		ProtoWriter.WriteFieldHeader(3, WireType.Variant, writer);
 		ProtoWriter.WriteInt32(infamyPoints, writer);
 		string message = obj.message;
 		if (message != null)
@@ -537,7 +537,7 @@ public sealed partial class GameSerializer : TypeModel
 			ProtoWriter.WriteString(description, writer);
 		}
 		int requiredInfamy = obj.requiredInfamy;
-		ProtoWriter.WriteFieldHeader(5, WireType.Varint, writer);
+		ProtoWriter.WriteFieldHeader(5, WireType.Variant, writer);
 		ProtoWriter.WriteInt32(requiredInfamy, writer);
 		string language = obj.language;
 		if (language != null)
@@ -546,7 +546,7 @@ public sealed partial class GameSerializer : TypeModel
 			ProtoWriter.WriteString(language, writer);
 		}
 		Generated.AllianceCommon.AllianceAccessType accessType = obj.accessType;
-		ProtoWriter.WriteFieldHeader(7, WireType.Varint, writer);
+		ProtoWriter.WriteFieldHeader(7, WireType.Variant, writer);
 		// This inlines the same 1/2 mapping as the standalone access-type writer, so a change to
 		// one must be made in both.
 		switch (accessType)
@@ -562,16 +562,16 @@ public sealed partial class GameSerializer : TypeModel
 			break;
 		}
 		int memberCount = obj.memberCount;
-		ProtoWriter.WriteFieldHeader(8, WireType.Varint, writer);
+		ProtoWriter.WriteFieldHeader(8, WireType.Variant, writer);
 		ProtoWriter.WriteInt32(memberCount, writer);
 		int memberLimit = obj.memberLimit;
-		ProtoWriter.WriteFieldHeader(9, WireType.Varint, writer);
+		ProtoWriter.WriteFieldHeader(9, WireType.Variant, writer);
 		ProtoWriter.WriteInt32(memberLimit, writer);
 		int points = obj.points;
-		ProtoWriter.WriteFieldHeader(10, WireType.Varint, writer);
+		ProtoWriter.WriteFieldHeader(10, WireType.Variant, writer);
 		ProtoWriter.WriteInt32(points, writer);
 		int rank = obj.rank;
-		ProtoWriter.WriteFieldHeader(11, WireType.Varint, writer);
+		ProtoWriter.WriteFieldHeader(11, WireType.Variant, writer);
 		ProtoWriter.WriteInt32(rank, writer);
 		Generated.AllianceCrest crest = obj.crest;
 		if (crest != null)
@@ -584,13 +584,13 @@ public sealed partial class GameSerializer : TypeModel
 		// WriteInt32 on a negative value takes 10 bytes under standard protobuf varint encoding.
 		// For example, a prevRank of -1 costs 10 bytes where 1 costs one byte.
 		int score = obj.score;
-		ProtoWriter.WriteFieldHeader(13, WireType.Varint, writer);
+		ProtoWriter.WriteFieldHeader(13, WireType.Variant, writer);
 		ProtoWriter.WriteInt32(score, writer);
 		int prevRank = obj.prevRank;
-		ProtoWriter.WriteFieldHeader(14, WireType.Varint, writer);
+		ProtoWriter.WriteFieldHeader(14, WireType.Variant, writer);
 		ProtoWriter.WriteInt32(prevRank, writer);
 		int prevPoints = obj.prevPoints;
-		ProtoWriter.WriteFieldHeader(15, WireType.Varint, writer);
+		ProtoWriter.WriteFieldHeader(15, WireType.Variant, writer);
 		ProtoWriter.WriteInt32(prevPoints, writer);
 		// Unknown fields captured at read time are written after the known ones, so a
 		// decode-then-encode round trip keeps them.

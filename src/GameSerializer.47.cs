@@ -5,6 +5,7 @@ using ElroRia.Hellraiser.Net.Generated;
 using ElroRia.Hellraiser.Net.Generated.AllianceCommon;
 using ElroRia.Hellraiser.Net.Generated.Cheat;
 using ProtoBuf.Meta;
+using Cheat = global::ElroRia.Hellraiser.Net.Generated.Cheat.Cheat;
 
 public sealed partial class GameSerializer : TypeModel
 {
@@ -77,7 +78,7 @@ public sealed partial class GameSerializer : TypeModel
 			TypeModel.ThrowUnexpectedSubtype(typeof(AllianceSeasonEndTopMember), obj.GetType());
 		// rank and points are written even when zero, so a zero value is sent explicitly.
 		int _rank = obj.rank;
-		ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Varint, dest);
+		ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, dest);
 		ProtoBuf.ProtoWriter.WriteInt32(_rank, dest);
 		string _name = obj.name;
 		// Only null is skipped here, so an empty name is still written, unlike
@@ -88,7 +89,7 @@ public sealed partial class GameSerializer : TypeModel
 			ProtoBuf.ProtoWriter.WriteString(_name, dest);
 		}
 		int _points = obj.points;
-		ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Varint, dest);
+		ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Variant, dest);
 		ProtoBuf.ProtoWriter.WriteInt32(_points, dest);
 		// Unknown fields kept by Read through AppendExtensionData are written back last. A message
 		// passed through this code therefore keeps fields that this version does not know about.
@@ -170,7 +171,7 @@ public sealed partial class GameSerializer : TypeModel
 		if (obj.GetType() != typeof(AllianceCrest))
 			TypeModel.ThrowUnexpectedSubtype(typeof(AllianceCrest), obj.GetType());
 		int _icon = obj.icon;
-		ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Varint, dest);
+		ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, dest);
 		ProtoBuf.ProtoWriter.WriteInt32(_icon, dest);
 		ProtoColor _backgroundColor = obj.backgroundColor;
 		if (_backgroundColor != null)
@@ -330,7 +331,7 @@ public sealed partial class GameSerializer : TypeModel
 		ErrorCodes _error = obj.error;
 		// Field 1 is always written, even for UNKNOWN (0), so the reader always receives an
 		// explicit error value.
-		ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Varint, dest);
+		ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, dest);
 
 		// Wire numbers are fixed per error and do not follow the order of the cases. For example,
 		// CHEAT_ONLY_IF_YOU_PAY_RESOURCE is 16 while CHEAT_ONLY_IF_YOU_PAY_RUBY is 7. Reordering

@@ -22,7 +22,7 @@ private static void Write(global::ElroRia.Hellraiser.Net.Generated.CollectionMap
 	global::ElroRia.Hellraiser.Net.Generated.ErrorCodes error = instance.error;
 	// The result code is written even when it is OK (0), so a reader always sees field 1 and never
 	// has to rely on the default of an absent field.
-	global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, dest);
+	global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
 	// The wire numbers are listed explicitly instead of casting the enum, so the enum's own
 	// numeric values need not match the wire. The cases are not in numeric order (for example
 	// WrongVersion is 7 but listed after 29), so check the number, not the position, when adding a

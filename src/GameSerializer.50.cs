@@ -19,7 +19,7 @@ public sealed partial class GameSerializer : TypeModel
             // carries an error code, and OK still costs two bytes on the wire (header 0x08 and
             // value 0x00).
             ElroRia.Hellraiser.Net.Generated.ErrorCodes typed_tmp1 = a.error;
-            ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Varint, b);
+            ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, b);
             ElroRia.Hellraiser.Net.Generated.ErrorCodes typed_tmp2 = typed_tmp1;
             // Each enum member maps to a fixed wire number, and those numbers do not follow the
             // order of the list: the NETWORK_ codes (27 to 29) come before the PROCESS_ codes (7

@@ -6,12 +6,6 @@ using ProtoBuf.Meta;
 
 public sealed partial class GameSerializer :TypeModel {
   /// <summary>
-  /// Highest ErrorCodes value accepted on the wire; both Write and Read reject anything outside
-  /// 0..59, so a new error code above 59 fails serialization until this is raised.
-  /// </summary>
-  private const int MaxErrorCode = 59;
-
-  /// <summary>
   /// Writes CollectionMapVisitor.Response as field 1 error, field 2 entries, field 3 player
   /// profile, then any kept unknown fields.
   /// </summary>

@@ -5,6 +5,8 @@ using global::ElroRia.Hellraiser.Net.Generated.CollectionMap;
 
 using System;
 using System.Collections.Generic;
+using CollectorsIdInfo = global::ElroRia.Hellraiser.Net.Generated.CollectionMap.CollectorsIdInfo;
+using UpdateEntriesSeen = global::ElroRia.Hellraiser.Net.Generated.CollectionMap.UpdateEntriesSeen;
 
 #pragma warning disable CS1591, CS0612, NullableWarning
 /// <summary>

@@ -68,7 +68,7 @@ public sealed partial class GameSerializer : TypeModel {
 		return instance;
 	}
 	static void Write(ElroRia.Hellraiser.Net.Generated.CollectionMapCommon.CollectionMapEntryState instance, ProtoWriter dest) {
-		ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest);
+		ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
 		var stateValue = (int)instance;
 		// The default value 0 is outside 1 to 5, so an unset state throws instead of being
 		// written.
@@ -98,7 +98,7 @@ public sealed partial class GameSerializer : TypeModel {
 		}
 		var stars = instance.stars;
 		// Stars are always written, even when zero.
-		ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest);
+		ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
 		ProtoWriter.WriteInt32(stars, dest);
 		var heroXpStates = instance.heroXpStates;
 		// A null list writes nothing, and each item is a separate length-prefixed field 2 rather
@@ -172,7 +172,7 @@ public sealed partial class GameSerializer : TypeModel {
 			TypeModel.ThrowUnexpectedSubtype(typeof(ElroRia.Hellraiser.Net.Generated.Combat.EndCombat.Response), instance.GetType());
 		}
 		var error = instance.error;
-		ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest);
+		ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
 		var errorCodes = error;
 		var errorValue = (int)errorCodes;
 		// Error codes 0 to 59 are valid, so 0 is written explicitly.

@@ -373,11 +373,11 @@ public sealed partial class GameSerializer : global::ProtoBuf.Meta.TypeModel
     // writing it with this layout would silently drop whatever the subtype adds.
     if (((object) obj).GetType() != typeof (global::ElroRia.Hellraiser.Net.Generated.Currency))
       global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof (global::ElroRia.Hellraiser.Net.Generated.Currency), ((object) obj).GetType());
-    global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, dest);
+    global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
     global::ProtoBuf.ProtoWriter.WriteInt32(obj.id, dest);
     // The amount is 64-bit, so large balances survive the round trip; it must be read back with
     // ReadInt64 to match.
-    global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Varint, dest);
+    global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, dest);
     global::ProtoBuf.ProtoWriter.WriteInt64(obj.amount, dest);
     // Re-emits unknown fields captured by Read, so a message that passes through this client keeps
     // fields added by a newer schema.

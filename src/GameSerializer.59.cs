@@ -18,7 +18,7 @@ public sealed partial class GameSerializer : TypeModel {
 		ErrorCodes error = value.error;
 		// Field 1 is written even when the error maps to 0, unlike fields 2-5, so every encoded
 		// response carries an explicit error code.
-		ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+		ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
 		switch(error){
 		case ErrorCodes.CANNFOT_USE_DUNGEON_ENERGY:
 			ProtoWriter.WriteInt32(0, writer);
@@ -214,22 +214,22 @@ public sealed partial class GameSerializer : TypeModel {
 		// only nonzero values cost bytes.
 		int energyUnits = value.energyUnits;
 		if(energyUnits != 0) {
-			ProtoWriter.WriteFieldHeader(2, WireType.Varint, writer);
+			ProtoWriter.WriteFieldHeader(2, WireType.Variant, writer);
 			ProtoWriter.WriteInt32(energyUnits, writer);
 		}
 		int passedSecondsTillNextUnit = value.passedSecondsTillNextUnit;
 		if(passedSecondsTillNextUnit != 0) {
-			ProtoWriter.WriteFieldHeader(3, WireType.Varint, writer);
+			ProtoWriter.WriteFieldHeader(3, WireType.Variant, writer);
 			ProtoWriter.WriteInt32(passedSecondsTillNextUnit, writer);
 		}
 		int refillIntervalSeconds = value.refillIntervalSeconds;
 		if(refillIntervalSeconds != 0) {
-			ProtoWriter.WriteFieldHeader(4, WireType.Varint, writer);
+			ProtoWriter.WriteFieldHeader(4, WireType.Variant, writer);
 			ProtoWriter.WriteInt32(refillIntervalSeconds, writer);
 		}
 		int refillCap = value.refillCap;
 		if(refillCap != 0) {
-			ProtoWriter.WriteFieldHeader(5, WireType.Varint, writer);
+			ProtoWriter.WriteFieldHeader(5, WireType.Variant, writer);
 			ProtoWriter.WriteInt32(refillCap, writer);
 		}
 		// Unknown fields captured by Read are re-emitted after the known ones, so a round trip
@@ -505,7 +505,7 @@ public sealed partial class GameSerializer : TypeModel {
 	/// other value throws.
 	/// </summary>
 	static void Write(EnergyType value, ProtoWriter writer) {
-		ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+		ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
 		switch(value){
 		case EnergyType.FIELD_ENERGY:
 			ProtoWriter.WriteInt32(0, writer);

@@ -16,7 +16,7 @@ public sealed partial class GameSerializer : TypeModel
         // The header for field 1 is written unconditionally, before the value is checked. The
         // error field is therefore always on the wire, even when it holds the enum's default. If
         // the value is unmapped, the header is already written when the default case throws.
-        ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+        ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
         // The wire numbers here are the protocol contract and do not follow the enum's declaration
         // order. For example, InvundableUnderAttack is written as 16 while APIVersionMismatch,
         // listed later, is written as 7. Any change to a number must be mirrored in the matching

@@ -18,7 +18,7 @@ public sealed partial class GameSerializer : TypeModel {
     ElroRia.Hellraiser.Net.Generated.ErrorCodes prop_1_0 = (global::ElroRia.Hellraiser.Net.Generated.ErrorCodes)obj.error;
     // The error field is always written, even for OK. OK is written as the value 0, so a reader
     // always finds field 1 present.
-    ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Varint, dest);
+    ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, dest);
     switch(prop_1_0) {
       case ElroRia.Hellraiser.Net.Generated.ErrorCodes.OK :
         ProtoWriter.WriteInt32(0, dest);
@@ -494,7 +494,7 @@ public sealed partial class GameSerializer : TypeModel {
     }
     // The item id is always written, including 0, unlike the compensation field below.
     int prop_1_0 = (int)obj.equipmentItemId;
-    ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Varint, dest);
+    ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, dest);
     ProtoWriter.WriteInt32(prop_1_0, dest);
     // A zero compensation is skipped because a missing field reads back as the type's default. For
     // a new Request object that default is 0, so the round trip is lossless. When reading into an
@@ -502,7 +502,7 @@ public sealed partial class GameSerializer : TypeModel {
     // 5 after reading a message that was written with 0.
     int prop_2_0 = (int)obj.expectedHc1Compensation;
     if(prop_2_0 != 0) {
-      ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Varint, dest);
+      ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, dest);
       // WriteInt32 sign-extends negative values to a ten-byte varint, so a negative compensation
       // such as -1 costs ten bytes on the wire instead of one.
       ProtoWriter.WriteInt32(prop_2_0, dest);

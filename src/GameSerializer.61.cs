@@ -14,7 +14,7 @@ public sealed partial class GameSerializer : TypeModel {
         // Field 1 is written even when the error is None (0). The reader therefore always sees an
         // explicit error code, unlike the optional field 2 of the level-up request.
         global::ElroRia.Hellraiser.Net.Generated.ErrorCodes val = obj.error;
-        ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+        ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
         // The wire numbers do not follow the order of the cases. AuthenticationFailed is 16 while
         // ServerOutdated, listed later, is 7, and RegistrationWithThisDeviceAlreadyExists (23)
         // comes before InvalidAccessToken (21). Each member keeps its own fixed number, so
@@ -475,7 +475,7 @@ public sealed partial class GameSerializer : TypeModel {
         int val = obj.equipmentItemId;
         // equipmentItemId is always written, even when it is 0. With a value of 0 the bytes are
         // the header 0x08 (field 1 << 3 | varint) followed by 0x00.
-        ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+        ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
         // Varint encoding means the size grows with the value: 5 takes one byte and 300 takes two
         // (0xAC 0x02). A negative id is sign-extended by WriteInt32 and takes ten bytes.
         ProtoWriter.WriteInt32(val, writer);
@@ -485,7 +485,7 @@ public sealed partial class GameSerializer : TypeModel {
         // << 3 | varint).
         if(val1 != 0)
         {
-            ProtoWriter.WriteFieldHeader(2, WireType.Varint, writer);
+            ProtoWriter.WriteFieldHeader(2, WireType.Variant, writer);
             ProtoWriter.WriteInt32(val1, writer);
         }
         // Extension data from an earlier Read is re-emitted after the known fields.

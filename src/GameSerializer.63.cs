@@ -338,7 +338,7 @@ public sealed partial class GameSerializer : TypeModel
             // header, 5, header, 7.
             foreach (int item in list2)
             {
-                ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest);
+                ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
                 ProtoWriter.WriteInt32(item, dest);
             }
         }
@@ -397,7 +397,7 @@ public sealed partial class GameSerializer : TypeModel
                 // Packed form: reads varints until the block's length is exhausted; an empty block
                 // adds nothing but is still valid.
                 SubItemToken val = ProtoReader.StartSubItem(source);
-                while (ProtoReader.HasSubValue(WireType.Varint, source))
+                while (ProtoReader.HasSubValue(WireType.Variant, source))
                 {
                     list.Add(source.ReadInt32());
                 }
@@ -425,7 +425,7 @@ public sealed partial class GameSerializer : TypeModel
         }
         // The error field is always written, even when it is 0, so the reply on the wire always
         // carries an explicit error code.
-        ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest);
+        ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
         ElroRia.Hellraiser.Net.Generated.ErrorCodes val = instance.error;
         // Only codes 0 through 59 are written; an enum holding any other integer throws here
         // instead of sending a value the reader above would reject.

@@ -121,22 +121,22 @@ public sealed partial class GameSerializer : TypeModel
         // All six ability fields are written even when zero or false. Unlike EquipmentSacrifice
         // and EquipmentSlot, nothing is skipped, so every encoded ability carries every field.
         int __id = obj.id;
-        ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, writer);
+        ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
         ProtoBuf.ProtoWriter.WriteInt32(__id, writer);
         int __definitionId = obj.definitionId;
-        ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Varint, writer);
+        ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, writer);
         ProtoBuf.ProtoWriter.WriteInt32(__definitionId, writer);
         int __currentlevel = obj.currentlevel;
-        ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Varint, writer);
+        ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Variant, writer);
         ProtoBuf.ProtoWriter.WriteInt32(__currentlevel, writer);
         int __maxlevel = obj.maxlevel;
-        ProtoBuf.ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.Varint, writer);
+        ProtoBuf.ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.Variant, writer);
         ProtoBuf.ProtoWriter.WriteInt32(__maxlevel, writer);
         bool __isUnlocked = obj.isUnlocked;
-        ProtoBuf.ProtoWriter.WriteFieldHeader(5, global::ProtoBuf.WireType.Varint, writer);
+        ProtoBuf.ProtoWriter.WriteFieldHeader(5, global::ProtoBuf.WireType.Variant, writer);
         ProtoBuf.ProtoWriter.WriteBoolean(__isUnlocked, writer);
         bool __isVisible = obj.isVisible;
-        ProtoBuf.ProtoWriter.WriteFieldHeader(6, global::ProtoBuf.WireType.Varint, writer);
+        ProtoBuf.ProtoWriter.WriteFieldHeader(6, global::ProtoBuf.WireType.Variant, writer);
         ProtoBuf.ProtoWriter.WriteBoolean(__isVisible, writer);
         // Extension data goes after the known fields. These are the unknown fields collected by
         // Read.
@@ -172,7 +172,7 @@ public sealed partial class GameSerializer : TypeModel
         if (__items != null) { using (List<global::ElroRia.Hellraiser.Net.Generated.EquipmentItem>.Enumerator __i = __items.GetEnumerator()) { while (__i.MoveNext()) { ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.String, writer); SubItemToken __pass1 = ProtoBuf.ProtoWriter.StartSubItem(__i.Current, writer); Write(__i.Current, writer); ProtoBuf.ProtoWriter.EndSubItem(__pass1, writer); } } }
         int __cap = obj.cap;
         // A cap of zero is left off the wire. On read, an absent field 2 leaves cap untouched.
-        if (__cap != default(int)) { ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Varint, writer); ProtoBuf.ProtoWriter.WriteInt32(__cap, writer); } // field value is defaulted or zero
+        if (__cap != default(int)) { ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, writer); ProtoBuf.ProtoWriter.WriteInt32(__cap, writer); } // field value is defaulted or zero
         ProtoBuf.ProtoWriter.AppendExtensionData(obj, writer);
     }
 
@@ -204,13 +204,13 @@ public sealed partial class GameSerializer : TypeModel
         if (((object)obj).GetType() != typeof(global::ElroRia.Hellraiser.Net.Generated.EquipmentItem)) ThrowUnexpectedSubtype(typeof(global::ElroRia.Hellraiser.Net.Generated.EquipmentItem), ((object)obj).GetType());
 
         int __id = obj.id;
-        ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, writer);
+        ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
         ProtoBuf.ProtoWriter.WriteInt32(__id, writer);
         int __definitionId = obj.definitionId;
-        ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Varint, writer);
+        ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, writer);
         ProtoBuf.ProtoWriter.WriteInt32(__definitionId, writer);
         int __level = obj.level;
-        ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Varint, writer);
+        ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Variant, writer);
         ProtoBuf.ProtoWriter.WriteInt32(__level, writer);
         List<global::ElroRia.Hellraiser.Net.Generated.EquipmentAbility> __abilities = obj.abilities;
         // A null abilities list writes nothing, which is the same output as an empty list.
@@ -244,10 +244,10 @@ public sealed partial class GameSerializer : TypeModel
         int __equipmentItemId = obj.equipmentItemId;
         // An equipmentItemId of zero is omitted. Reading such a message leaves equipmentItemId
         // unassigned.
-        if (__equipmentItemId != default(int)) { ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, writer); ProtoBuf.ProtoWriter.WriteInt32(__equipmentItemId, writer); } // field value is defaulted or zero
+        if (__equipmentItemId != default(int)) { ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer); ProtoBuf.ProtoWriter.WriteInt32(__equipmentItemId, writer); } // field value is defaulted or zero
         bool __isDisabled = obj.isDisabled;
         // Only true is written; false produces no bytes for field 2.
-        if (__isDisabled) { ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Varint, writer); ProtoBuf.ProtoWriter.WriteBoolean(__isDisabled, writer); } // field value is defaulted or zero
+        if (__isDisabled) { ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, writer); ProtoBuf.ProtoWriter.WriteBoolean(__isDisabled, writer); } // field value is defaulted or zero
         ProtoBuf.ProtoWriter.AppendExtensionData(obj, writer);
     }
 
@@ -271,14 +271,14 @@ public sealed partial class GameSerializer : TypeModel
         if (((object)obj).GetType() != typeof(global::ElroRia.Hellraiser.Net.Generated.EquipmentSlot)) ThrowUnexpectedSubtype(typeof(global::ElroRia.Hellraiser.Net.Generated.EquipmentSlot), ((object)obj).GetType());
 
         // The slot-type header is written unconditionally, so every encoded slot carries field 1.
-        ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, writer);
+        ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
         // Enum members map to fixed wire numbers: Helmet 1, Chest 2, Gloves 3, Weapon 4, Boots 5,
         // Legs 6, Costume 7. No member maps to 0. Any value outside these seven, including an
         // unset enum that has no member at that number, throws here.
         switch (obj.equipmentSlotType) { case global::ElroRia.Hellraiser.Net.Generated.EquipmentSlotType.Helmet: ProtoBuf.ProtoWriter.WriteInt32(1, writer); break; case global::ElroRia.Hellraiser.Net.Generated.EquipmentSlotType.Chest: ProtoBuf.ProtoWriter.WriteInt32(2, writer); break; case global::ElroRia.Hellraiser.Net.Generated.EquipmentSlotType.Gloves: ProtoBuf.ProtoWriter.WriteInt32(3, writer); break; case global::ElroRia.Hellraiser.Net.Generated.EquipmentSlotType.Weapon: ProtoBuf.ProtoWriter.WriteInt32(4, writer); break; case global::ElroRia.Hellraiser.Net.Generated.EquipmentSlotType.Boots: ProtoBuf.ProtoWriter.WriteInt32(5, writer); break; case global::ElroRia.Hellraiser.Net.Generated.EquipmentSlotType.Legs: ProtoBuf.ProtoWriter.WriteInt32(6, writer); break; case global::ElroRia.Hellraiser.Net.Generated.EquipmentSlotType.Costume: ProtoBuf.ProtoWriter.WriteInt32(7, writer); break; default: ProtoBuf.ProtoWriter.ThrowEnumException(writer, obj.equipmentSlotType); break; }
         int __equipmentItemId = obj.equipmentItemId;
         // A slot whose equipmentItemId is zero writes no field 2.
-        if (__equipmentItemId != default(int)) { ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Varint, writer); ProtoBuf.ProtoWriter.WriteInt32(__equipmentItemId, writer); } // field value is defaulted or zero
+        if (__equipmentItemId != default(int)) { ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, writer); ProtoBuf.ProtoWriter.WriteInt32(__equipmentItemId, writer); } // field value is defaulted or zero
         ProtoBuf.ProtoWriter.AppendExtensionData(obj, writer);
     }
 }

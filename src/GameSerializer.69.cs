@@ -8,7 +8,7 @@ using ElroRia.Hellraiser.Net.Generated.HeroManagement.AssignUpgradePoints;
 /// field numbers used here are the wire contract. Renumbering a field breaks any peer that still
 /// uses the old numbers.
 /// </summary>
-public sealed class GameSerializer : TypeModel
+public sealed partial class GameSerializer : TypeModel
 {
     /// <summary>
     /// Writes HeroId as field 1, followed by any unknown fields kept from an earlier read.

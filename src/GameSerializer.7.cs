@@ -19,7 +19,7 @@ public sealed partial class GameSerializer : TypeModel
 		}
 		// The error field is written even when its value is 0. This means a reply with no error
 		// still has field 1 on the wire, unlike the line-up, which is omitted when null.
-		ProtoWriter.WriteFieldHeader(1, WireType.Varint, b);
+		ProtoWriter.WriteFieldHeader(1, WireType.Variant, b);
 		// Each known error value is written as its own number, so 7 goes out as 7 and 59 as 59.
 		// The checks are not in numeric order, but that changes nothing, because every branch is
 		// an exact match. A new error value must be added here and in the reader, or writing it

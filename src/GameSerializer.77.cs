@@ -123,7 +123,7 @@ public sealed partial class GameSerializer : TypeModel
         var head = a.error;
         // Field 1 is always written, even when the code is 0. The reply therefore always carries
         // an explicit result, and the reader never has to infer it from the field's absence.
-        ProtoWriter.WriteFieldHeader(1, WireType.Varint, b);
+        ProtoWriter.WriteFieldHeader(1, WireType.Variant, b);
         // The cases are not in numeric order, but together they cover every value from 0 to 59
         // with no gaps. This matches the range check in Read. A new error code must be added both
         // here and to that bound, or writing it will throw.

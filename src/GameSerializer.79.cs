@@ -21,7 +21,7 @@ public sealed partial class GameSerializer : TypeModel
 		int num = instance.rank;
 		// Rank and score are written even when they are zero, so fields 1 and 4 are always
 		// present.
-		ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest);
+		ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
 		ProtoWriter.WriteInt32(num, dest);
 		UUID accountId = instance.accountId;
 		// A null accountId omits field 2 entirely. On read, the existing accountId then stays as
@@ -42,7 +42,7 @@ public sealed partial class GameSerializer : TypeModel
 			ProtoWriter.WriteString(name, dest);
 		}
 		int num2 = instance.scoreValue;
-		ProtoWriter.WriteFieldHeader(4, WireType.Varint, dest);
+		ProtoWriter.WriteFieldHeader(4, WireType.Variant, dest);
 		ProtoWriter.WriteInt32(num2, dest);
 		// Unknown fields kept from an earlier read are written after the known ones, so newer
 		// fields survive a round trip.
@@ -176,7 +176,7 @@ public sealed partial class GameSerializer : TypeModel
 			TypeModel.ThrowUnexpectedSubtype(typeof(Response), instance.GetType());
 		}
 		ErrorCodes error = instance.error;
-		ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest);
+		ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
 		// Each enum member maps to a fixed wire number, so renumbering the enum does not change
 		// the bytes on the wire. Case order is not numeric: ActionFailed writes 7 although it is
 		// listed after PlatformNotSpecified (29). Any value not listed throws.
@@ -367,11 +367,11 @@ public sealed partial class GameSerializer : TypeModel
 			break;
 		}
 		bool shutdownInProgress = instance.shutdownInProgress;
-		ProtoWriter.WriteFieldHeader(2, WireType.Varint, dest);
+		ProtoWriter.WriteFieldHeader(2, WireType.Variant, dest);
 		// The flag and the countdown are always written, even when false or zero.
 		ProtoWriter.WriteBoolean(shutdownInProgress, dest);
 		int timeLeftS = instance.timeLeftS;
-		ProtoWriter.WriteFieldHeader(3, WireType.Varint, dest);
+		ProtoWriter.WriteFieldHeader(3, WireType.Variant, dest);
 		// This is a varint, so 90 seconds takes one byte and 300 takes two. A negative value takes
 		// ten bytes.
 		ProtoWriter.WriteInt32(timeLeftS, dest);

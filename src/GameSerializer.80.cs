@@ -14,7 +14,7 @@ public sealed partial class GameSerializer : TypeModel
     int ping = obj.ping;
     // The ping is always written, even when it is 0. The receiver therefore always sees field 1,
     // unlike the profile fields, which are left out when zero.
-    ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest);
+    ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
     ProtoWriter.WriteInt32(ping, dest);
     // Fields the reader did not recognise were kept on the object as extension data. They are
     // written back here, after the known fields, so a message passed through unchanged keeps them.
@@ -72,7 +72,7 @@ public sealed partial class GameSerializer : TypeModel
   /// </summary>
   private static void Write(ElroRia.Hellraiser.Net.Generated.PlatformId obj, ProtoWriter dest)
   {
-    ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest);
+    ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
     int value = (int) obj;
     if (value >= 1 && value <= 5)
       ProtoWriter.WriteInt32(value, dest);
@@ -108,7 +108,7 @@ public sealed partial class GameSerializer : TypeModel
     int command = obj.command;
     if (command != 0)
     {
-      ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest);
+      ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
       ProtoWriter.WriteInt32(command, dest);
     }
     ElroRia.Hellraiser.Net.Generated.UUID requestingAccountId = obj.requestingAccountId;
@@ -132,7 +132,7 @@ public sealed partial class GameSerializer : TypeModel
     int level = obj.level;
     if (level != 0)
     {
-      ProtoWriter.WriteFieldHeader(4, WireType.Varint, dest);
+      ProtoWriter.WriteFieldHeader(4, WireType.Variant, dest);
       ProtoWriter.WriteInt32(level, dest);
     }
     // xp is 64-bit and goes out with WriteInt64. Its reader must use ReadInt64, or values above
@@ -140,31 +140,31 @@ public sealed partial class GameSerializer : TypeModel
     long xp = obj.xp;
     if (xp != 0L)
     {
-      ProtoWriter.WriteFieldHeader(5, WireType.Varint, dest);
+      ProtoWriter.WriteFieldHeader(5, WireType.Variant, dest);
       ProtoWriter.WriteInt64(xp, dest);
     }
     int infamyPoints = obj.infamyPoints;
     if (infamyPoints != 0)
     {
-      ProtoWriter.WriteFieldHeader(6, WireType.Varint, dest);
+      ProtoWriter.WriteFieldHeader(6, WireType.Variant, dest);
       ProtoWriter.WriteInt32(infamyPoints, dest);
     }
     int infamyRank = obj.infamyRank;
     if (infamyRank != 0)
     {
-      ProtoWriter.WriteFieldHeader(7, WireType.Varint, dest);
+      ProtoWriter.WriteFieldHeader(7, WireType.Variant, dest);
       ProtoWriter.WriteInt32(infamyRank, dest);
     }
     int fightingPitPoints = obj.fightingPitPoints;
     if (fightingPitPoints != 0)
     {
-      ProtoWriter.WriteFieldHeader(8, WireType.Varint, dest);
+      ProtoWriter.WriteFieldHeader(8, WireType.Variant, dest);
       ProtoWriter.WriteInt32(fightingPitPoints, dest);
     }
     int fightingPitRank = obj.fightingPitRank;
     if (fightingPitRank != 0)
     {
-      ProtoWriter.WriteFieldHeader(9, WireType.Varint, dest);
+      ProtoWriter.WriteFieldHeader(9, WireType.Variant, dest);
       ProtoWriter.WriteInt32(fightingPitRank, dest);
     }
     // Field 10 carries adventureModeStageOwnedStars and field 11 carries
@@ -172,13 +172,13 @@ public sealed partial class GameSerializer : TypeModel
     int starsOwnedInAdventureMode = obj.adventureModeStageOwnedStars;
     if (starsOwnedInAdventureMode != 0)
     {
-      ProtoWriter.WriteFieldHeader(10, WireType.Varint, dest);
+      ProtoWriter.WriteFieldHeader(10, WireType.Variant, dest);
       ProtoWriter.WriteInt32(starsOwnedInAdventureMode, dest);
     }
     int totalStarsAvailableInAdventureMode = obj.adventureModeStageTotalStars;
     if (totalStarsAvailableInAdventureMode != 0)
     {
-      ProtoWriter.WriteFieldHeader(11, WireType.Varint, dest);
+      ProtoWriter.WriteFieldHeader(11, WireType.Variant, dest);
       ProtoWriter.WriteInt32(totalStarsAvailableInAdventureMode, dest);
     }
     ElroRia.Hellraiser.Net.Generated.UUID allianceId = obj.allianceId;
@@ -220,19 +220,19 @@ public sealed partial class GameSerializer : TypeModel
     int allianceXp = obj.playerAlliancePoints;
     if (allianceXp != 0)
     {
-      ProtoWriter.WriteFieldHeader(17, WireType.Varint, dest);
+      ProtoWriter.WriteFieldHeader(17, WireType.Variant, dest);
       ProtoWriter.WriteInt32(allianceXp, dest);
     }
     int lastSeasonPoints = obj.lastSeasonAlliancePoints;
     if (lastSeasonPoints != 0)
     {
-      ProtoWriter.WriteFieldHeader(18, WireType.Varint, dest);
+      ProtoWriter.WriteFieldHeader(18, WireType.Variant, dest);
       ProtoWriter.WriteInt32(lastSeasonPoints, dest);
     }
     int lastSeasonRank = obj.lastSeasonAllianceRank;
     if (lastSeasonRank != 0)
     {
-      ProtoWriter.WriteFieldHeader(19, WireType.Varint, dest);
+      ProtoWriter.WriteFieldHeader(19, WireType.Variant, dest);
       ProtoWriter.WriteInt32(lastSeasonRank, dest);
     }
     ProtoWriter.AppendExtensionData((IExtensible) obj, dest);
@@ -515,13 +515,13 @@ public sealed partial class GameSerializer : TypeModel
     int actorDefinitionId = obj.actorDefinitionId;
     if (actorDefinitionId != 0)
     {
-      ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest);
+      ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
       ProtoWriter.WriteInt32(actorDefinitionId, dest);
     }
     int currencyId = obj.currencyId;
     if (currencyId != 0)
     {
-      ProtoWriter.WriteFieldHeader(2, WireType.Varint, dest);
+      ProtoWriter.WriteFieldHeader(2, WireType.Variant, dest);
       ProtoWriter.WriteInt32(currencyId, dest);
     }
     bool isPlayerXp = obj.isPlayerXp;
@@ -529,25 +529,25 @@ public sealed partial class GameSerializer : TypeModel
     // initial value.
     if (isPlayerXp)
     {
-      ProtoWriter.WriteFieldHeader(3, WireType.Varint, dest);
+      ProtoWriter.WriteFieldHeader(3, WireType.Variant, dest);
       ProtoWriter.WriteBoolean(isPlayerXp, dest);
     }
     int amount = obj.amount;
     if (amount != 0)
     {
-      ProtoWriter.WriteFieldHeader(4, WireType.Varint, dest);
+      ProtoWriter.WriteFieldHeader(4, WireType.Variant, dest);
       ProtoWriter.WriteInt32(amount, dest);
     }
     bool isEnergy = obj.isEnergy;
     if (isEnergy)
     {
-      ProtoWriter.WriteFieldHeader(5, WireType.Varint, dest);
+      ProtoWriter.WriteFieldHeader(5, WireType.Variant, dest);
       ProtoWriter.WriteBoolean(isEnergy, dest);
     }
     int equipmentDefinitionId = obj.equipmentDefinitionId;
     if (equipmentDefinitionId != 0)
     {
-      ProtoWriter.WriteFieldHeader(6, WireType.Varint, dest);
+      ProtoWriter.WriteFieldHeader(6, WireType.Variant, dest);
       ProtoWriter.WriteInt32(equipmentDefinitionId, dest);
     }
     ProtoWriter.AppendExtensionData((IExtensible) obj, dest);

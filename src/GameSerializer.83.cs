@@ -3,6 +3,8 @@ using ProtoBuf.Meta;
 using ElroRia.Hellraiser.Net.Generated;
 using ElroRia.Hellraiser.Net.Generated.CombatCommon;
 using ElroRia.Hellraiser.Net.Generated.Pvp;
+using GetCurrentPvPStatus = global::ElroRia.Hellraiser.Net.Generated.Pvp.GetCurrentPvPStatus;
+using GetMyRanking = global::ElroRia.Hellraiser.Net.Generated.Pvp.GetMyRanking;
 
 public sealed partial class GameSerializer : TypeModel
 {

@@ -23,7 +23,7 @@ public sealed partial class GameSerializer : TypeModel
 		{
 			// Only the exact Response type may be written here. A derived instance is rejected,
 			// because this method would silently drop any fields the subtype adds.
-			case true when a.GetType() != typeof(ElroRia.Hellraiser.Net.Generated.Pvp.GetPvpOpponents.Response): ThrowUnexpectedSubtype(typeof(ElroRia.Hellraiser.Net.Generated.Pvp.GetPvpOpponents.Response), (object)a.GetType()); break;
+			case true when a.GetType() != typeof(ElroRia.Hellraiser.Net.Generated.Pvp.GetPvpOpponents.Response): ThrowUnexpectedSubtype(typeof(ElroRia.Hellraiser.Net.Generated.Pvp.GetPvpOpponents.Response), a.GetType()); break;
 		}
 		ElroRia.Hellraiser.Net.Generated.ErrorCodes mbiElroRiaHellraiserNetGeneratedPvpGetPvpOpponentsResponseError = a.error;
 		global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, b);

@@ -11,7 +11,7 @@ public sealed partial class GameSerializer : ProtoBuf.Meta.TypeModel
         ElroRia.Hellraiser.Net.Generated.ErrorCodes error = model.error;
         // Field 1 is always written, even when the code is UNKNOWN, so a reader always sees an
         // explicit result code rather than relying on the default.
-        ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Varint, dest);
+        ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, dest);
         // The wire numbers are listed by enum member rather than by cast, so the wire value stays
         // fixed even if the enum's underlying values are renumbered. The order of cases does not
         // follow the numbers; for example ERROR_INVALID_STATE maps to 7 although it is listed

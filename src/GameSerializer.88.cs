@@ -22,7 +22,7 @@ public sealed partial class GameSerializer : global::ProtoBuf.Meta.TypeModel
             // The header is written for every value, including Ok, which encodes as 0. The field
             // is therefore always present on the wire, and a reader sees an explicit 0 for Ok
             // rather than an absent field.
-            ProtoWriter.WriteFieldHeader(1, WireType.Varint, __pbn__writer);
+            ProtoWriter.WriteFieldHeader(1, WireType.Variant, __pbn__writer);
             // Each enum member is written as an explicit wire number, so the wire value is fixed
             // by this table and does not depend on the member's position in ErrorCodes. Reordering
             // or inserting members in the enum leaves the bytes unchanged. Changing a number here

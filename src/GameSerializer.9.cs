@@ -64,7 +64,7 @@ public sealed partial class GameSerializer : TypeModel
         global::ElroRia.Hellraiser.Net.Generated.ErrorCodes error = obj.error;
         // The field header is written before the switch, so an unmapped error value throws after
         // the header is already on the stream and leaves the output incomplete.
-        ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, dest);
+        ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
         // Each enum member maps to an explicit wire number, not its in-memory value; the wire
         // numbers are not in declaration order, for example AccountNotExist is 27 while
         // LoginFailed is 7. The read switch must use the same pairs, or codes decode to the wrong
@@ -274,13 +274,13 @@ public sealed partial class GameSerializer : TypeModel
         // from an absent one; both read as 0 on a fresh instance.
         if (lastLoginTimestamp != (int)0)
         {
-            ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Varint, dest);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Variant, dest);
             ProtoBuf.ProtoWriter.WriteInt32(lastLoginTimestamp, dest);
         } 
         int currentTimestamp = obj.currentTimestamp;
         if (currentTimestamp != (int)0)
         {
-            ProtoBuf.ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.Varint, dest);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.Variant, dest);
             ProtoBuf.ProtoWriter.WriteInt32(currentTimestamp, dest);
         } 
         // Extension data is appended last, after the known fields, so unknown fields captured on

@@ -3,6 +3,7 @@ using ElroRia.Hellraiser.Net.Generated;
 using ElroRia.Hellraiser.Net.Generated.Pvp;
 using ProtoBuf;
 using ProtoBuf.Meta;
+using SeasonRewardNotification = global::ElroRia.Hellraiser.Net.Generated.Pvp.SeasonRewardNotification;
 
 public sealed partial class GameSerializer : TypeModel
 {

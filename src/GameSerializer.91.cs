@@ -112,7 +112,7 @@ public sealed partial class GameSerializer : TypeModel {
     ElroRia.Hellraiser.Net.Generated.ErrorCodes error = instance.error;
     // The error field is always written, even for the value that encodes as 0. It is never skipped
     // as a default.
-    ProtoWriter.WriteFieldHeader(1, WireType.Varint, dest);
+    ProtoWriter.WriteFieldHeader(1, WireType.Variant, dest);
     // The enum-to-wire mapping is spelled out member by member, and the numbers do not follow
     // declaration order. This switch and the one in Read must stay exact mirrors: a member missing
     // here throws on write, and a number missing there throws on read.

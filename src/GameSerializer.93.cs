@@ -6,6 +6,8 @@ using ElroRia.Hellraiser.Net.Generated.Shop;
 using ProtoBuf.Meta;
 using ProtoBuf;
 using System.Collections.Generic;
+using GetFacebookRequestId = global::ElroRia.Hellraiser.Net.Generated.Shop.GetFacebookRequestId;
+using QuestStateChanged = global::ElroRia.Hellraiser.Net.Generated.Quests.QuestStateChanged;
 public sealed partial class GameSerializer : TypeModel
 {
     #region Nested Type: QuestStateChanged.Response
@@ -28,7 +30,7 @@ public sealed partial class GameSerializer : TypeModel
         var error = response.error;
         // Field 1 is written even when the error is NONE, so a reader always receives an explicit
         // error code rather than relying on a default.
-        ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, writer);
+        ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
         // Only the listed members are accepted. Any other numeric value cast to ErrorCodes goes to
         // the default branch and fails the whole write. A new code must be added here and in the
         // matching Read switch, or one side will reject it.
@@ -488,7 +490,7 @@ public sealed partial class GameSerializer : TypeModel
                         ProtoBuf.SubItemToken token = ProtoBuf.ProtoReader.StartSubItem(reader);
                         // Passing null makes the nested Read create a new ActiveQuest for every
                         // entry. Entries are never merged into one another.
-                        QuestCommon.ActiveQuest quest = Read(null, reader);
+                        QuestCommon.ActiveQuest quest = Read((QuestCommon.ActiveQuest)null, reader);
                         ProtoBuf.ProtoReader.EndSubItem(token, reader);
                         list.Add(quest);
                     } while (reader.TryReadFieldHeader(fieldNumber));

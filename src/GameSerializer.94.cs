@@ -2,27 +2,9 @@ using System;
 using ProtoBuf;
 using ProtoBuf.Meta;
 using ElroRia.Hellraiser.Net.Generated;
-using NetworkEvents = ElroRia.Hellraiser.Net.Generated.NetworkEvents;
 using Shop = ElroRia.Hellraiser.Net.Generated.Shop;
-using PA = ElroRia.Hellraiser.Net.Generated.PA;
-using Chat = ElroRia.Hellraiser.Net.Generated.Chat;
-using PM = ElroRia.Hellraiser.Net.Generated.PM;
-using Buildings = ElroRia.Hellraiser.Net.Generated.Buildings;
-using User = ElroRia.Hellraiser.Net.Generated.User;
 using Quests = ElroRia.Hellraiser.Net.Generated.Quests;
-using Units = ElroRia.Hellraiser.Net.Generated.Units;
 using Combat = ElroRia.Hellraiser.Net.Generated.Combat;
-using Clan = ElroRia.Hellraiser.Net.Generated.Clan;
-using Auction = ElroRia.Hellraiser.Net.Generated.Auction;
-using Specialization = ElroRia.Hellraiser.Net.Generated.Specialization;
-using Spawn = ElroRia.Hellraiser.Net.Generated.Spawn;
-using DefenseLog = ElroRia.Hellraiser.Net.Generated.DefenseLog;
-using Research = ElroRia.Hellraiser.Net.Generated.Research;
-using Events = ElroRia.Hellraiser.Net.Generated.Events;
-using Map = ElroRia.Hellraiser.Net.Generated.Map;
-using EpicMonster = ElroRia.Hellraiser.Net.Generated.EpicMonster;
-using Demon = ElroRia.Hellraiser.Net.Generated.Demon;
-using Tutorial = ElroRia.Hellraiser.Net.Generated.Tutorial;
 
 
 

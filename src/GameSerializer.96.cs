@@ -22,7 +22,7 @@ public sealed partial class GameSerializer : TypeModel
         global::ElroRia.Hellraiser.Net.Generated.ErrorCodes value = obj.error;
         // The header goes out before the value is checked. An unmapped enum value therefore throws
         // after field 1's header has already been emitted, and the stream is left unusable.
-        global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, dest);
+        global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
         switch (value)
         {
             case global::ElroRia.Hellraiser.Net.Generated.ErrorCodes.ERR_NONE:
@@ -401,37 +401,37 @@ public sealed partial class GameSerializer : TypeModel
         // default when it is absent, and the value still comes back as 0.
         if (globalEventId != 0)
         {
-            global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Varint, dest);
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, dest);
             global::ProtoBuf.ProtoWriter.WriteInt32(globalEventId, dest);
         }
         int primeDayId = obj.primeDayId;
         if (primeDayId != 0)
         {
-            global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Varint, dest);
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Variant, dest);
             global::ProtoBuf.ProtoWriter.WriteInt32(primeDayId, dest);
         }
         int currentHC1 = obj.currentHC1;
         if (currentHC1 != 0)
         {
-            global::ProtoBuf.ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.Varint, dest);
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.Variant, dest);
             global::ProtoBuf.ProtoWriter.WriteInt32(currentHC1, dest);
         }
         int remainingTime = obj.remainingTime;
         if (remainingTime != 0)
         {
-            global::ProtoBuf.ProtoWriter.WriteFieldHeader(5, global::ProtoBuf.WireType.Varint, dest);
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(5, global::ProtoBuf.WireType.Variant, dest);
             global::ProtoBuf.ProtoWriter.WriteInt32(remainingTime, dest);
         }
         int duration = obj.duration;
         if (duration != 0)
         {
-            global::ProtoBuf.ProtoWriter.WriteFieldHeader(6, global::ProtoBuf.WireType.Varint, dest);
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(6, global::ProtoBuf.WireType.Variant, dest);
             global::ProtoBuf.ProtoWriter.WriteInt32(duration, dest);
         }
         int remainingUsageAmount = obj.remainingUsageAmount;
         if (remainingUsageAmount != 0)
         {
-            global::ProtoBuf.ProtoWriter.WriteFieldHeader(7, global::ProtoBuf.WireType.Varint, dest);
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(7, global::ProtoBuf.WireType.Variant, dest);
             global::ProtoBuf.ProtoWriter.WriteInt32(remainingUsageAmount, dest);
         }
         // A null list and an empty list both produce no field 8 on the wire. Read then leaves
@@ -766,7 +766,7 @@ public sealed partial class GameSerializer : TypeModel
                         global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoReader.StartSubItem(source);
                         // Passing null makes the ObtainedProducts reader create a fresh item for
                         // each entry.
-                        global::ElroRia.Hellraiser.Net.Generated.ObtainedProducts item = Read(null, source);
+                        global::ElroRia.Hellraiser.Net.Generated.ObtainedProducts item = Read((global::ElroRia.Hellraiser.Net.Generated.ObtainedProducts)null, source);
                         global::ProtoBuf.ProtoReader.EndSubItem(token, source);
                         lst.Add(item);
                     }
@@ -820,7 +820,7 @@ public sealed partial class GameSerializer : TypeModel
         int expectedHc1Compensation = obj.expectedHc1Compensation;
         if (expectedHc1Compensation != 0)
         {
-            global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Varint, dest);
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, dest);
             global::ProtoBuf.ProtoWriter.WriteInt32(expectedHc1Compensation, dest);
         }
         // Extension data comes last so that unknown fields from a previous read are passed through

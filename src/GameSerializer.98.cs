@@ -16,7 +16,7 @@ public sealed partial class GameSerializer : TypeModel {
         var error = response.error;
         // The error field header is written with no check, so field 1 is always on the wire, even
         // for ERROR_CODE_OK, which is sent as an explicit 0 rather than left out.
-        ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+        ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
         // Each enum member maps to a fixed wire number, and the numbers do not follow the order of
         // the cases (for example USERNAME_TOO_LONG is 7 while ENTITY_NOT_FOUND is 16). Only the
         // number matters to the peer, so reordering cases is harmless, but changing a number

@@ -15,7 +15,7 @@ public sealed partial class GameSerializer : ProtoBuf.Meta.TypeModel
             // Unlike the other fields, error is written even when it is OK (0). Readers therefore
             // always see an explicit error field.
             var tmp = obj.error;
-            ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Varint, dest);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, dest);
             // Each enum member has its own fixed wire number, and the case order is not numeric:
             // MATERIAL_CRAFTING_* takes 16 to 19 while MATERIAL_DISASSEMBLING_* takes 7 to 11.
             // Renumbering or reordering a member here changes what peers decode, so this table and
@@ -94,7 +94,7 @@ public sealed partial class GameSerializer : ProtoBuf.Meta.TypeModel
             // held.
             if (tmp != default(int))
             {
-                ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Varint, dest);
+                ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, dest);
                 // Negative values are legal here. As a plain int32 varint, a negative number such
                 // as -1 takes 10 bytes on the wire, while a value from 0 to 127 takes 1 byte.
                 ProtoBuf.ProtoWriter.WriteInt32(tmp, dest);
@@ -104,7 +104,7 @@ public sealed partial class GameSerializer : ProtoBuf.Meta.TypeModel
             var tmp = obj.bonusStandard;
             if (tmp != default(int))
             {
-                ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Varint, dest);
+                ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Variant, dest);
                 ProtoBuf.ProtoWriter.WriteInt32(tmp, dest);
             }
         }
@@ -112,7 +112,7 @@ public sealed partial class GameSerializer : ProtoBuf.Meta.TypeModel
             var tmp = obj.remainingTime;
             if (tmp != default(int))
             {
-                ProtoBuf.ProtoWriter.WriteFieldHeader(4, ProtoBuf.WireType.Varint, dest);
+                ProtoBuf.ProtoWriter.WriteFieldHeader(4, ProtoBuf.WireType.Variant, dest);
                 ProtoBuf.ProtoWriter.WriteInt32(tmp, dest);
             }
         }
@@ -120,7 +120,7 @@ public sealed partial class GameSerializer : ProtoBuf.Meta.TypeModel
             var tmp = obj.duration;
             if (tmp != default(int))
             {
-                ProtoBuf.ProtoWriter.WriteFieldHeader(5, ProtoBuf.WireType.Varint, dest);
+                ProtoBuf.ProtoWriter.WriteFieldHeader(5, ProtoBuf.WireType.Variant, dest);
                 ProtoBuf.ProtoWriter.WriteInt32(tmp, dest);
             }
         }
@@ -130,7 +130,7 @@ public sealed partial class GameSerializer : ProtoBuf.Meta.TypeModel
             // costs no bytes.
             if (tmp)
             {
-                ProtoBuf.ProtoWriter.WriteFieldHeader(6, ProtoBuf.WireType.Varint, dest);
+                ProtoBuf.ProtoWriter.WriteFieldHeader(6, ProtoBuf.WireType.Variant, dest);
                 ProtoBuf.ProtoWriter.WriteBoolean(tmp, dest);
             }
         }
@@ -138,7 +138,7 @@ public sealed partial class GameSerializer : ProtoBuf.Meta.TypeModel
             var tmp = obj.eventId;
             if (tmp != default(int))
             {
-                ProtoBuf.ProtoWriter.WriteFieldHeader(7, ProtoBuf.WireType.Varint, dest);
+                ProtoBuf.ProtoWriter.WriteFieldHeader(7, ProtoBuf.WireType.Variant, dest);
                 ProtoBuf.ProtoWriter.WriteInt32(tmp, dest);
             }
         }
@@ -290,12 +290,12 @@ public sealed partial class GameSerializer : ProtoBuf.Meta.TypeModel
             var tmp = obj.id;
             // id and index are written unconditionally, even when they are 0. This differs from
             // Response, which omits zero-valued fields.
-            ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Varint, dest);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, dest);
             ProtoBuf.ProtoWriter.WriteInt32(tmp, dest);
         }
         {
             var tmp = obj.index;
-            ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Varint, dest);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, dest);
             ProtoBuf.ProtoWriter.WriteInt32(tmp, dest);
         }
         {

@@ -92,7 +92,7 @@ public sealed partial class GameSerializer : TypeModel
         // The error field is always written, including ERR_OK, so a reader sees field 1 even for a
         // success reply.
         ElroRia.Hellraiser.Net.Generated.ErrorCodes __pPart = instance.error;
-        ProtoWriter.WriteFieldHeader(1, WireType.Varint, __writer);
+        ProtoWriter.WriteFieldHeader(1, WireType.Variant, __writer);
         // Each enum member is mapped to an explicit wire number rather than cast. The numbers do
         // not follow declaration order, for example ERR_XP_GAIN_TOO_HIGH is 16 while
         // ERR_SKIP_COST_INVALID after it is 7. Changing a number here without the same change in
@@ -431,7 +431,7 @@ public sealed partial class GameSerializer : TypeModel
         // Case 2: slotIndex (int32)
         var __pPart_slot = instance.slotIndex;
         // slotIndex is written even when it is 0, so slot 0 is sent explicitly on the wire.
-        ProtoWriter.WriteFieldHeader(2, WireType.Varint, __writer);
+        ProtoWriter.WriteFieldHeader(2, WireType.Variant, __writer);
         ProtoWriter.WriteInt32(__pPart_slot, __writer);
 
         // Case 3: expectedHc1Compensation (int32)
@@ -442,7 +442,7 @@ public sealed partial class GameSerializer : TypeModel
         {
             // The compensation goes in field 3 here. The swap request above reads it from field 4,
             // with field 3 there being slotIndex.
-            ProtoWriter.WriteFieldHeader(3, WireType.Varint, __writer);
+            ProtoWriter.WriteFieldHeader(3, WireType.Variant, __writer);
             ProtoWriter.WriteInt32(__pPart_compat, __writer);
         }
 

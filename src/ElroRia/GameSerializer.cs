@@ -1,6 +1,4 @@
 #pragma warning disable CS0162, CS0219
-namespace ElroRia
-{
     public sealed partial class GameSerializer : ProtoBuf.Meta.TypeModel
     {
         /// <summary>
@@ -119,7 +117,7 @@ namespace ElroRia
                     if (obj == null) { ProtoBuf.ProtoReader.NoteObject(obj = new ElroRia.Hellraiser.Net.Generated.Combat.EndCombat.Response(), source); }
                     var readValue0 = obj.bonusReward;
                     token = ProtoBuf.ProtoReader.StartSubItem(source);
-                    var resolvedValue0 = ElroRia.GameSerializer.Read(readValue0, source);
+                    var resolvedValue0 = Read(readValue0, source);
                     ProtoBuf.ProtoReader.EndSubItem(token, source);
                     if (resolvedValue0 != null) { obj.bonusReward = resolvedValue0; }
 
@@ -150,10 +148,10 @@ namespace ElroRia
             var write = obj.won;
             // Field 1 is a bool and field 2 is an enum, and both are varint on the wire. Changing
             // either field number or wire type breaks compatibility with existing readers.
-            ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Varint, dest);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, dest);
             ProtoBuf.ProtoWriter.WriteBoolean(write, dest);
             var write0 = obj.trackingPlayerControlState;
-            ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Varint, dest);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, dest);
             // Each enum member maps to a fixed wire number. For example, DONE is written as 3 no
             // matter what its numeric value is in the enum. Any value outside the four named
             // members throws.
@@ -221,5 +219,4 @@ namespace ElroRia
         
         }
     }
-}
 #pragma warning restore CS0162, CS0219

@@ -5,8 +5,6 @@ using ElroRia.Hellraiser.Net.Generated.Alliance;
 using ElroRia.Hellraiser.Net.Generated;
 using ElroRia.Hellraiser.Net.Generated.AllianceCommon;
 #pragma warning disable CS1591
-namespace GameDataSerializer
-{
     public sealed partial class GameSerializer : TypeModel
     {
         /// <summary>
@@ -231,7 +229,7 @@ namespace GameDataSerializer
                 // exactly one nested Write, or the prefix and the rest of the stream fall out of
                 // step.
                 global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoWriter.StartSubItem(chatEntry, writer);
-                GameDataSerializer.GameSerializer.Write(chatEntry, writer);
+                Write(chatEntry, writer);
                 global::ProtoBuf.ProtoWriter.EndSubItem(token, writer);
             }
             // Unknown fields kept from an earlier Read are written after the known ones. This lets
@@ -476,7 +474,7 @@ namespace GameDataSerializer
                         // nested Read stops at the end of the entry and not at the end of the
                         // outer message.
                         global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoReader.StartSubItem(reader);
-                        global::ElroRia.Hellraiser.Net.Generated.AllianceCommon.AllianceChatEntry readEntry = GameDataSerializer.GameSerializer.Read(existingEntry, reader);
+                        global::ElroRia.Hellraiser.Net.Generated.AllianceCommon.AllianceChatEntry readEntry = Read(existingEntry, reader);
                         global::ProtoBuf.ProtoReader.EndSubItem(token, reader);
                         global::ElroRia.Hellraiser.Net.Generated.AllianceCommon.AllianceChatEntry chatEntry = readEntry;
                         // The entry is stored only when the nested Read returns an instance, so a
@@ -546,7 +544,6 @@ namespace GameDataSerializer
         }
 
     }
-}
 #pragma warning restore CS1591
 #pragma warning restore CS0612
 #pragma warning restore CS3021

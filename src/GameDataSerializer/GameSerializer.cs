@@ -1,5 +1,3 @@
-namespace GameDataSerializer
-{
 	using global::System;
 	using global::System.Runtime.Serialization;
 	using global::ProtoBuf;
@@ -22,7 +20,7 @@ namespace GameDataSerializer
 			errorCode = response.error;
 			// The error field is always written, SUCCESS and WRONG_VERSION included, because no
 			// default-value check guards it. A reader therefore always sees field 1.
-			ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Varint, writer);
+			ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, writer);
 			// Each wire number is spelled out and is not the enum's underlying value. The list is
 			// not in ascending order: ENTITY_NOT_FOUND goes out as 7, after NOT_AUTHORIZED as 29.
 			// When a member is added or renumbered, this switch and the one in Read must change
@@ -605,4 +603,3 @@ namespace GameDataSerializer
 		
 	}
 
-}

@@ -4,8 +4,6 @@ using ProtoBuf;
 using ProtoBuf.Meta;
 
 
-namespace ProtoBuf
-{
     public sealed partial class GameSerializer : ProtoBuf.Meta.TypeModel
     {
         /// <summary>
@@ -102,16 +100,16 @@ namespace ProtoBuf
                 TypeModel.ThrowUnexpectedSubtype(typeof (global::ElroRia.Hellraiser.Net.Generated.ProtoColor), type);
             }
             int num2 = x.r;
-            ProtoWriter.WriteFieldHeader(1, WireType.Varint, sink);
+            ProtoWriter.WriteFieldHeader(1, WireType.Variant, sink);
             ProtoWriter.WriteInt32(num2, sink);
             int num3 = x.g;
-            ProtoWriter.WriteFieldHeader(2, WireType.Varint, sink);
+            ProtoWriter.WriteFieldHeader(2, WireType.Variant, sink);
             ProtoWriter.WriteInt32(num3, sink);
             int num4 = x.b;
-            ProtoWriter.WriteFieldHeader(3, WireType.Varint, sink);
+            ProtoWriter.WriteFieldHeader(3, WireType.Variant, sink);
             ProtoWriter.WriteInt32(num4, sink);
             int num5 = x.a;
-            ProtoWriter.WriteFieldHeader(4, WireType.Varint, sink);
+            ProtoWriter.WriteFieldHeader(4, WireType.Variant, sink);
             ProtoWriter.WriteInt32(num5, sink);
             ProtoWriter.AppendExtensionData(x, sink);
         }
@@ -259,7 +257,7 @@ namespace ProtoBuf
             global::ElroRia.Hellraiser.Net.Generated.ErrorCodes num2 = x.error;
             // The error field is always written, even for CODE_NO_ERROR, which goes out as 0.
             // Example: field 1 with code 44 gives the bytes 08 2C.
-            ProtoWriter.WriteFieldHeader(1, WireType.Varint, sink);
+            ProtoWriter.WriteFieldHeader(1, WireType.Variant, sink);
             // The wire number for each error comes from this switch, not from the enum's own
             // value, and the cases are not in numeric order: USER_UNDER_GLOBAL_SHIELD is 7,
             // NOT_ENOUGH_MATERIALS is 16, and MARKET_ITEM_EXPIRED is 23 while NOT_ENOUGH_KEYS is
@@ -489,4 +487,3 @@ namespace ProtoBuf
         }
 
     }
-}

@@ -1,8 +1,6 @@
  using ProtoBuf.Meta;
  using System;
  
- namespace ProtoBuf
- {
      public sealed partial class GameSerializer : TypeModel
      {
          /// <summary>
@@ -573,4 +571,3 @@
              return obj;
          }
      }
- }

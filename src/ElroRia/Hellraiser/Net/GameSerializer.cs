@@ -1,7 +1,5 @@
 using System;
 #pragma warning disable CS1591, CS0612, CS3021, IDE1006
-namespace ElroRia.Hellraiser.Net
-{
     public sealed partial class GameSerializer : ProtoBuf.Meta.TypeModel
     {
 
@@ -634,4 +632,3 @@ namespace ElroRia.Hellraiser.Net
         }
 
     }
-}

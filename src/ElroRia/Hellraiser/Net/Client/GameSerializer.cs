@@ -3,8 +3,6 @@ using ProtoBuf;
 using ProtoBuf.Meta;
 
 #pragma warning disable
-namespace ElroRia.Hellraiser.Net.Client
-{
     public sealed partial class GameSerializer : TypeModel
     {
         /// <summary>
@@ -417,7 +415,7 @@ namespace ElroRia.Hellraiser.Net.Client
                     // The header for field 1 is written before the enum value is checked. If the
                     // value has no case below, the writer throws after the header has gone out.
                     // The output is then only partly written and must not be sent or reused.
-                    ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, dest);
+                    ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
                     // The switch maps each declared member to its own integer value. The value on
                     // the wire is the enum's numeric value, not its position in this list, so
                     // reordering the cases has no effect on the output.
@@ -617,4 +615,3 @@ namespace ElroRia.Hellraiser.Net.Client
             ProtoWriter.AppendExtensionData(instance, dest);
         }
     }
-}

@@ -3,7 +3,6 @@ using ProtoBuf;
 using ProtoBuf.Meta;
 using System.Collections.Generic;
 
-namespace ElroRia.Hellraiser.Net.Generated {
     public sealed partial class GameSerializer : TypeModel
     {
 		private static void Write(ElroRia.Hellraiser.Net.Generated.PvpCommon.PvpOpponent obj, ProtoWriter dest)
@@ -22,7 +21,7 @@ namespace ElroRia.Hellraiser.Net.Generated {
 				// The sub-item token brackets the nested UUID so the writer can emit a length
 				// prefix around it; EndSubItem must get this same token, in this order.
 				writeToken = ProtoWriter.StartSubItem((object)subHeap, dest);
-				ElroRia.Hellraiser.Net.Generated.GameSerializer.Write(subHeap, dest);
+				Write(subHeap, dest);
 				ProtoWriter.EndSubItem(writeToken, dest);
 			}
 			string val = obj.name;
@@ -83,7 +82,7 @@ namespace ElroRia.Hellraiser.Net.Generated {
 			{
 				ProtoWriter.WriteFieldHeader(7, WireType.String, dest);
 				writeToken = ProtoWriter.StartSubItem((object)subHeap1, dest);
-				ElroRia.Hellraiser.Net.Generated.GameSerializer.Write(subHeap1, dest);
+				Write(subHeap1, dest);
 				ProtoWriter.EndSubItem(writeToken, dest);
 			}
 			subHeap1 = obj.hero2;
@@ -91,7 +90,7 @@ namespace ElroRia.Hellraiser.Net.Generated {
 			{
 				ProtoWriter.WriteFieldHeader(8, WireType.String, dest);
 				writeToken = ProtoWriter.StartSubItem((object)subHeap1, dest);
-				ElroRia.Hellraiser.Net.Generated.GameSerializer.Write(subHeap1, dest);
+				Write(subHeap1, dest);
 				ProtoWriter.EndSubItem(writeToken, dest);
 			}
 			subHeap1 = obj.hero3;
@@ -99,7 +98,7 @@ namespace ElroRia.Hellraiser.Net.Generated {
 			{
 				ProtoWriter.WriteFieldHeader(9, WireType.String, dest);
 				writeToken = ProtoWriter.StartSubItem((object)subHeap1, dest);
-				ElroRia.Hellraiser.Net.Generated.GameSerializer.Write(subHeap1, dest);
+				Write(subHeap1, dest);
 				ProtoWriter.EndSubItem(writeToken, dest);
 			}
 			subHeap1 = obj.hero4;
@@ -107,7 +106,7 @@ namespace ElroRia.Hellraiser.Net.Generated {
 			{
 				ProtoWriter.WriteFieldHeader(10, WireType.String, dest);
 				writeToken = ProtoWriter.StartSubItem((object)subHeap1, dest);
-				ElroRia.Hellraiser.Net.Generated.GameSerializer.Write(subHeap1, dest);
+				Write(subHeap1, dest);
 				ProtoWriter.EndSubItem(writeToken, dest);
 			}
 			subHeap1 = obj.hero5;
@@ -115,7 +114,7 @@ namespace ElroRia.Hellraiser.Net.Generated {
 			{
 				ProtoWriter.WriteFieldHeader(11, WireType.String, dest);
 				writeToken = ProtoWriter.StartSubItem((object)subHeap1, dest);
-				ElroRia.Hellraiser.Net.Generated.GameSerializer.Write(subHeap1, dest);
+				Write(subHeap1, dest);
 				ProtoWriter.EndSubItem(writeToken, dest);
 			}
 			val1 = obj.pvpRanking;
@@ -157,7 +156,7 @@ namespace ElroRia.Hellraiser.Net.Generated {
 							subToken = ProtoReader.StartSubItem(source);
 							// Passing the current accountId lets the nested read merge into it
 							// instead of replacing it.
-							ElroRia.Hellraiser.Net.Generated.UUID heapVal10 = ElroRia.Hellraiser.Net.Generated.GameSerializer.Read(subHeap, source);
+							ElroRia.Hellraiser.Net.Generated.UUID heapVal10 = Read(subHeap, source);
 							ProtoReader.EndSubItem(subToken, source);
 							subHeap = heapVal10;
 							// A null result leaves the existing accountId in place.
@@ -273,7 +272,7 @@ namespace ElroRia.Hellraiser.Net.Generated {
 							}
 							subHeap1 = obj.hero1;
 							subToken1 = ProtoReader.StartSubItem(source);
-							ElroRia.Hellraiser.Net.Generated.CombatCommon.CombatEnemy heapVal32 = ElroRia.Hellraiser.Net.Generated.GameSerializer.Read(subHeap1, source);
+							ElroRia.Hellraiser.Net.Generated.CombatCommon.CombatEnemy heapVal32 = Read(subHeap1, source);
 							ProtoReader.EndSubItem(subToken1, source);
 							subHeap1 = heapVal32;
 							if (subHeap1 != null)
@@ -294,7 +293,7 @@ namespace ElroRia.Hellraiser.Net.Generated {
 							}
 							subHeap1 = obj.hero2;
 							subToken1 = ProtoReader.StartSubItem(source);
-							ElroRia.Hellraiser.Net.Generated.CombatCommon.CombatEnemy heapVal34 = ElroRia.Hellraiser.Net.Generated.GameSerializer.Read(subHeap1, source);
+							ElroRia.Hellraiser.Net.Generated.CombatCommon.CombatEnemy heapVal34 = Read(subHeap1, source);
 							ProtoReader.EndSubItem(subToken1, source);
 							subHeap1 = heapVal34;
 							if (subHeap1 != null)
@@ -315,7 +314,7 @@ namespace ElroRia.Hellraiser.Net.Generated {
 							}
 							subHeap1 = obj.hero3;
 							subToken1 = ProtoReader.StartSubItem(source);
-							ElroRia.Hellraiser.Net.Generated.CombatCommon.CombatEnemy heapVal36 = ElroRia.Hellraiser.Net.Generated.GameSerializer.Read(subHeap1, source);
+							ElroRia.Hellraiser.Net.Generated.CombatCommon.CombatEnemy heapVal36 = Read(subHeap1, source);
 							ProtoReader.EndSubItem(subToken1, source);
 							subHeap1 = heapVal36;
 							if (subHeap1 != null)
@@ -336,7 +335,7 @@ namespace ElroRia.Hellraiser.Net.Generated {
 							}
 							subHeap1 = obj.hero4;
 							subToken1 = ProtoReader.StartSubItem(source);
-							ElroRia.Hellraiser.Net.Generated.CombatCommon.CombatEnemy heapVal38 = ElroRia.Hellraiser.Net.Generated.GameSerializer.Read(subHeap1, source);
+							ElroRia.Hellraiser.Net.Generated.CombatCommon.CombatEnemy heapVal38 = Read(subHeap1, source);
 							ProtoReader.EndSubItem(subToken1, source);
 							subHeap1 = heapVal38;
 							if (subHeap1 != null)
@@ -357,7 +356,7 @@ namespace ElroRia.Hellraiser.Net.Generated {
 							}
 							subHeap1 = obj.hero5;
 							subToken1 = ProtoReader.StartSubItem(source);
-							ElroRia.Hellraiser.Net.Generated.CombatCommon.CombatEnemy heapVal40 = ElroRia.Hellraiser.Net.Generated.GameSerializer.Read(subHeap1, source);
+							ElroRia.Hellraiser.Net.Generated.CombatCommon.CombatEnemy heapVal40 = Read(subHeap1, source);
 							ProtoReader.EndSubItem(subToken1, source);
 							subHeap1 = heapVal40;
 							if (subHeap1 != null)
@@ -418,7 +417,7 @@ namespace ElroRia.Hellraiser.Net.Generated {
 			{
 				ProtoWriter.WriteFieldHeader(1, WireType.String, dest);
 				writeToken = ProtoWriter.StartSubItem((object)subHeap, dest);
-				ElroRia.Hellraiser.Net.Generated.GameSerializer.Write(subHeap, dest);
+				Write(subHeap, dest);
 				ProtoWriter.EndSubItem(writeToken, dest);
 			}
 			string val = obj.name;
@@ -478,7 +477,7 @@ namespace ElroRia.Hellraiser.Net.Generated {
 							SubItemToken subToken;
 							subHeap = obj.uuid;
 							subToken = ProtoReader.StartSubItem(source);
-							ElroRia.Hellraiser.Net.Generated.UUID heapVal6 = ElroRia.Hellraiser.Net.Generated.GameSerializer.Read(subHeap, source);
+							ElroRia.Hellraiser.Net.Generated.UUID heapVal6 = Read(subHeap, source);
 							ProtoReader.EndSubItem(subToken, source);
 							subHeap = heapVal6;
 							if (subHeap != null)
@@ -695,7 +694,7 @@ namespace ElroRia.Hellraiser.Net.Generated {
 						{
 							ProtoWriter.WriteFieldHeader(2, WireType.String, dest);
 							SubItemToken val2 = ProtoWriter.StartSubItem((object)val11, dest);
-							ElroRia.Hellraiser.Net.Generated.GameSerializer.Write(val11, dest);
+							Write(val11, dest);
 							ProtoWriter.EndSubItem(val2, dest);
 						}
 					}
@@ -760,7 +759,7 @@ namespace ElroRia.Hellraiser.Net.Generated {
 								SubItemToken subToken = ProtoReader.StartSubItem(source);
 								// Each condition is read into a fresh object, never merged into an
 								// existing one.
-								ElroRia.Hellraiser.Net.Generated.QuestCommon.ActiveQuestCondition val11 = ElroRia.Hellraiser.Net.Generated.GameSerializer.Read((ElroRia.Hellraiser.Net.Generated.QuestCommon.ActiveQuestCondition)null, source);
+								ElroRia.Hellraiser.Net.Generated.QuestCommon.ActiveQuestCondition val11 = Read((ElroRia.Hellraiser.Net.Generated.QuestCommon.ActiveQuestCondition)null, source);
 								ProtoReader.EndSubItem(subToken, source);
 								val1.Add(val11);
 							}
@@ -808,4 +807,3 @@ namespace ElroRia.Hellraiser.Net.Generated {
 			ProtoWriter.AppendExtensionData((IExtensible)obj, dest);
 		}
 	}
-}

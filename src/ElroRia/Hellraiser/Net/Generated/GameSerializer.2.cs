@@ -1,7 +1,5 @@
 #pragma warning disable CS0162
 #pragma warning disable CS0219
-namespace ElroRia.Hellraiser.Net.Generated
-{
     public sealed partial class GameSerializer : global::ProtoBuf.Meta.TypeModel
     {
         private static global::ElroRia.Hellraiser.Net.Generated.Account.InitialData.Response Read(global::ElroRia.Hellraiser.Net.Generated.Account.InitialData.Response value, global::ProtoBuf.ProtoReader reader)
@@ -360,4 +358,3 @@ namespace ElroRia.Hellraiser.Net.Generated
             global::ProtoBuf.ProtoWriter.AppendExtensionData(value, writer);
         }
     }
-}

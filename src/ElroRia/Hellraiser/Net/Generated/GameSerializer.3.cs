@@ -2,8 +2,6 @@ using System;
 using ProtoBuf.Meta;
 using ProtoBuf;
 
-namespace ElroRia.Hellraiser.Net.Generated
-{
     public sealed partial class GameSerializer : ProtoBuf.Meta.TypeModel
     {
         /// <summary>
@@ -21,7 +19,7 @@ namespace ElroRia.Hellraiser.Net.Generated
             // The header is written before the switch and without any default check. So the error
             // field is always present on the wire, even for NONE, which goes out as a 0 varint. A
             // reader therefore always sees field 1.
-            ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Varint, b);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, b);
             // Each enum member is mapped to a fixed wire number here, not cast. The wire value is
             // set by these case labels, not by the member's position in the enum, so reordering
             // the cases is harmless. Changing a number breaks compatibility with every peer that
@@ -576,4 +574,3 @@ namespace ElroRia.Hellraiser.Net.Generated
             return (ElroRia.Hellraiser.Net.Generated.Account.ValidateLogin.Request)a;
         }
     }
-}

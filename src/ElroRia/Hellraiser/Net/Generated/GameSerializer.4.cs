@@ -1,6 +1,5 @@
 using System;
 using ProtoBuf;
-namespace ElroRia.Hellraiser.Net.Generated {
 	public sealed partial class GameSerializer : global::ProtoBuf.Meta.TypeModel {
 		/// <summary>
 		/// Serializes an AllianceMemberJoined.Response in field order: field 1 is the error code as
@@ -154,7 +153,7 @@ namespace ElroRia.Hellraiser.Net.Generated {
 				// nested Write finishes. The three calls must stay in this order with nothing else
 				// written between them.
 				global::ProtoBuf.SubItemToken __token2 = global::ProtoBuf.ProtoWriter.StartSubItem(__field_newMember2, dest);
-				global::ElroRia.Hellraiser.Net.Generated.GameSerializer.Write(__field_newMember2, dest);
+				Write(__field_newMember2, dest);
 				global::ProtoBuf.ProtoWriter.EndSubItem(__token2, dest);
 			}
 			// A null notification is omitted, following the same rule as newMember.
@@ -162,7 +161,7 @@ namespace ElroRia.Hellraiser.Net.Generated {
 			if (__field_notification3 != null) {
 				global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.String, dest);
 				global::ProtoBuf.SubItemToken __token3 = global::ProtoBuf.ProtoWriter.StartSubItem(__field_notification3, dest);
-				global::ElroRia.Hellraiser.Net.Generated.GameSerializer.Write(__field_notification3, dest);
+				Write(__field_notification3, dest);
 				global::ProtoBuf.ProtoWriter.EndSubItem(__token3, dest);
 			}
 			// Unknown fields kept from an earlier read are appended after the known fields, so a
@@ -270,7 +269,7 @@ namespace ElroRia.Hellraiser.Net.Generated {
 					// StartSubItem and EndSubItem bracket exactly one nested Read. Dropping or
 					// reordering either one desynchronises the reader's length limit for
 					// everything after it.
-					var __value6 = global::ElroRia.Hellraiser.Net.Generated.GameSerializer.Read(__field_newMember5, source);
+					var __value6 = Read(__field_newMember5, source);
 					global::ProtoBuf.ProtoReader.EndSubItem(__token5, source);
 					// A null result leaves the existing newMember untouched rather than clearing
 					// it.
@@ -283,7 +282,7 @@ namespace ElroRia.Hellraiser.Net.Generated {
 					// The notification is merged in place, following the same rule as newMember.
 					var __field_notification7 = value.notification;
 					global::ProtoBuf.SubItemToken __token7 = global::ProtoBuf.ProtoReader.StartSubItem(source);
-					var __value8 = global::ElroRia.Hellraiser.Net.Generated.GameSerializer.Read(__field_notification7, source);
+					var __value8 = Read(__field_notification7, source);
 					global::ProtoBuf.ProtoReader.EndSubItem(__token7, source);
 					// The notification is only replaced when the nested Read returns an instance.
 					if (__value8 != null) {
@@ -335,4 +334,3 @@ namespace ElroRia.Hellraiser.Net.Generated {
 			return value;
 		}
 	}
-}

@@ -1,7 +1,5 @@
 #pragma warning disable 1591
-namespace ElroRia.Hellraiser.Net.Generated
-{
-  using Alliance;
+  using ElroRia.Hellraiser.Net.Generated.Alliance;
   using System;
   public sealed partial class GameSerializer : ProtoBuf.Meta.TypeModel
   {
@@ -22,7 +20,7 @@ namespace ElroRia.Hellraiser.Net.Generated
         // The nested message is length-prefixed. The StartSubItem/EndSubItem pair must wrap
         // exactly the nested write, or the length written for field 1 will not match its content.
         var tok = ProtoBuf.ProtoWriter.StartSubItem(obj.playerId, dest);
-        global::ElroRia.Hellraiser.Net.Generated.GameSerializer.Write(obj.playerId, dest);
+        Write(obj.playerId, dest);
         ProtoBuf.ProtoWriter.EndSubItem(tok, dest);
       }
       // roleId is written even when it is zero, so the receiver always gets an explicit role
@@ -57,7 +55,7 @@ namespace ElroRia.Hellraiser.Net.Generated
             var subItem_playerId = ProtoBuf.ProtoReader.StartSubItem(source);
             // The existing playerId is passed in, so repeated occurrences of field 1 merge into
             // one nested object rather than replacing it.
-            var newRef_playerId = global::ElroRia.Hellraiser.Net.Generated.GameSerializer.Read(obj.playerId, source);
+            var newRef_playerId = Read(obj.playerId, source);
             ProtoBuf.ProtoReader.EndSubItem(subItem_playerId, source);
             // A null result does not clear an existing playerId.
             if (newRef_playerId != null) obj.playerId = newRef_playerId;
@@ -514,5 +512,4 @@ namespace ElroRia.Hellraiser.Net.Generated
       return obj;
     }
   }
-}
 #pragma warning restore 1591

@@ -3,8 +3,6 @@ using ProtoBuf.Meta;
 using ElroRia.Hellraiser.Net.Generated.Alliance.KickAllianceMember;
 using ElroRia.Hellraiser.Net.Generated.Alliance.LeaveAlliance;
 
-namespace ElroRia.Hellraiser.Net.Generated
-{
     public sealed partial class GameSerializer : TypeModel
     {
         /// <summary>
@@ -519,4 +517,3 @@ namespace ElroRia.Hellraiser.Net.Generated
 			ProtoWriter.AppendExtensionData((IExtensible)obj, writer);
 		}
     }
-}

@@ -1,5 +1,4 @@
 #pragma warning disable CS1591, CS0612, CS3021, IDE1006
-namespace ElroRia.Hellraiser.Net.Generated {
 
     using ProtoBuf;
     using global::System;
@@ -22,7 +21,7 @@ namespace ElroRia.Hellraiser.Net.Generated {
 			// Field 1 is always written, even for NO_ERROR, because there is no default-value
 			// check before the header. The value goes out as a plain Int32 varint, so a negative
 			// code would take ten bytes.
-			global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Varint, b);
+			global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, b);
 			switch(t)
 			{
 				case ElroRia.Hellraiser.Net.Generated.ErrorCodes.NO_ERROR: global::ProtoBuf.ProtoWriter.WriteInt32((int)ElroRia.Hellraiser.Net.Generated.ErrorCodes.NO_ERROR, b); break;
@@ -297,7 +296,7 @@ namespace ElroRia.Hellraiser.Net.Generated {
 			var t = a.state;
 			// The state is always written, even at its default value. It uses the same pattern as
 			// the error code: a varint header, then a switch that throws on unnamed values.
-			global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Varint, b);
+			global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, b);
 			switch(t)
 			{
 				case ElroRia.Hellraiser.Net.Generated.CollectionMapCommon.CollectionMapEntryState.DISCOVERED: global::ProtoBuf.ProtoWriter.WriteInt32((int)ElroRia.Hellraiser.Net.Generated.CollectionMapCommon.CollectionMapEntryState.DISCOVERED, b); break;
@@ -314,7 +313,7 @@ namespace ElroRia.Hellraiser.Net.Generated {
 		{
 			var tmp = a.isNew;
 			// The flag is always written as field 3, so false still costs two bytes on the wire.
-			ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Varint, b);
+			ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Variant, b);
 			ProtoBuf.ProtoWriter.WriteBoolean(tmp, b);
 		}
 
@@ -323,5 +322,4 @@ namespace ElroRia.Hellraiser.Net.Generated {
             ProtoBuf.ProtoWriter.AppendExtensionData(a, b);
         }
     }
-}
 #pragma warning restore CS1591, CS0612, CS3021, IDE1006

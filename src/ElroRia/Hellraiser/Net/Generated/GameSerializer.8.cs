@@ -1,8 +1,5 @@
 using System;
-using GG.ProtoDataSerializer;
 using ProtoBuf;
-namespace ElroRia.Hellraiser.Net.Generated
-{
     public sealed partial class GameSerializer : global::ProtoBuf.Meta.TypeModel
     {
 
@@ -334,4 +331,3 @@ namespace ElroRia.Hellraiser.Net.Generated
 
     }
 
-}

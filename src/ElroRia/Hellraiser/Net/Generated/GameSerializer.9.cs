@@ -3,9 +3,9 @@ using ElroRia.Hellraiser.Net.Generated;
 using ProtoBuf;
 using ProtoBuf.Meta;
 using System.Collections.Generic;
+using Maintenance = global::ElroRia.Hellraiser.Net.Generated.Maintenance;
+using Ping = global::ElroRia.Hellraiser.Net.Generated.Ping;
 
-namespace ElroRia.Hellraiser.Net.Generated
-{
 
     public sealed partial class GameSerializer : TypeModel
     {
@@ -133,7 +133,7 @@ namespace ElroRia.Hellraiser.Net.Generated
             int currencyId = obj2.currencyId;
             if (currencyId != 0)
             {
-                ProtoWriter.WriteFieldHeader(2, WireType.Varint, writer);
+                ProtoWriter.WriteFieldHeader(2, WireType.Variant, writer);
                 ProtoWriter.WriteInt32(currencyId, writer);
             }
 
@@ -143,7 +143,7 @@ namespace ElroRia.Hellraiser.Net.Generated
             // updated.
             if (energyType != default(EnergyType))
             {
-                ProtoWriter.WriteFieldHeader(3, WireType.Varint, writer);
+                ProtoWriter.WriteFieldHeader(3, WireType.Variant, writer);
                 int energyValue = (int)energyType;
                 if (energyValue == 0 || energyValue == 1)
                 {
@@ -158,21 +158,21 @@ namespace ElroRia.Hellraiser.Net.Generated
             bool isPlayerXp = obj2.isPlayerXp;
             if (isPlayerXp)
             {
-                ProtoWriter.WriteFieldHeader(4, WireType.Varint, writer);
+                ProtoWriter.WriteFieldHeader(4, WireType.Variant, writer);
                 ProtoWriter.WriteBoolean(isPlayerXp, writer);
             }
 
             int amount = obj2.amount;
             if (amount != 0)
             {
-                ProtoWriter.WriteFieldHeader(5, WireType.Varint, writer);
+                ProtoWriter.WriteFieldHeader(5, WireType.Variant, writer);
                 ProtoWriter.WriteInt32(amount, writer);
             }
 
             int gachaTicketUnitId = obj2.gachaTicketUnitId;
             if (gachaTicketUnitId != 0)
             {
-                ProtoWriter.WriteFieldHeader(6, WireType.Varint, writer);
+                ProtoWriter.WriteFieldHeader(6, WireType.Variant, writer);
                 ProtoWriter.WriteInt32(gachaTicketUnitId, writer);
             }
 
@@ -188,7 +188,7 @@ namespace ElroRia.Hellraiser.Net.Generated
             bool isAlliancePoints = obj2.isAlliancePoints;
             if (isAlliancePoints)
             {
-                ProtoWriter.WriteFieldHeader(8, WireType.Varint, writer);
+                ProtoWriter.WriteFieldHeader(8, WireType.Variant, writer);
                 ProtoWriter.WriteBoolean(isAlliancePoints, writer);
             }
 
@@ -506,13 +506,13 @@ namespace ElroRia.Hellraiser.Net.Generated
             }
 
             int id = obj.id;
-            ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+            ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
             ProtoWriter.WriteInt32(id, writer);
             int stars = obj.stars;
-            ProtoWriter.WriteFieldHeader(2, WireType.Varint, writer);
+            ProtoWriter.WriteFieldHeader(2, WireType.Variant, writer);
             ProtoWriter.WriteInt32(stars, writer);
             int remainingSeconds = obj.remainingSeconds;
-            ProtoWriter.WriteFieldHeader(3, WireType.Varint, writer);
+            ProtoWriter.WriteFieldHeader(3, WireType.Variant, writer);
             ProtoWriter.WriteInt32(remainingSeconds, writer);
             ProtoWriter.AppendExtensionData(obj, writer);
         }
@@ -601,7 +601,7 @@ namespace ElroRia.Hellraiser.Net.Generated
             }
 
             int ping = obj.ping;
-            ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+            ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
             ProtoWriter.WriteInt32(ping, writer);
             ProtoWriter.AppendExtensionData(obj, writer);
         }
@@ -652,4 +652,3 @@ namespace ElroRia.Hellraiser.Net.Generated
             return obj;
         }
     }
-}

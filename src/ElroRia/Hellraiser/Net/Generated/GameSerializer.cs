@@ -1,9 +1,6 @@
 using System;
-using ProtoData;
 using ProtoBuf;
 using ProtoBuf.Meta;
-namespace ElroRia.Hellraiser.Net.Generated
-{
 	public sealed partial class GameSerializer
 	{
 		/// <summary>
@@ -609,4 +606,3 @@ namespace ElroRia.Hellraiser.Net.Generated
 			return instance;
 		}
 	}
-}

@@ -1,5 +1,3 @@
-namespace ElroRia.Hellraiser.Net.Generated.GameDataSerializer
-{
   using System;
   using global::System.Collections.Generic;
   using global::ProtoBuf;
@@ -177,7 +175,7 @@ namespace ElroRia.Hellraiser.Net.Generated.GameDataSerializer
       // more bytes than a positive one.
       if (instance.expectedHc1Compensation != default(int))
       {
-        ProtoWriter.WriteFieldHeader(3, WireType.Varint, writer);
+        ProtoWriter.WriteFieldHeader(3, WireType.Variant, writer);
         ProtoWriter.WriteInt32(instance.expectedHc1Compensation, writer);
       }
       // Extension data is appended after the known fields, so unknown fields captured on read are
@@ -266,7 +264,7 @@ namespace ElroRia.Hellraiser.Net.Generated.GameDataSerializer
       }
       // Field 1 is always written, even when error is OK (0). Readers therefore always see the
       // code. This differs from expectedHc1Compensation, which is left out when it is zero.
-      ProtoWriter.WriteFieldHeader(1, WireType.Varint, writer);
+      ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
       switch(instance.error)
       {
         case global::ElroRia.Hellraiser.Net.Generated.ErrorCodes.OK: ProtoWriter.WriteInt32(0, writer); break;
@@ -344,4 +342,3 @@ namespace ElroRia.Hellraiser.Net.Generated.GameDataSerializer
       ProtoWriter.AppendExtensionData(instance, writer);
     }
   }
-}

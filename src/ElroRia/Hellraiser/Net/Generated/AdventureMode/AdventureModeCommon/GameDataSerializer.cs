@@ -238,8 +238,6 @@ namespace ElroRia.Hellraiser.Net.Generated.AdventureMode.CollectStarReward
   }
 }
     
-namespace ElroRia.Hellraiser.Net.Generated
-{
   public sealed partial class GameSerializer : ProtoBuf.Meta.TypeModel 
   {
     /// <summary>
@@ -663,4 +661,3 @@ namespace ElroRia.Hellraiser.Net.Generated
       return a;
     }
   }
-}
