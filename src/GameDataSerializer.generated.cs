@@ -91,10 +91,10 @@ public sealed partial class GameSerializer : ProtoBuf.Meta.TypeModel
       case global::ElroRia.Hellraiser.Net.Generated.ErrorCodes.WrongInput:
         ProtoBuf.ProtoWriter.WriteInt32(1, dest);
         break;
-      case global::ElroRia.Hellraiser.Net.Generated.ErrorCodes.SessionTimeout:
+      case global::ElroRia.Hellraiser.Net.Generated.ErrorCodes.ERR_SESSION_EXPIRED:
         ProtoBuf.ProtoWriter.WriteInt32(2, dest);
         break;
-      case global::ElroRia.Hellraiser.Net.Generated.ErrorCodes.InvalidUser:
+      case global::ElroRia.Hellraiser.Net.Generated.ErrorCodes.InvalidUser_3:
         ProtoBuf.ProtoWriter.WriteInt32(3, dest);
         break;
       case global::ElroRia.Hellraiser.Net.Generated.ErrorCodes.MaintenanceMode:
@@ -124,7 +124,7 @@ public sealed partial class GameSerializer : ProtoBuf.Meta.TypeModel
       case global::ElroRia.Hellraiser.Net.Generated.ErrorCodes.RoutingRequired:
         ProtoBuf.ProtoWriter.WriteInt32(28, dest);
         break;
-      case global::ElroRia.Hellraiser.Net.Generated.ErrorCodes.NotFound:
+      case global::ElroRia.Hellraiser.Net.Generated.ErrorCodes.NotFound_29:
         ProtoBuf.ProtoWriter.WriteInt32(29, dest);
         break;
       case global::ElroRia.Hellraiser.Net.Generated.ErrorCodes.NotInTag:
@@ -178,7 +178,7 @@ public sealed partial class GameSerializer : ProtoBuf.Meta.TypeModel
       case global::ElroRia.Hellraiser.Net.Generated.ErrorCodes.Pending:
         ProtoBuf.ProtoWriter.WriteInt32(30, dest);
         break;
-      case global::ElroRia.Hellraiser.Net.Generated.ErrorCodes.TooManyRequests:
+      case global::ElroRia.Hellraiser.Net.Generated.ErrorCodes.TooManyRequests_31:
         ProtoBuf.ProtoWriter.WriteInt32(31, dest);
         break;
       case global::ElroRia.Hellraiser.Net.Generated.ErrorCodes.FactCheckingFail:
@@ -208,7 +208,7 @@ public sealed partial class GameSerializer : ProtoBuf.Meta.TypeModel
       case global::ElroRia.Hellraiser.Net.Generated.ErrorCodes.InvalidGPGSUserGameData:
         ProtoBuf.ProtoWriter.WriteInt32(40, dest);
         break;
-      case global::ElroRia.Hellraiser.Net.Generated.ErrorCodes.InvalidPlatform:
+      case global::ElroRia.Hellraiser.Net.Generated.ErrorCodes.InvalidPlatform_41:
         ProtoBuf.ProtoWriter.WriteInt32(41, dest);
         break;
       case global::ElroRia.Hellraiser.Net.Generated.ErrorCodes.InvalidGuestAccount:

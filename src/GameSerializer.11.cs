@@ -24,7 +24,7 @@ public sealed partial class GameSerializer : global::ProtoBuf.Meta.TypeModel
                 // APNS_TOKEN_INVALID is 7. Each pair here must match the reverse mapping in Read
                 // exactly, or a round trip changes the code.
                 case global::ElroRia.Hellraiser.Net.Generated.ErrorCodes.SUCCESS: global::ProtoBuf.ProtoWriter.WriteInt32(0, writer); break;
-                case global::ElroRia.Hellraiser.Net.Generated.ErrorCodes.INVALID_REQUEST: global::ProtoBuf.ProtoWriter.WriteInt32(1, writer); break;
+                case global::ElroRia.Hellraiser.Net.Generated.ErrorCodes.ERR_BAD_REQUEST: global::ProtoBuf.ProtoWriter.WriteInt32(1, writer); break;
                 case global::ElroRia.Hellraiser.Net.Generated.ErrorCodes.SERVER_NOT_AVAILABLE: global::ProtoBuf.ProtoWriter.WriteInt32(2, writer); break;
                 case global::ElroRia.Hellraiser.Net.Generated.ErrorCodes.UNSPECIFIED_ERROR: global::ProtoBuf.ProtoWriter.WriteInt32(3, writer); break;
                 case global::ElroRia.Hellraiser.Net.Generated.ErrorCodes.FACEBOOK_NOT_CONNECTED: global::ProtoBuf.ProtoWriter.WriteInt32(4, writer); break;
@@ -34,7 +34,7 @@ public sealed partial class GameSerializer : global::ProtoBuf.Meta.TypeModel
                 case global::ElroRia.Hellraiser.Net.Generated.ErrorCodes.INCOMPATIBLE_CLIENT: global::ProtoBuf.ProtoWriter.WriteInt32(17, writer); break;
                 case global::ElroRia.Hellraiser.Net.Generated.ErrorCodes.APP_VERSION: global::ProtoBuf.ProtoWriter.WriteInt32(18, writer); break;
                 case global::ElroRia.Hellraiser.Net.Generated.ErrorCodes.MAINTENANCE_MODE: global::ProtoBuf.ProtoWriter.WriteInt32(19, writer); break;
-                case global::ElroRia.Hellraiser.Net.Generated.ErrorCodes.NOT_AUTHORIZED: global::ProtoBuf.ProtoWriter.WriteInt32(27, writer); break;
+                case global::ElroRia.Hellraiser.Net.Generated.ErrorCodes.NOT_AUTHORIZED_27: global::ProtoBuf.ProtoWriter.WriteInt32(27, writer); break;
                 case global::ElroRia.Hellraiser.Net.Generated.ErrorCodes.COMPATIBILITY_MODE: global::ProtoBuf.ProtoWriter.WriteInt32(28, writer); break;
                 case global::ElroRia.Hellraiser.Net.Generated.ErrorCodes.SESSION_EXPIRED: global::ProtoBuf.ProtoWriter.WriteInt32(29, writer); break;
                 case global::ElroRia.Hellraiser.Net.Generated.ErrorCodes.APNS_TOKEN_INVALID: global::ProtoBuf.ProtoWriter.WriteInt32(7, writer); break;
@@ -127,7 +127,7 @@ public sealed partial class GameSerializer : global::ProtoBuf.Meta.TypeModel
                             // This is the reverse of the table in Write. Each wire number must map
                             // back to the same name it was written from.
                             case 0: obj.error = global::ElroRia.Hellraiser.Net.Generated.ErrorCodes.SUCCESS; break;
-                            case 1: obj.error = global::ElroRia.Hellraiser.Net.Generated.ErrorCodes.INVALID_REQUEST; break;
+                            case 1: obj.error = global::ElroRia.Hellraiser.Net.Generated.ErrorCodes.ERR_BAD_REQUEST; break;
                             case 2: obj.error = global::ElroRia.Hellraiser.Net.Generated.ErrorCodes.SERVER_NOT_AVAILABLE; break;
                             case 3: obj.error = global::ElroRia.Hellraiser.Net.Generated.ErrorCodes.UNSPECIFIED_ERROR; break;
                             case 4: obj.error = global::ElroRia.Hellraiser.Net.Generated.ErrorCodes.FACEBOOK_NOT_CONNECTED; break;
@@ -137,7 +137,7 @@ public sealed partial class GameSerializer : global::ProtoBuf.Meta.TypeModel
                             case 17: obj.error = global::ElroRia.Hellraiser.Net.Generated.ErrorCodes.INCOMPATIBLE_CLIENT; break;
                             case 18: obj.error = global::ElroRia.Hellraiser.Net.Generated.ErrorCodes.APP_VERSION; break;
                             case 19: obj.error = global::ElroRia.Hellraiser.Net.Generated.ErrorCodes.MAINTENANCE_MODE; break;
-                            case 27: obj.error = global::ElroRia.Hellraiser.Net.Generated.ErrorCodes.NOT_AUTHORIZED; break;
+                            case 27: obj.error = global::ElroRia.Hellraiser.Net.Generated.ErrorCodes.NOT_AUTHORIZED_27; break;
                             case 28: obj.error = global::ElroRia.Hellraiser.Net.Generated.ErrorCodes.COMPATIBILITY_MODE; break;
                             case 29: obj.error = global::ElroRia.Hellraiser.Net.Generated.ErrorCodes.SESSION_EXPIRED; break;
                             case 7: obj.error = global::ElroRia.Hellraiser.Net.Generated.ErrorCodes.APNS_TOKEN_INVALID; break;

@@ -61,7 +61,7 @@ public sealed partial class GameSerializer : TypeModel
 		case global::ElroRia.Hellraiser.Net.Generated.ErrorCodes.NOT_ENOUGH_STAMINA:
 			ProtoWriter.WriteInt32(19, writer);
 			break;
-		case global::ElroRia.Hellraiser.Net.Generated.ErrorCodes.INVALID_NAME:
+		case global::ElroRia.Hellraiser.Net.Generated.ErrorCodes.INVALID_NAME_27:
 			ProtoWriter.WriteInt32(27, writer);
 			break;
 		case global::ElroRia.Hellraiser.Net.Generated.ErrorCodes.INVALID_COOLDOWN:
@@ -118,7 +118,7 @@ public sealed partial class GameSerializer : TypeModel
 		case global::ElroRia.Hellraiser.Net.Generated.ErrorCodes.EVENT_NOT_FOUND:
 			ProtoWriter.WriteInt32(26, writer);
 			break;
-		case global::ElroRia.Hellraiser.Net.Generated.ErrorCodes.ACCOUNT_NOT_FOUND:
+		case global::ElroRia.Hellraiser.Net.Generated.ErrorCodes.ACCOUNT_NOT_FOUND_30:
 			ProtoWriter.WriteInt32(30, writer);
 			break;
 		case global::ElroRia.Hellraiser.Net.Generated.ErrorCodes.ACCOUNT_NOT_FOUND_BY_NAME:
@@ -151,7 +151,7 @@ public sealed partial class GameSerializer : TypeModel
 		case global::ElroRia.Hellraiser.Net.Generated.ErrorCodes.IN_PROGRESS:
 			ProtoWriter.WriteInt32(40, writer);
 			break;
-		case global::ElroRia.Hellraiser.Net.Generated.ErrorCodes.NOT_ENOUGH_RESOURCES:
+		case global::ElroRia.Hellraiser.Net.Generated.ErrorCodes.ERR_NOT_ENOUGH_RESOURCE:
 			ProtoWriter.WriteInt32(41, writer);
 			break;
 		case global::ElroRia.Hellraiser.Net.Generated.ErrorCodes.ACCOUNT_SERVICE_FAILED:
@@ -163,7 +163,7 @@ public sealed partial class GameSerializer : TypeModel
 		case global::ElroRia.Hellraiser.Net.Generated.ErrorCodes.NAME_IN_USE:
 			ProtoWriter.WriteInt32(44, writer);
 			break;
-		case global::ElroRia.Hellraiser.Net.Generated.ErrorCodes.INVALID_MAIL:
+		case global::ElroRia.Hellraiser.Net.Generated.ErrorCodes.INVALID_MAIL_45:
 			ProtoWriter.WriteInt32(45, writer);
 			break;
 		case global::ElroRia.Hellraiser.Net.Generated.ErrorCodes.MAIL_MATCH_DEVICE:
@@ -172,13 +172,13 @@ public sealed partial class GameSerializer : TypeModel
 		case global::ElroRia.Hellraiser.Net.Generated.ErrorCodes.MAIL_DIFFERS_DEVICE:
 			ProtoWriter.WriteInt32(47, writer);
 			break;
-		case global::ElroRia.Hellraiser.Net.Generated.ErrorCodes.INVALID_PASSWORD:
+		case global::ElroRia.Hellraiser.Net.Generated.ErrorCodes.INVALID_PASSWORD_48:
 			ProtoWriter.WriteInt32(48, writer);
 			break;
 		case global::ElroRia.Hellraiser.Net.Generated.ErrorCodes.INVALID_PASSWORD_HASH:
 			ProtoWriter.WriteInt32(49, writer);
 			break;
-		case global::ElroRia.Hellraiser.Net.Generated.ErrorCodes.ACCOUNT_ALREADY_CONNECTED:
+		case global::ElroRia.Hellraiser.Net.Generated.ErrorCodes.ACCOUNT_ALREADY_CONNECTED_50:
 			ProtoWriter.WriteInt32(50, writer);
 			break;
 		case global::ElroRia.Hellraiser.Net.Generated.ErrorCodes.DATABASE_CONNECTION_ERROR:
@@ -308,7 +308,7 @@ public sealed partial class GameSerializer : TypeModel
 					errorCodes = global::ElroRia.Hellraiser.Net.Generated.ErrorCodes.NOT_ENOUGH_STAMINA;
 					break;
 				case 27:
-					errorCodes = global::ElroRia.Hellraiser.Net.Generated.ErrorCodes.INVALID_NAME;
+					errorCodes = global::ElroRia.Hellraiser.Net.Generated.ErrorCodes.INVALID_NAME_27;
 					break;
 				case 28:
 					errorCodes = global::ElroRia.Hellraiser.Net.Generated.ErrorCodes.INVALID_COOLDOWN;
@@ -365,7 +365,7 @@ public sealed partial class GameSerializer : TypeModel
 					errorCodes = global::ElroRia.Hellraiser.Net.Generated.ErrorCodes.EVENT_NOT_FOUND;
 					break;
 				case 30:
-					errorCodes = global::ElroRia.Hellraiser.Net.Generated.ErrorCodes.ACCOUNT_NOT_FOUND;
+					errorCodes = global::ElroRia.Hellraiser.Net.Generated.ErrorCodes.ACCOUNT_NOT_FOUND_30;
 					break;
 				case 31:
 					errorCodes = global::ElroRia.Hellraiser.Net.Generated.ErrorCodes.ACCOUNT_NOT_FOUND_BY_NAME;
@@ -398,7 +398,7 @@ public sealed partial class GameSerializer : TypeModel
 					errorCodes = global::ElroRia.Hellraiser.Net.Generated.ErrorCodes.IN_PROGRESS;
 					break;
 				case 41:
-					errorCodes = global::ElroRia.Hellraiser.Net.Generated.ErrorCodes.NOT_ENOUGH_RESOURCES;
+					errorCodes = global::ElroRia.Hellraiser.Net.Generated.ErrorCodes.ERR_NOT_ENOUGH_RESOURCE;
 					break;
 				case 42:
 					errorCodes = global::ElroRia.Hellraiser.Net.Generated.ErrorCodes.ACCOUNT_SERVICE_FAILED;
@@ -410,7 +410,7 @@ public sealed partial class GameSerializer : TypeModel
 					errorCodes = global::ElroRia.Hellraiser.Net.Generated.ErrorCodes.NAME_IN_USE;
 					break;
 				case 45:
-					errorCodes = global::ElroRia.Hellraiser.Net.Generated.ErrorCodes.INVALID_MAIL;
+					errorCodes = global::ElroRia.Hellraiser.Net.Generated.ErrorCodes.INVALID_MAIL_45;
 					break;
 				case 46:
 					errorCodes = global::ElroRia.Hellraiser.Net.Generated.ErrorCodes.MAIL_MATCH_DEVICE;
@@ -419,13 +419,13 @@ public sealed partial class GameSerializer : TypeModel
 					errorCodes = global::ElroRia.Hellraiser.Net.Generated.ErrorCodes.MAIL_DIFFERS_DEVICE;
 					break;
 				case 48:
-					errorCodes = global::ElroRia.Hellraiser.Net.Generated.ErrorCodes.INVALID_PASSWORD;
+					errorCodes = global::ElroRia.Hellraiser.Net.Generated.ErrorCodes.INVALID_PASSWORD_48;
 					break;
 				case 49:
 					errorCodes = global::ElroRia.Hellraiser.Net.Generated.ErrorCodes.INVALID_PASSWORD_HASH;
 					break;
 				case 50:
-					errorCodes = global::ElroRia.Hellraiser.Net.Generated.ErrorCodes.ACCOUNT_ALREADY_CONNECTED;
+					errorCodes = global::ElroRia.Hellraiser.Net.Generated.ErrorCodes.ACCOUNT_ALREADY_CONNECTED_50;
 					break;
 				case 51:
 					errorCodes = global::ElroRia.Hellraiser.Net.Generated.ErrorCodes.DATABASE_CONNECTION_ERROR;

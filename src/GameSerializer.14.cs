@@ -23,13 +23,13 @@ public sealed partial class GameSerializer : global::ProtoBuf.Meta.TypeModel {
 			case global::ElroRia.Hellraiser.Net.Generated.ErrorCodes.OK:
 				ProtoBuf.ProtoWriter.WriteInt32((int) 0, writer);
 				break;
-			case global::ElroRia.Hellraiser.Net.Generated.ErrorCodes.NOT_FOUND:
+			case global::ElroRia.Hellraiser.Net.Generated.ErrorCodes.ERR_NOT_FOUND:
 				ProtoBuf.ProtoWriter.WriteInt32((int) 1, writer);
 				break;
 			case global::ElroRia.Hellraiser.Net.Generated.ErrorCodes.AUTHENTICATION_NEEDED:
 				ProtoBuf.ProtoWriter.WriteInt32((int) 2, writer);
 				break;
-			case global::ElroRia.Hellraiser.Net.Generated.ErrorCodes.INTERNAL_SERVER_ERROR:
+			case global::ElroRia.Hellraiser.Net.Generated.ErrorCodes.InternalError:
 				ProtoBuf.ProtoWriter.WriteInt32((int) 3, writer);
 				break;
 			case global::ElroRia.Hellraiser.Net.Generated.ErrorCodes.BAD_REQUEST:
@@ -50,7 +50,7 @@ public sealed partial class GameSerializer : global::ProtoBuf.Meta.TypeModel {
 			case global::ElroRia.Hellraiser.Net.Generated.ErrorCodes.INVALID_OPERATION:
 				ProtoBuf.ProtoWriter.WriteInt32((int) 18, writer);
 				break;
-			case global::ElroRia.Hellraiser.Net.Generated.ErrorCodes.TOO_MANY_REQUESTS:
+			case global::ElroRia.Hellraiser.Net.Generated.ErrorCodes.TOO_MANY_REQUESTS_19:
 				ProtoBuf.ProtoWriter.WriteInt32((int) 19, writer);
 				break;
 			case global::ElroRia.Hellraiser.Net.Generated.ErrorCodes.CONTENT_LOCKED:
@@ -59,7 +59,7 @@ public sealed partial class GameSerializer : global::ProtoBuf.Meta.TypeModel {
 			case global::ElroRia.Hellraiser.Net.Generated.ErrorCodes.BAN:
 				ProtoBuf.ProtoWriter.WriteInt32((int) 28, writer);
 				break;
-			case global::ElroRia.Hellraiser.Net.Generated.ErrorCodes.MAINTENANCE:
+			case global::ElroRia.Hellraiser.Net.Generated.ErrorCodes.MAINTENANCE_29:
 				ProtoBuf.ProtoWriter.WriteInt32((int) 29, writer);
 				break;
 			case global::ElroRia.Hellraiser.Net.Generated.ErrorCodes.ENTITY_RULE_LIMIT:
@@ -74,7 +74,7 @@ public sealed partial class GameSerializer : global::ProtoBuf.Meta.TypeModel {
 			case global::ElroRia.Hellraiser.Net.Generated.ErrorCodes.INVALID_NAME:
 				ProtoBuf.ProtoWriter.WriteInt32((int) 10, writer);
 				break;
-			case global::ElroRia.Hellraiser.Net.Generated.ErrorCodes.INVALID_PASSWORD:
+			case global::ElroRia.Hellraiser.Net.Generated.ErrorCodes.INVALID_PASSWORD_11:
 				ProtoBuf.ProtoWriter.WriteInt32((int) 11, writer);
 				break;
 			case global::ElroRia.Hellraiser.Net.Generated.ErrorCodes.INVALID_PLAYERICONID:
@@ -164,7 +164,7 @@ public sealed partial class GameSerializer : global::ProtoBuf.Meta.TypeModel {
 			case global::ElroRia.Hellraiser.Net.Generated.ErrorCodes.INVALID_GOOGLE_TOKEN:
 				ProtoBuf.ProtoWriter.WriteInt32((int) 47, writer);
 				break;
-			case global::ElroRia.Hellraiser.Net.Generated.ErrorCodes.INVALID_CURRENCY:
+			case global::ElroRia.Hellraiser.Net.Generated.ErrorCodes.INVALID_CURRENCY_48:
 				ProtoBuf.ProtoWriter.WriteInt32((int) 48, writer);
 				break;
 			case global::ElroRia.Hellraiser.Net.Generated.ErrorCodes.INVALID_AVATAR_ITEM:
@@ -279,13 +279,13 @@ public sealed partial class GameSerializer : global::ProtoBuf.Meta.TypeModel {
 							error = global::ElroRia.Hellraiser.Net.Generated.ErrorCodes.OK;
 							break;
 						case (int) 1:
-							error = global::ElroRia.Hellraiser.Net.Generated.ErrorCodes.NOT_FOUND;
+							error = global::ElroRia.Hellraiser.Net.Generated.ErrorCodes.ERR_NOT_FOUND;
 							break;
 						case (int) 2:
 							error = global::ElroRia.Hellraiser.Net.Generated.ErrorCodes.AUTHENTICATION_NEEDED;
 							break;
 						case (int) 3:
-							error = global::ElroRia.Hellraiser.Net.Generated.ErrorCodes.INTERNAL_SERVER_ERROR;
+							error = global::ElroRia.Hellraiser.Net.Generated.ErrorCodes.InternalError;
 							break;
 						case (int) 4:
 							error = global::ElroRia.Hellraiser.Net.Generated.ErrorCodes.BAD_REQUEST;
@@ -306,7 +306,7 @@ public sealed partial class GameSerializer : global::ProtoBuf.Meta.TypeModel {
 							error = global::ElroRia.Hellraiser.Net.Generated.ErrorCodes.INVALID_OPERATION;
 							break;
 						case (int) 19:
-							error = global::ElroRia.Hellraiser.Net.Generated.ErrorCodes.TOO_MANY_REQUESTS;
+							error = global::ElroRia.Hellraiser.Net.Generated.ErrorCodes.TOO_MANY_REQUESTS_19;
 							break;
 						case (int) 27:
 							error = global::ElroRia.Hellraiser.Net.Generated.ErrorCodes.CONTENT_LOCKED;
@@ -315,7 +315,7 @@ public sealed partial class GameSerializer : global::ProtoBuf.Meta.TypeModel {
 							error = global::ElroRia.Hellraiser.Net.Generated.ErrorCodes.BAN;
 							break;
 						case (int) 29:
-							error = global::ElroRia.Hellraiser.Net.Generated.ErrorCodes.MAINTENANCE;
+							error = global::ElroRia.Hellraiser.Net.Generated.ErrorCodes.MAINTENANCE_29;
 							break;
 						case (int) 7:
 							error = global::ElroRia.Hellraiser.Net.Generated.ErrorCodes.ENTITY_RULE_LIMIT;
@@ -330,7 +330,7 @@ public sealed partial class GameSerializer : global::ProtoBuf.Meta.TypeModel {
 							error = global::ElroRia.Hellraiser.Net.Generated.ErrorCodes.INVALID_NAME;
 							break;
 						case (int) 11:
-							error = global::ElroRia.Hellraiser.Net.Generated.ErrorCodes.INVALID_PASSWORD;
+							error = global::ElroRia.Hellraiser.Net.Generated.ErrorCodes.INVALID_PASSWORD_11;
 							break;
 						case (int) 12:
 							error = global::ElroRia.Hellraiser.Net.Generated.ErrorCodes.INVALID_PLAYERICONID;
@@ -420,7 +420,7 @@ public sealed partial class GameSerializer : global::ProtoBuf.Meta.TypeModel {
 							error = global::ElroRia.Hellraiser.Net.Generated.ErrorCodes.INVALID_GOOGLE_TOKEN;
 							break;
 						case (int) 48:
-							error = global::ElroRia.Hellraiser.Net.Generated.ErrorCodes.INVALID_CURRENCY;
+							error = global::ElroRia.Hellraiser.Net.Generated.ErrorCodes.INVALID_CURRENCY_48;
 							break;
 						case (int) 49:
 							error = global::ElroRia.Hellraiser.Net.Generated.ErrorCodes.INVALID_AVATAR_ITEM;

@@ -120,7 +120,7 @@ public sealed partial class GameSerializer : TypeModel
             case ((int)ErrorCodes.NOT_ENOUGH_UTIL):
                 ProtoBuf.ProtoWriter.WriteInt32((int)25, dest);
                 break;
-            case ((int)ErrorCodes.REQUIREMENTS_NOT_FULFILLED):
+            case ((int)ErrorCodes.REQUIREMENTS_NOT_FULFILLED_26):
                 ProtoBuf.ProtoWriter.WriteInt32((int)26, dest);
                 break;
             case ((int)ErrorCodes.INVALID_RESEARCH_REQUEST):
@@ -342,7 +342,7 @@ public sealed partial class GameSerializer : TypeModel
                             instance.error = ErrorCodes.NOT_ENOUGH_UTIL;
                             break;
                         case 26:
-                            instance.error = ErrorCodes.REQUIREMENTS_NOT_FULFILLED;
+                            instance.error = ErrorCodes.REQUIREMENTS_NOT_FULFILLED_26;
                             break;
                         case 30:
                             instance.error = ErrorCodes.INVALID_RESEARCH_REQUEST;

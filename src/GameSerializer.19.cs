@@ -157,10 +157,10 @@ private static void Write(ElroRia.Hellraiser.Net.Generated.Account.ValidateLogin
 		case ElroRia.Hellraiser.Net.Generated.ErrorCodes.DUPLICATE_RECEIPT:
 		ProtoBuf.ProtoWriter.WriteInt32(46, b);
 		break;
-		case ElroRia.Hellraiser.Net.Generated.ErrorCodes.INVALID_RECEIPT:
+		case ElroRia.Hellraiser.Net.Generated.ErrorCodes.INVALID_RECEIPT_47:
 		ProtoBuf.ProtoWriter.WriteInt32(47, b);
 		break;
-		case ElroRia.Hellraiser.Net.Generated.ErrorCodes.INVALID_ITEM:
+		case ElroRia.Hellraiser.Net.Generated.ErrorCodes.INVALID_ITEM_48:
 		ProtoBuf.ProtoWriter.WriteInt32(48, b);
 		break;
 		case ElroRia.Hellraiser.Net.Generated.ErrorCodes.INVALID_AMOUNT:
@@ -365,10 +365,10 @@ private static ElroRia.Hellraiser.Net.Generated.Account.ValidateLogin.Response R
 				d = ElroRia.Hellraiser.Net.Generated.ErrorCodes.DUPLICATE_RECEIPT;
 				break;
 				case 47:
-				d = ElroRia.Hellraiser.Net.Generated.ErrorCodes.INVALID_RECEIPT;
+				d = ElroRia.Hellraiser.Net.Generated.ErrorCodes.INVALID_RECEIPT_47;
 				break;
 				case 48:
-				d = ElroRia.Hellraiser.Net.Generated.ErrorCodes.INVALID_ITEM;
+				d = ElroRia.Hellraiser.Net.Generated.ErrorCodes.INVALID_ITEM_48;
 				break;
 				case 49:
 				d = ElroRia.Hellraiser.Net.Generated.ErrorCodes.INVALID_AMOUNT;

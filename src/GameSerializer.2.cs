@@ -177,7 +177,7 @@ public sealed partial class GameSerializer: TypeModel
 				ProtoWriter.WriteInt32(18, dest);
 				break;
 
-			case global::ElroRia.Hellraiser.Net.Generated.ErrorCodes.ServerError:
+			case global::ElroRia.Hellraiser.Net.Generated.ErrorCodes.ServerError_19:
 				ProtoWriter.WriteInt32(19, dest);
 				break;
 
@@ -237,7 +237,7 @@ public sealed partial class GameSerializer: TypeModel
 				ProtoWriter.WriteInt32(23, dest);
 				break;
 
-			case global::ElroRia.Hellraiser.Net.Generated.ErrorCodes.ServerInMaintenance:
+			case global::ElroRia.Hellraiser.Net.Generated.ErrorCodes.ServerInMaintenance_21:
 				ProtoWriter.WriteInt32(21, dest);
 				break;
 
@@ -457,7 +457,7 @@ public sealed partial class GameSerializer: TypeModel
 							break;
 
 						case 19:
-							__enum_1 = global::ElroRia.Hellraiser.Net.Generated.ErrorCodes.ServerError;
+							__enum_1 = global::ElroRia.Hellraiser.Net.Generated.ErrorCodes.ServerError_19;
 							break;
 
 						case 27:
@@ -517,7 +517,7 @@ public sealed partial class GameSerializer: TypeModel
 							break;
 
 						case 21:
-							__enum_1 = global::ElroRia.Hellraiser.Net.Generated.ErrorCodes.ServerInMaintenance;
+							__enum_1 = global::ElroRia.Hellraiser.Net.Generated.ErrorCodes.ServerInMaintenance_21;
 							break;
 
 						case 22:

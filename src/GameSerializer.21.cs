@@ -30,7 +30,7 @@ public sealed partial class GameSerializer : ProtoBuf.Meta.TypeModel
       case global::ElroRia.Hellraiser.Net.Generated.ErrorCodes.InvalidToken: ProtoWriter.WriteInt32((int)4, writer); break;
       case global::ElroRia.Hellraiser.Net.Generated.ErrorCodes.PlayerNotFound: ProtoWriter.WriteInt32((int)5, writer); break;
       case global::ElroRia.Hellraiser.Net.Generated.ErrorCodes.WrongPassword: ProtoWriter.WriteInt32((int)6, writer); break;
-      case global::ElroRia.Hellraiser.Net.Generated.ErrorCodes.ArgumentInvalid: ProtoWriter.WriteInt32((int)16, writer); break;
+      case global::ElroRia.Hellraiser.Net.Generated.ErrorCodes.ArgumentInvalid_16: ProtoWriter.WriteInt32((int)16, writer); break;
       case global::ElroRia.Hellraiser.Net.Generated.ErrorCodes.SignatureMismatch: ProtoWriter.WriteInt32((int)17, writer); break;
       case global::ElroRia.Hellraiser.Net.Generated.ErrorCodes.SignatureMissing: ProtoWriter.WriteInt32((int)18, writer); break;
       case global::ElroRia.Hellraiser.Net.Generated.ErrorCodes.MaintenanceBreak: ProtoWriter.WriteInt32((int)19, writer); break;
@@ -41,9 +41,9 @@ public sealed partial class GameSerializer : ProtoBuf.Meta.TypeModel
       case global::ElroRia.Hellraiser.Net.Generated.ErrorCodes.NotEnoughStone: ProtoWriter.WriteInt32((int)8, writer); break;
       case global::ElroRia.Hellraiser.Net.Generated.ErrorCodes.NotEnoughFood: ProtoWriter.WriteInt32((int)9, writer); break;
       case global::ElroRia.Hellraiser.Net.Generated.ErrorCodes.NotEnoughIron: ProtoWriter.WriteInt32((int)10, writer); break;
-      case global::ElroRia.Hellraiser.Net.Generated.ErrorCodes.NotEnoughGold: ProtoWriter.WriteInt32((int)11, writer); break;
+      case global::ElroRia.Hellraiser.Net.Generated.ErrorCodes.NotEnoughGold_11: ProtoWriter.WriteInt32((int)11, writer); break;
       case global::ElroRia.Hellraiser.Net.Generated.ErrorCodes.NotEnoughPopulation: ProtoWriter.WriteInt32((int)12, writer); break;
-      case global::ElroRia.Hellraiser.Net.Generated.ErrorCodes.NotEnoughResources: ProtoWriter.WriteInt32((int)13, writer); break;
+      case global::ElroRia.Hellraiser.Net.Generated.ErrorCodes.NotEnoughResources_13: ProtoWriter.WriteInt32((int)13, writer); break;
       case global::ElroRia.Hellraiser.Net.Generated.ErrorCodes.NotEnoughRuby: ProtoWriter.WriteInt32((int)14, writer); break;
       case global::ElroRia.Hellraiser.Net.Generated.ErrorCodes.NotEnoughSpace: ProtoWriter.WriteInt32((int)15, writer); break;
       case global::ElroRia.Hellraiser.Net.Generated.ErrorCodes.VersionMismatch: ProtoWriter.WriteInt32((int)20, writer); break;
@@ -51,8 +51,8 @@ public sealed partial class GameSerializer : ProtoBuf.Meta.TypeModel
       case global::ElroRia.Hellraiser.Net.Generated.ErrorCodes.CheatDetected: ProtoWriter.WriteInt32((int)21, writer); break;
       case global::ElroRia.Hellraiser.Net.Generated.ErrorCodes.ServerIsUpdating: ProtoWriter.WriteInt32((int)22, writer); break;
       case global::ElroRia.Hellraiser.Net.Generated.ErrorCodes.AccountDeletionInProgress: ProtoWriter.WriteInt32((int)24, writer); break;
-      case global::ElroRia.Hellraiser.Net.Generated.ErrorCodes.TooManyRequests: ProtoWriter.WriteInt32((int)25, writer); break;
-      case global::ElroRia.Hellraiser.Net.Generated.ErrorCodes.AccessDenied: ProtoWriter.WriteInt32((int)26, writer); break;
+      case global::ElroRia.Hellraiser.Net.Generated.ErrorCodes.TooManyRequests_25: ProtoWriter.WriteInt32((int)25, writer); break;
+      case global::ElroRia.Hellraiser.Net.Generated.ErrorCodes.AccessDenied_26: ProtoWriter.WriteInt32((int)26, writer); break;
       case global::ElroRia.Hellraiser.Net.Generated.ErrorCodes.OperationNotPossible: ProtoWriter.WriteInt32((int)30, writer); break;
       case global::ElroRia.Hellraiser.Net.Generated.ErrorCodes.NotEnoughCItadel: ProtoWriter.WriteInt32((int)31, writer); break;
       case global::ElroRia.Hellraiser.Net.Generated.ErrorCodes.NotEnoughResearch: ProtoWriter.WriteInt32((int)32, writer); break;
@@ -66,7 +66,7 @@ public sealed partial class GameSerializer : ProtoBuf.Meta.TypeModel
       case global::ElroRia.Hellraiser.Net.Generated.ErrorCodes.InvalidAllianceRole: ProtoWriter.WriteInt32((int)40, writer); break;
       case global::ElroRia.Hellraiser.Net.Generated.ErrorCodes.BattlefieldConcluded: ProtoWriter.WriteInt32((int)41, writer); break;
       case global::ElroRia.Hellraiser.Net.Generated.ErrorCodes.HasNotEnoughHerosTotal: ProtoWriter.WriteInt32((int)42, writer); break;
-      case global::ElroRia.Hellraiser.Net.Generated.ErrorCodes.InvalidPlayerName: ProtoWriter.WriteInt32((int)43, writer); break;
+      case global::ElroRia.Hellraiser.Net.Generated.ErrorCodes.InvalidPlayerName_43: ProtoWriter.WriteInt32((int)43, writer); break;
       case global::ElroRia.Hellraiser.Net.Generated.ErrorCodes.UnnamedInvaliderror: ProtoWriter.WriteInt32((int)44, writer); break;
       case global::ElroRia.Hellraiser.Net.Generated.ErrorCodes.CannotupgradeError: ProtoWriter.WriteInt32((int)45, writer); break;
       case global::ElroRia.Hellraiser.Net.Generated.ErrorCodes.InvalidSocialProvider: ProtoWriter.WriteInt32((int)46, writer); break;
@@ -137,7 +137,7 @@ public sealed partial class GameSerializer : ProtoBuf.Meta.TypeModel
           case (int)4: errorcode = global::ElroRia.Hellraiser.Net.Generated.ErrorCodes.InvalidToken; break;
           case (int)5: errorcode = global::ElroRia.Hellraiser.Net.Generated.ErrorCodes.PlayerNotFound; break;
           case (int)6: errorcode = global::ElroRia.Hellraiser.Net.Generated.ErrorCodes.WrongPassword; break;
-          case (int)16: errorcode = global::ElroRia.Hellraiser.Net.Generated.ErrorCodes.ArgumentInvalid; break;
+          case (int)16: errorcode = global::ElroRia.Hellraiser.Net.Generated.ErrorCodes.ArgumentInvalid_16; break;
           case (int)17: errorcode = global::ElroRia.Hellraiser.Net.Generated.ErrorCodes.SignatureMismatch; break;
           case (int)18: errorcode = global::ElroRia.Hellraiser.Net.Generated.ErrorCodes.SignatureMissing; break;
           case (int)19: errorcode = global::ElroRia.Hellraiser.Net.Generated.ErrorCodes.MaintenanceBreak; break;
@@ -148,9 +148,9 @@ public sealed partial class GameSerializer : ProtoBuf.Meta.TypeModel
           case (int)8: errorcode = global::ElroRia.Hellraiser.Net.Generated.ErrorCodes.NotEnoughStone; break;
           case (int)9: errorcode = global::ElroRia.Hellraiser.Net.Generated.ErrorCodes.NotEnoughFood; break;
           case (int)10: errorcode = global::ElroRia.Hellraiser.Net.Generated.ErrorCodes.NotEnoughIron; break;
-          case (int)11: errorcode = global::ElroRia.Hellraiser.Net.Generated.ErrorCodes.NotEnoughGold; break;
+          case (int)11: errorcode = global::ElroRia.Hellraiser.Net.Generated.ErrorCodes.NotEnoughGold_11; break;
           case (int)12: errorcode = global::ElroRia.Hellraiser.Net.Generated.ErrorCodes.NotEnoughPopulation; break;
-          case (int)13: errorcode = global::ElroRia.Hellraiser.Net.Generated.ErrorCodes.NotEnoughResources; break;
+          case (int)13: errorcode = global::ElroRia.Hellraiser.Net.Generated.ErrorCodes.NotEnoughResources_13; break;
           case (int)14: errorcode = global::ElroRia.Hellraiser.Net.Generated.ErrorCodes.NotEnoughRuby; break;
           case (int)15: errorcode = global::ElroRia.Hellraiser.Net.Generated.ErrorCodes.NotEnoughSpace; break;
           case (int)20: errorcode = global::ElroRia.Hellraiser.Net.Generated.ErrorCodes.VersionMismatch; break;
@@ -158,8 +158,8 @@ public sealed partial class GameSerializer : ProtoBuf.Meta.TypeModel
           case (int)21: errorcode = global::ElroRia.Hellraiser.Net.Generated.ErrorCodes.CheatDetected; break;
           case (int)22: errorcode = global::ElroRia.Hellraiser.Net.Generated.ErrorCodes.ServerIsUpdating; break;
           case (int)24: errorcode = global::ElroRia.Hellraiser.Net.Generated.ErrorCodes.AccountDeletionInProgress; break;
-          case (int)25: errorcode = global::ElroRia.Hellraiser.Net.Generated.ErrorCodes.TooManyRequests; break;
-          case (int)26: errorcode = global::ElroRia.Hellraiser.Net.Generated.ErrorCodes.AccessDenied; break;
+          case (int)25: errorcode = global::ElroRia.Hellraiser.Net.Generated.ErrorCodes.TooManyRequests_25; break;
+          case (int)26: errorcode = global::ElroRia.Hellraiser.Net.Generated.ErrorCodes.AccessDenied_26; break;
           case (int)30: errorcode = global::ElroRia.Hellraiser.Net.Generated.ErrorCodes.OperationNotPossible; break;
           case (int)31: errorcode = global::ElroRia.Hellraiser.Net.Generated.ErrorCodes.NotEnoughCItadel; break;
           case (int)32: errorcode = global::ElroRia.Hellraiser.Net.Generated.ErrorCodes.NotEnoughResearch; break;
@@ -173,7 +173,7 @@ public sealed partial class GameSerializer : ProtoBuf.Meta.TypeModel
           case (int)40: errorcode = global::ElroRia.Hellraiser.Net.Generated.ErrorCodes.InvalidAllianceRole; break;
           case (int)41: errorcode = global::ElroRia.Hellraiser.Net.Generated.ErrorCodes.BattlefieldConcluded; break;
           case (int)42: errorcode = global::ElroRia.Hellraiser.Net.Generated.ErrorCodes.HasNotEnoughHerosTotal; break;
-          case (int)43: errorcode = global::ElroRia.Hellraiser.Net.Generated.ErrorCodes.InvalidPlayerName; break;
+          case (int)43: errorcode = global::ElroRia.Hellraiser.Net.Generated.ErrorCodes.InvalidPlayerName_43; break;
           case (int)44: errorcode = global::ElroRia.Hellraiser.Net.Generated.ErrorCodes.UnnamedInvaliderror; break;
           case (int)45: errorcode = global::ElroRia.Hellraiser.Net.Generated.ErrorCodes.CannotupgradeError; break;
           case (int)46: errorcode = global::ElroRia.Hellraiser.Net.Generated.ErrorCodes.InvalidSocialProvider; break;

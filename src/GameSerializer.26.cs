@@ -28,7 +28,7 @@ public sealed partial class GameSerializer : TypeModel
 		case ErrorCodes.NONE:
 			ProtoWriter.WriteInt32(0, writer);
 			break;
-		case ErrorCodes.UNKNOWN:
+		case ErrorCodes.UNKNOWN_ERROR:
 			ProtoWriter.WriteInt32(1, writer);
 			break;
 		case ErrorCodes.LOGIN_INVALID_TOKEN:
@@ -292,7 +292,7 @@ public sealed partial class GameSerializer : TypeModel
 					error = ErrorCodes.NONE;
 					break;
 				case 1:
-					error = ErrorCodes.UNKNOWN;
+					error = ErrorCodes.UNKNOWN_ERROR;
 					break;
 				case 2:
 					error = ErrorCodes.LOGIN_INVALID_TOKEN;

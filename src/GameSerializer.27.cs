@@ -142,7 +142,7 @@ public sealed partial class GameSerializer : TypeModel
                     case ElroRia.Hellraiser.Net.Generated.ErrorCodes.OFFLINE_BANNED:
                         ProtoWriter.WriteInt32((int)36, dest);
                         break;
-                    case ElroRia.Hellraiser.Net.Generated.ErrorCodes.USERNAME_NOT_AVAILABLE:
+                    case ElroRia.Hellraiser.Net.Generated.ErrorCodes.USERNAME_NOT_AVAILABLE_37:
                         ProtoWriter.WriteInt32((int)37, dest);
                         break;
                     case ElroRia.Hellraiser.Net.Generated.ErrorCodes.PLATFORM_ID_NOT_AVAILABLE:
@@ -406,7 +406,7 @@ public sealed partial class GameSerializer : TypeModel
                                 val = ElroRia.Hellraiser.Net.Generated.ErrorCodes.OFFLINE_BANNED;
                                 break;
                             case 37:
-                                val = ElroRia.Hellraiser.Net.Generated.ErrorCodes.USERNAME_NOT_AVAILABLE;
+                                val = ElroRia.Hellraiser.Net.Generated.ErrorCodes.USERNAME_NOT_AVAILABLE_37;
                                 break;
                             case 38:
                                 val = ElroRia.Hellraiser.Net.Generated.ErrorCodes.PLATFORM_ID_NOT_AVAILABLE;

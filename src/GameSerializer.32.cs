@@ -2,6 +2,7 @@ using ElroRia.Hellraiser.Net.Generated;
 using System.Runtime.CompilerServices;
 using ProtoBuf;
 using ProtoBuf.Meta;
+using Alliance = global::ElroRia.Hellraiser.Net.Generated.Alliance;
 
 public sealed partial class GameSerializer : TypeModel
 {

@@ -177,7 +177,7 @@ public sealed partial class GameSerializer : TypeModel
 					error = global::ElroRia.Hellraiser.Net.Generated.ErrorCodes.ERR_NOT_ENOUGH_TIME;
 					break;
 				case 6:
-					error = global::ElroRia.Hellraiser.Net.Generated.ErrorCodes.ERR_NOT_ENOUGH_GOLD;
+					error = global::ElroRia.Hellraiser.Net.Generated.ErrorCodes.NOT_ENOUGH_GOLD;
 					break;
 				case 7:
 					error = global::ElroRia.Hellraiser.Net.Generated.ErrorCodes.ERR_MAX_AMOUNT_OF_BUILDING;
@@ -444,7 +444,7 @@ public sealed partial class GameSerializer : TypeModel
 						{
 							if (errorCodes != global::ElroRia.Hellraiser.Net.Generated.ErrorCodes.ERR_NOT_ENOUGH_TIME)
 							{
-								if (errorCodes != global::ElroRia.Hellraiser.Net.Generated.ErrorCodes.ERR_NOT_ENOUGH_GOLD)
+								if (errorCodes != global::ElroRia.Hellraiser.Net.Generated.ErrorCodes.NOT_ENOUGH_GOLD)
 								{
 									if (errorCodes != global::ElroRia.Hellraiser.Net.Generated.ErrorCodes.ERR_MAX_AMOUNT_OF_BUILDING)
 									{

@@ -186,7 +186,7 @@ public sealed partial class GameSerializer : TypeModel
             case ErrorCodes.GOTTEN_EVENT_REWARD:
                 ProtoWriter.WriteInt32(51, writer);
                 break;
-            case ErrorCodes.NOT_ENOUGH_RESOURCE:
+            case ErrorCodes.NOT_ENOUGH_RESOURCE_52:
                 ProtoWriter.WriteInt32(52, writer);
                 break;
             case ErrorCodes.KACCO_SLOW_DOWN_DENY:
@@ -416,7 +416,7 @@ public sealed partial class GameSerializer : TypeModel
                     errorCodes2 = ErrorCodes.GOTTEN_EVENT_REWARD;
                     break;
                 case 52:
-                    errorCodes2 = ErrorCodes.NOT_ENOUGH_RESOURCE;
+                    errorCodes2 = ErrorCodes.NOT_ENOUGH_RESOURCE_52;
                     break;
                 case 53:
                     errorCodes2 = ErrorCodes.KACCO_SLOW_DOWN_DENY;

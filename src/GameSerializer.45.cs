@@ -596,4 +596,337 @@ public sealed partial class GameSerializer : TypeModel
 		// decode-then-encode round trip keeps them.
 		ProtoWriter.AppendExtensionData(obj, writer);
 	}
+
+	/// <summary>
+	/// Decodes the alliance summary, the mirror of the writer above. id and crest merge into the
+	/// existing instances, and the access type goes through the access-type reader.
+	/// </summary>
+	private static Generated.AllianceCommon.AllianceBasicData Read(Generated.AllianceCommon.AllianceBasicData obj, ProtoReader reader)
+	{
+		int num;
+		while ((num = reader.ReadFieldHeader()) > 0)
+		{
+			if (num == 1)
+			{
+				if (obj == null)
+				{
+					obj = new Generated.AllianceCommon.AllianceBasicData();
+					ProtoReader.NoteObject(obj, reader);
+				}
+				Generated.UUID existingId = obj.id;
+				SubItemToken token = ProtoReader.StartSubItem(reader);
+				Generated.UUID readId = Read(existingId, reader);
+				ProtoReader.EndSubItem(token, reader);
+				if (readId != null)
+				{
+					obj.id = readId;
+				}
+				continue;
+			}
+			if (num == 2)
+			{
+				if (obj == null)
+				{
+					obj = new Generated.AllianceCommon.AllianceBasicData();
+					ProtoReader.NoteObject(obj, reader);
+				}
+				string tag = reader.ReadString();
+				if (tag != null)
+				{
+					obj.tag = tag;
+				}
+				continue;
+			}
+			if (num == 3)
+			{
+				if (obj == null)
+				{
+					obj = new Generated.AllianceCommon.AllianceBasicData();
+					ProtoReader.NoteObject(obj, reader);
+				}
+				string name = reader.ReadString();
+				if (name != null)
+				{
+					obj.name = name;
+				}
+				continue;
+			}
+			if (num == 4)
+			{
+				if (obj == null)
+				{
+					obj = new Generated.AllianceCommon.AllianceBasicData();
+					ProtoReader.NoteObject(obj, reader);
+				}
+				string description = reader.ReadString();
+				if (description != null)
+				{
+					obj.description = description;
+				}
+				continue;
+			}
+			if (num == 5)
+			{
+				if (obj == null)
+				{
+					obj = new Generated.AllianceCommon.AllianceBasicData();
+					ProtoReader.NoteObject(obj, reader);
+				}
+				int requiredInfamy = reader.ReadInt32();
+				obj.requiredInfamy = requiredInfamy;
+				continue;
+			}
+			if (num == 6)
+			{
+				if (obj == null)
+				{
+					obj = new Generated.AllianceCommon.AllianceBasicData();
+					ProtoReader.NoteObject(obj, reader);
+				}
+				string language = reader.ReadString();
+				if (language != null)
+				{
+					obj.language = language;
+				}
+				continue;
+			}
+			if (num == 7)
+			{
+				if (obj == null)
+				{
+					obj = new Generated.AllianceCommon.AllianceBasicData();
+					ProtoReader.NoteObject(obj, reader);
+				}
+				Generated.AllianceCommon.AllianceAccessType accessType = Read(obj.accessType, reader);
+				obj.accessType = accessType;
+				continue;
+			}
+			if (num == 8)
+			{
+				if (obj == null)
+				{
+					obj = new Generated.AllianceCommon.AllianceBasicData();
+					ProtoReader.NoteObject(obj, reader);
+				}
+				int memberCount = reader.ReadInt32();
+				obj.memberCount = memberCount;
+				continue;
+			}
+			if (num == 9)
+			{
+				if (obj == null)
+				{
+					obj = new Generated.AllianceCommon.AllianceBasicData();
+					ProtoReader.NoteObject(obj, reader);
+				}
+				int memberLimit = reader.ReadInt32();
+				obj.memberLimit = memberLimit;
+				continue;
+			}
+			if (num == 10)
+			{
+				if (obj == null)
+				{
+					obj = new Generated.AllianceCommon.AllianceBasicData();
+					ProtoReader.NoteObject(obj, reader);
+				}
+				int points = reader.ReadInt32();
+				obj.points = points;
+				continue;
+			}
+			if (num == 11)
+			{
+				if (obj == null)
+				{
+					obj = new Generated.AllianceCommon.AllianceBasicData();
+					ProtoReader.NoteObject(obj, reader);
+				}
+				int rank = reader.ReadInt32();
+				obj.rank = rank;
+				continue;
+			}
+			if (num == 12)
+			{
+				if (obj == null)
+				{
+					obj = new Generated.AllianceCommon.AllianceBasicData();
+					ProtoReader.NoteObject(obj, reader);
+				}
+				Generated.AllianceCrest existingCrest = obj.crest;
+				SubItemToken token2 = ProtoReader.StartSubItem(reader);
+				Generated.AllianceCrest readCrest = Read(existingCrest, reader);
+				ProtoReader.EndSubItem(token2, reader);
+				if (readCrest != null)
+				{
+					obj.crest = readCrest;
+				}
+				continue;
+			}
+			if (num == 13)
+			{
+				if (obj == null)
+				{
+					obj = new Generated.AllianceCommon.AllianceBasicData();
+					ProtoReader.NoteObject(obj, reader);
+				}
+				int score = reader.ReadInt32();
+				obj.score = score;
+				continue;
+			}
+			if (num == 14)
+			{
+				if (obj == null)
+				{
+					obj = new Generated.AllianceCommon.AllianceBasicData();
+					ProtoReader.NoteObject(obj, reader);
+				}
+				int prevRank = reader.ReadInt32();
+				obj.prevRank = prevRank;
+				continue;
+			}
+			if (num == 15)
+			{
+				if (obj == null)
+				{
+					obj = new Generated.AllianceCommon.AllianceBasicData();
+					ProtoReader.NoteObject(obj, reader);
+				}
+				int prevPoints = reader.ReadInt32();
+				obj.prevPoints = prevPoints;
+				continue;
+			}
+			if (obj == null)
+			{
+				obj = new Generated.AllianceCommon.AllianceBasicData();
+				ProtoReader.NoteObject(obj, reader);
+			}
+			reader.AppendExtensionData(obj);
+		}
+		if (obj == null)
+		{
+			obj = new Generated.AllianceCommon.AllianceBasicData();
+			ProtoReader.NoteObject(obj, reader);
+		}
+		return obj;
+	}
+
+	/// <summary>
+	/// AllianceChatEntry, AllianceChatMessages, AllianceMember and AllianceMemberResults declare no
+	/// fields of their own: every field they carry is kept as extension data and written back as is.
+	/// </summary>
+	private static void Write(Generated.AllianceCommon.AllianceChatEntry obj, ProtoWriter writer)
+	{
+		if (obj.GetType() != typeof(Generated.AllianceCommon.AllianceChatEntry))
+		{
+			TypeModel.ThrowUnexpectedSubtype(typeof(Generated.AllianceCommon.AllianceChatEntry), obj.GetType());
+		}
+		ProtoWriter.AppendExtensionData(obj, writer);
+	}
+
+	private static Generated.AllianceCommon.AllianceChatEntry Read(Generated.AllianceCommon.AllianceChatEntry obj, ProtoReader reader)
+	{
+		int num;
+		while ((num = reader.ReadFieldHeader()) > 0)
+		{
+			if (obj == null)
+			{
+				obj = new Generated.AllianceCommon.AllianceChatEntry();
+				ProtoReader.NoteObject(obj, reader);
+			}
+			reader.AppendExtensionData(obj);
+		}
+		if (obj == null)
+		{
+			obj = new Generated.AllianceCommon.AllianceChatEntry();
+			ProtoReader.NoteObject(obj, reader);
+		}
+		return obj;
+	}
+
+	private static void Write(Generated.AllianceCommon.AllianceChatMessages obj, ProtoWriter writer)
+	{
+		if (obj.GetType() != typeof(Generated.AllianceCommon.AllianceChatMessages))
+		{
+			TypeModel.ThrowUnexpectedSubtype(typeof(Generated.AllianceCommon.AllianceChatMessages), obj.GetType());
+		}
+		ProtoWriter.AppendExtensionData(obj, writer);
+	}
+
+	private static Generated.AllianceCommon.AllianceChatMessages Read(Generated.AllianceCommon.AllianceChatMessages obj, ProtoReader reader)
+	{
+		int num;
+		while ((num = reader.ReadFieldHeader()) > 0)
+		{
+			if (obj == null)
+			{
+				obj = new Generated.AllianceCommon.AllianceChatMessages();
+				ProtoReader.NoteObject(obj, reader);
+			}
+			reader.AppendExtensionData(obj);
+		}
+		if (obj == null)
+		{
+			obj = new Generated.AllianceCommon.AllianceChatMessages();
+			ProtoReader.NoteObject(obj, reader);
+		}
+		return obj;
+	}
+
+	private static void Write(Generated.AllianceCommon.AllianceMember obj, ProtoWriter writer)
+	{
+		if (obj.GetType() != typeof(Generated.AllianceCommon.AllianceMember))
+		{
+			TypeModel.ThrowUnexpectedSubtype(typeof(Generated.AllianceCommon.AllianceMember), obj.GetType());
+		}
+		ProtoWriter.AppendExtensionData(obj, writer);
+	}
+
+	private static Generated.AllianceCommon.AllianceMember Read(Generated.AllianceCommon.AllianceMember obj, ProtoReader reader)
+	{
+		int num;
+		while ((num = reader.ReadFieldHeader()) > 0)
+		{
+			if (obj == null)
+			{
+				obj = new Generated.AllianceCommon.AllianceMember();
+				ProtoReader.NoteObject(obj, reader);
+			}
+			reader.AppendExtensionData(obj);
+		}
+		if (obj == null)
+		{
+			obj = new Generated.AllianceCommon.AllianceMember();
+			ProtoReader.NoteObject(obj, reader);
+		}
+		return obj;
+	}
+
+	private static void Write(Generated.AllianceCommon.AllianceMemberResults obj, ProtoWriter writer)
+	{
+		if (obj.GetType() != typeof(Generated.AllianceCommon.AllianceMemberResults))
+		{
+			TypeModel.ThrowUnexpectedSubtype(typeof(Generated.AllianceCommon.AllianceMemberResults), obj.GetType());
+		}
+		ProtoWriter.AppendExtensionData(obj, writer);
+	}
+
+	private static Generated.AllianceCommon.AllianceMemberResults Read(Generated.AllianceCommon.AllianceMemberResults obj, ProtoReader reader)
+	{
+		int num;
+		while ((num = reader.ReadFieldHeader()) > 0)
+		{
+			if (obj == null)
+			{
+				obj = new Generated.AllianceCommon.AllianceMemberResults();
+				ProtoReader.NoteObject(obj, reader);
+			}
+			reader.AppendExtensionData(obj);
+		}
+		if (obj == null)
+		{
+			obj = new Generated.AllianceCommon.AllianceMemberResults();
+			ProtoReader.NoteObject(obj, reader);
+		}
+		return obj;
+	}
 }

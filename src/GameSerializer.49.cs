@@ -43,7 +43,7 @@ private static void Write(global::ElroRia.Hellraiser.Net.Generated.CollectionMap
 		global::ProtoBuf.ProtoWriter.WriteInt32((int)5, (global::ProtoBuf.ProtoWriter)dest);break;
 	case global::ElroRia.Hellraiser.Net.Generated.ErrorCodes.Banned:
 		global::ProtoBuf.ProtoWriter.WriteInt32((int)6, (global::ProtoBuf.ProtoWriter)dest);break;
-	case global::ElroRia.Hellraiser.Net.Generated.ErrorCodes.InvalidArguments:
+	case global::ElroRia.Hellraiser.Net.Generated.ErrorCodes.InvalidArguments_16:
 		global::ProtoBuf.ProtoWriter.WriteInt32((int)16, (global::ProtoBuf.ProtoWriter)dest);break;
 	case global::ElroRia.Hellraiser.Net.Generated.ErrorCodes.InvalidValue:
 		global::ProtoBuf.ProtoWriter.WriteInt32((int)17, (global::ProtoBuf.ProtoWriter)dest);break;
@@ -225,7 +225,7 @@ private static global::ElroRia.Hellraiser.Net.Generated.CollectionMap.Collection
 				error = global::ElroRia.Hellraiser.Net.Generated.ErrorCodes.Banned;
 				break;
 			case 16:
-				error = global::ElroRia.Hellraiser.Net.Generated.ErrorCodes.InvalidArguments;
+				error = global::ElroRia.Hellraiser.Net.Generated.ErrorCodes.InvalidArguments_16;
 				break;
 			case 17:
 				error = global::ElroRia.Hellraiser.Net.Generated.ErrorCodes.InvalidValue;

@@ -34,7 +34,7 @@ public sealed partial class GameSerializer : TypeModel
       case ErrorCodes.Unknown:
     	ProtoWriter.WriteInt32(0, writer);
         break;
-      case ErrorCodes.Success:
+      case ErrorCodes.Success_1:
     	ProtoWriter.WriteInt32(1, writer);
         break;
       case ErrorCodes.InvalidRequest:
@@ -73,7 +73,7 @@ public sealed partial class GameSerializer : TypeModel
       case ErrorCodes.BadData:
     	ProtoWriter.WriteInt32(29, writer);
         break;
-      case ErrorCodes.MaintenanceMode:
+      case ErrorCodes.MaintenanceMode_7:
     	ProtoWriter.WriteInt32(7, writer);
         break;
       case ErrorCodes.MaintenanceModeWarn:
@@ -274,7 +274,7 @@ public sealed partial class GameSerializer : TypeModel
               errorCode1 = ErrorCodes.Unknown;
               break;
             case 1:
-              errorCode1 = ErrorCodes.Success;
+              errorCode1 = ErrorCodes.Success_1;
               break;
             case 2:
               errorCode1 = ErrorCodes.InvalidRequest;
@@ -313,7 +313,7 @@ public sealed partial class GameSerializer : TypeModel
               errorCode1 = ErrorCodes.BadData;
               break;
             case 7:
-              errorCode1 = ErrorCodes.MaintenanceMode;
+              errorCode1 = ErrorCodes.MaintenanceMode_7;
               break;
             case 8:
               errorCode1 = ErrorCodes.MaintenanceModeWarn;

@@ -144,7 +144,7 @@ public sealed partial class GameSerializer : TypeModel {
 		case ErrorCodes.TOWER_INVALID_FLOOR:
 			ProtoWriter.WriteInt32(39, writer);
 			break;
-		case ErrorCodes.INVALID_ACTION:
+		case ErrorCodes.INVALID_ACTION_40:
 			ProtoWriter.WriteInt32(40, writer);
 			break;
 		case ErrorCodes.BOSS_IS_MISSING:
@@ -380,7 +380,7 @@ public sealed partial class GameSerializer : TypeModel {
 					error = ErrorCodes.TOWER_INVALID_FLOOR;
 					break;
 				case 40:
-					error = ErrorCodes.INVALID_ACTION;
+					error = ErrorCodes.INVALID_ACTION_40;
 					break;
 				case 41:
 					error = ErrorCodes.BOSS_IS_MISSING;

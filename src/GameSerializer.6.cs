@@ -29,7 +29,7 @@ public sealed partial class GameSerializer : TypeModel
             case ElroRia.Hellraiser.Net.Generated.ErrorCodes.AccessDenied:
                 ProtoWriter.WriteInt32(1, writer);
                 break;
-            case ElroRia.Hellraiser.Net.Generated.ErrorCodes.UnknownError:
+            case ElroRia.Hellraiser.Net.Generated.ErrorCodes.UnknownError_2:
                 ProtoWriter.WriteInt32(2, writer);
                 break;
             case ElroRia.Hellraiser.Net.Generated.ErrorCodes.NoPVPLivesError:
@@ -62,13 +62,13 @@ public sealed partial class GameSerializer : TypeModel
             case ElroRia.Hellraiser.Net.Generated.ErrorCodes.UserNameAlreadyExists:
                 ProtoWriter.WriteInt32(28, writer);
                 break;
-            case ElroRia.Hellraiser.Net.Generated.ErrorCodes.InvalidSession:
+            case ElroRia.Hellraiser.Net.Generated.ErrorCodes.InvalidSession_29:
                 ProtoWriter.WriteInt32(29, writer);
                 break;
             case ElroRia.Hellraiser.Net.Generated.ErrorCodes.APIVersionMismatch:
                 ProtoWriter.WriteInt32(7, writer);
                 break;
-            case ElroRia.Hellraiser.Net.Generated.ErrorCodes.ServerUnavailable:
+            case ElroRia.Hellraiser.Net.Generated.ErrorCodes.ServerUnavailable_8:
                 ProtoWriter.WriteInt32(8, writer);
                 break;
             case ElroRia.Hellraiser.Net.Generated.ErrorCodes.AccountPaymentLimitWarning:
@@ -194,7 +194,7 @@ public sealed partial class GameSerializer : TypeModel
             case ElroRia.Hellraiser.Net.Generated.ErrorCodes.ProtoDataFailed:
                 ProtoWriter.WriteInt32(56, writer);
                 break;
-            case ElroRia.Hellraiser.Net.Generated.ErrorCodes.InvalidArguments:
+            case ElroRia.Hellraiser.Net.Generated.ErrorCodes.InvalidArguments_57:
                 ProtoWriter.WriteInt32(57, writer);
                 break;
             case ElroRia.Hellraiser.Net.Generated.ErrorCodes.SecurityError:
@@ -315,7 +315,7 @@ public sealed partial class GameSerializer : TypeModel
                         errorCodes = ElroRia.Hellraiser.Net.Generated.ErrorCodes.AccessDenied;
                         break;
                     case 2:
-                        errorCodes = ElroRia.Hellraiser.Net.Generated.ErrorCodes.UnknownError;
+                        errorCodes = ElroRia.Hellraiser.Net.Generated.ErrorCodes.UnknownError_2;
                         break;
                     case 3:
                         errorCodes = ElroRia.Hellraiser.Net.Generated.ErrorCodes.NoPVPLivesError;
@@ -333,7 +333,7 @@ public sealed partial class GameSerializer : TypeModel
                         errorCodes = ElroRia.Hellraiser.Net.Generated.ErrorCodes.APIVersionMismatch;
                         break;
                     case 8:
-                        errorCodes = ElroRia.Hellraiser.Net.Generated.ErrorCodes.ServerUnavailable;
+                        errorCodes = ElroRia.Hellraiser.Net.Generated.ErrorCodes.ServerUnavailable_8;
                         break;
                     case 9:
                         errorCodes = ElroRia.Hellraiser.Net.Generated.ErrorCodes.AccountPaymentLimitWarning;
@@ -396,7 +396,7 @@ public sealed partial class GameSerializer : TypeModel
                         errorCodes = ElroRia.Hellraiser.Net.Generated.ErrorCodes.UserNameAlreadyExists;
                         break;
                     case 29:
-                        errorCodes = ElroRia.Hellraiser.Net.Generated.ErrorCodes.InvalidSession;
+                        errorCodes = ElroRia.Hellraiser.Net.Generated.ErrorCodes.InvalidSession_29;
                         break;
                     case 30:
                         errorCodes = ElroRia.Hellraiser.Net.Generated.ErrorCodes.DataSaveFailed;
@@ -480,7 +480,7 @@ public sealed partial class GameSerializer : TypeModel
                         errorCodes = ElroRia.Hellraiser.Net.Generated.ErrorCodes.ProtoDataFailed;
                         break;
                     case 57:
-                        errorCodes = ElroRia.Hellraiser.Net.Generated.ErrorCodes.InvalidArguments;
+                        errorCodes = ElroRia.Hellraiser.Net.Generated.ErrorCodes.InvalidArguments_57;
                         break;
                     case 58:
                         errorCodes = ElroRia.Hellraiser.Net.Generated.ErrorCodes.SecurityError;

@@ -162,7 +162,7 @@ public sealed partial class GameSerializer : TypeModel {
       case ElroRia.Hellraiser.Net.Generated.ErrorCodes.ItemStatusChangeNotAllowed :
         ProtoWriter.WriteInt32(45, dest);
         break;
-      case ElroRia.Hellraiser.Net.Generated.ErrorCodes.UserNotFound :
+      case ElroRia.Hellraiser.Net.Generated.ErrorCodes.UserNotFound_46 :
         ProtoWriter.WriteInt32(46, dest);
         break;
       case ElroRia.Hellraiser.Net.Generated.ErrorCodes.CanNotStartUpdateAccessory :
@@ -387,7 +387,7 @@ public sealed partial class GameSerializer : TypeModel {
               prop_1_0 = ElroRia.Hellraiser.Net.Generated.ErrorCodes.ItemStatusChangeNotAllowed;
               break;
             case 46 :
-              prop_1_0 = ElroRia.Hellraiser.Net.Generated.ErrorCodes.UserNotFound;
+              prop_1_0 = ElroRia.Hellraiser.Net.Generated.ErrorCodes.UserNotFound_46;
               break;
             case 47 :
               prop_1_0 = ElroRia.Hellraiser.Net.Generated.ErrorCodes.CanNotStartUpdateAccessory;

@@ -55,7 +55,7 @@ public sealed partial class GameSerializer : TypeModel {
             case global::ElroRia.Hellraiser.Net.Generated.ErrorCodes.VersionDeprecated:
                 ProtoWriter.WriteInt32(19, writer);
                 break;
-            case global::ElroRia.Hellraiser.Net.Generated.ErrorCodes.MaintenanceMode:
+            case global::ElroRia.Hellraiser.Net.Generated.ErrorCodes.MaintenanceMode_27:
                 ProtoWriter.WriteInt32(27, writer);
                 break;
             case global::ElroRia.Hellraiser.Net.Generated.ErrorCodes.MaintenanceBlackscreen:
@@ -85,7 +85,7 @@ public sealed partial class GameSerializer : TypeModel {
             case global::ElroRia.Hellraiser.Net.Generated.ErrorCodes.UnderClousure:
                 ProtoWriter.WriteInt32(13, writer);
                 break;
-            case global::ElroRia.Hellraiser.Net.Generated.ErrorCodes.ServerUnavailable:
+            case global::ElroRia.Hellraiser.Net.Generated.ErrorCodes.ServerUnavailable_14:
                 ProtoWriter.WriteInt32(14, writer);
                 break;
             case global::ElroRia.Hellraiser.Net.Generated.ErrorCodes.SessionReused:
@@ -118,7 +118,7 @@ public sealed partial class GameSerializer : TypeModel {
             case global::ElroRia.Hellraiser.Net.Generated.ErrorCodes.CacheIndexMismatch:
                 ProtoWriter.WriteInt32(31, writer);
                 break;
-            case global::ElroRia.Hellraiser.Net.Generated.ErrorCodes.InsufficientResources:
+            case global::ElroRia.Hellraiser.Net.Generated.ErrorCodes.InsufficientResources_32:
                 ProtoWriter.WriteInt32(32, writer);
                 break;
             case global::ElroRia.Hellraiser.Net.Generated.ErrorCodes.InfoItemNotFound:
@@ -142,7 +142,7 @@ public sealed partial class GameSerializer : TypeModel {
             case global::ElroRia.Hellraiser.Net.Generated.ErrorCodes.EquipmentNotFound:
                 ProtoWriter.WriteInt32(39, writer);
                 break;
-            case global::ElroRia.Hellraiser.Net.Generated.ErrorCodes.MaxLevelReached:
+            case global::ElroRia.Hellraiser.Net.Generated.ErrorCodes.LEVEL_UP_LIMIT_REACHED:
                 ProtoWriter.WriteInt32(40, writer);
                 break;
             case global::ElroRia.Hellraiser.Net.Generated.ErrorCodes.EquipmentLocked:
@@ -288,7 +288,7 @@ public sealed partial class GameSerializer : TypeModel {
                             val = global::ElroRia.Hellraiser.Net.Generated.ErrorCodes.VersionDeprecated;
                             break;
                         case 27:
-                            val = global::ElroRia.Hellraiser.Net.Generated.ErrorCodes.MaintenanceMode;
+                            val = global::ElroRia.Hellraiser.Net.Generated.ErrorCodes.MaintenanceMode_27;
                             break;
                         case 28:
                             val = global::ElroRia.Hellraiser.Net.Generated.ErrorCodes.MaintenanceBlackscreen;
@@ -318,7 +318,7 @@ public sealed partial class GameSerializer : TypeModel {
                             val = global::ElroRia.Hellraiser.Net.Generated.ErrorCodes.UnderClousure;
                             break;
                         case 14:
-                            val = global::ElroRia.Hellraiser.Net.Generated.ErrorCodes.ServerUnavailable;
+                            val = global::ElroRia.Hellraiser.Net.Generated.ErrorCodes.ServerUnavailable_14;
                             break;
                         case 15:
                             val = global::ElroRia.Hellraiser.Net.Generated.ErrorCodes.SessionReused;
@@ -351,7 +351,7 @@ public sealed partial class GameSerializer : TypeModel {
                             val = global::ElroRia.Hellraiser.Net.Generated.ErrorCodes.CacheIndexMismatch;
                             break;
                         case 32:
-                            val = global::ElroRia.Hellraiser.Net.Generated.ErrorCodes.InsufficientResources;
+                            val = global::ElroRia.Hellraiser.Net.Generated.ErrorCodes.InsufficientResources_32;
                             break;
                         case 33:
                             val = global::ElroRia.Hellraiser.Net.Generated.ErrorCodes.InfoItemNotFound;
@@ -375,7 +375,7 @@ public sealed partial class GameSerializer : TypeModel {
                             val = global::ElroRia.Hellraiser.Net.Generated.ErrorCodes.EquipmentNotFound;
                             break;
                         case 40:
-                            val = global::ElroRia.Hellraiser.Net.Generated.ErrorCodes.MaxLevelReached;
+                            val = global::ElroRia.Hellraiser.Net.Generated.ErrorCodes.LEVEL_UP_LIMIT_REACHED;
                             break;
                         case 41:
                             val = global::ElroRia.Hellraiser.Net.Generated.ErrorCodes.EquipmentLocked;

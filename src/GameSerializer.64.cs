@@ -52,7 +52,7 @@ public sealed partial class GameSerializer : TypeModel
                 case 11: __value = global::ElroRia.Hellraiser.Net.Generated.ErrorCodes.NetworkOperationTimeout; break;
                 case 12: __value = global::ElroRia.Hellraiser.Net.Generated.ErrorCodes.MalformedMessageTransmitted; break;
                 case 13: __value = global::ElroRia.Hellraiser.Net.Generated.ErrorCodes.ObsoleteRequestDiscarded; break;
-                case 14: __value = global::ElroRia.Hellraiser.Net.Generated.ErrorCodes.InvalidSessionId; break;
+                case 14: __value = global::ElroRia.Hellraiser.Net.Generated.ErrorCodes.InvalidSessionToken; break;
                 case 15: __value = global::ElroRia.Hellraiser.Net.Generated.ErrorCodes.UserAlreadyOnline; break;
                 case 20: __value = global::ElroRia.Hellraiser.Net.Generated.ErrorCodes.NotEnoughItems; break;
                 case 23: __value = global::ElroRia.Hellraiser.Net.Generated.ErrorCodes.TimerHasNegativeDuration; break;

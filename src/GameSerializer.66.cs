@@ -162,7 +162,7 @@ public sealed partial class GameSerializer : global::ProtoBuf.Meta.TypeModel
 		case global::ElroRia.Hellraiser.Net.Generated.ErrorCodes.NO_GUILD:
 			global::ProtoBuf.ProtoWriter.WriteInt32(15, dest);
 			break;
-		case global::ElroRia.Hellraiser.Net.Generated.ErrorCodes.MAINTENANCE:
+		case global::ElroRia.Hellraiser.Net.Generated.ErrorCodes.MAINTENANCE_20:
 			global::ProtoBuf.ProtoWriter.WriteInt32(20, dest);
 			break;
 		case global::ElroRia.Hellraiser.Net.Generated.ErrorCodes.INVALID_PROMO_ID:
@@ -421,7 +421,7 @@ public sealed partial class GameSerializer : global::ProtoBuf.Meta.TypeModel
 					num = global::ElroRia.Hellraiser.Net.Generated.ErrorCodes.NO_GUILD;
 					break;
 				case 20:
-					num = global::ElroRia.Hellraiser.Net.Generated.ErrorCodes.MAINTENANCE;
+					num = global::ElroRia.Hellraiser.Net.Generated.ErrorCodes.MAINTENANCE_20;
 					break;
 				case 23:
 					num = global::ElroRia.Hellraiser.Net.Generated.ErrorCodes.INVALID_PROMO_ID;

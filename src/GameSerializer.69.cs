@@ -273,7 +273,7 @@ public sealed partial class GameSerializer : TypeModel
             case ErrorCodes.MyHQNotFound:
                 ProtoWriter.WriteInt32(19, b);
                 break;
-            case ErrorCodes.Timeout:
+            case ErrorCodes.Timeout_27:
                 ProtoWriter.WriteInt32(27, b);
                 break;
             case ErrorCodes.WrongPhase:

@@ -815,7 +815,7 @@ public sealed partial class GameSerializer : TypeModel
 																																	}
 																																	else
 																																	{
-																																		error = ErrorCodes.ActionFailed;
+																																		error = ErrorCodes.ActionFailed_26;
 																																	}
 																																}
 																																else
@@ -930,7 +930,7 @@ public sealed partial class GameSerializer : TypeModel
 										}
 										else
 										{
-											error = ErrorCodes.InsufficientResources;
+											error = ErrorCodes.InsufficientResources_6;
 										}
 									}
 									else

@@ -32,7 +32,7 @@ break;
 case global::ElroRia.Hellraiser.Net.Generated.ErrorCodes.BAD_MESSAGE:
 global::ProtoBuf.ProtoWriter.WriteInt32(2, writer);
 break;
-case global::ElroRia.Hellraiser.Net.Generated.ErrorCodes.INVALID_COMMAND:
+case global::ElroRia.Hellraiser.Net.Generated.ErrorCodes.INVALID_COMMAND_3:
 global::ProtoBuf.ProtoWriter.WriteInt32(3, writer);
 break;
 case global::ElroRia.Hellraiser.Net.Generated.ErrorCodes.MISSING_BODY:
@@ -41,7 +41,7 @@ break;
 case global::ElroRia.Hellraiser.Net.Generated.ErrorCodes.INVALID_ACTION:
 global::ProtoBuf.ProtoWriter.WriteInt32(5, writer);
 break;
-case global::ElroRia.Hellraiser.Net.Generated.ErrorCodes.INTERNAL_ERROR:
+case global::ElroRia.Hellraiser.Net.Generated.ErrorCodes.ErrorInternalError:
 global::ProtoBuf.ProtoWriter.WriteInt32(6, writer);
 break;
 case global::ElroRia.Hellraiser.Net.Generated.ErrorCodes.HERO_GENERIC_ERROR:
@@ -125,7 +125,7 @@ break;
 case global::ElroRia.Hellraiser.Net.Generated.ErrorCodes.HERO_CACHE_MISS:
 global::ProtoBuf.ProtoWriter.WriteInt32(33, writer);
 break;
-case global::ElroRia.Hellraiser.Net.Generated.ErrorCodes.ACCOUNT_NOT_FOUND:
+case global::ElroRia.Hellraiser.Net.Generated.ErrorCodes.ACCOUNT_NOT_FOUND_34:
 global::ProtoBuf.ProtoWriter.WriteInt32(34, writer);
 break;
 case global::ElroRia.Hellraiser.Net.Generated.ErrorCodes.ACCOUNT_NOT_UNIQUE:
@@ -179,7 +179,7 @@ break;
 case global::ElroRia.Hellraiser.Net.Generated.ErrorCodes.ITEM_INSUFFICIENT_QUANTITY:
 global::ProtoBuf.ProtoWriter.WriteInt32(51, writer);
 break;
-case global::ElroRia.Hellraiser.Net.Generated.ErrorCodes.BUILDING_NOT_FOUND:
+case global::ElroRia.Hellraiser.Net.Generated.ErrorCodes.BUILDING_NOT_FOUND_52:
 global::ProtoBuf.ProtoWriter.WriteInt32(52, writer);
 break;
 case global::ElroRia.Hellraiser.Net.Generated.ErrorCodes.CLAN_GAMES_NO_DROP_LEFT:
@@ -255,7 +255,7 @@ case 2:
 val0 = global::ElroRia.Hellraiser.Net.Generated.ErrorCodes.BAD_MESSAGE;
 break;
 case 3:
-val0 = global::ElroRia.Hellraiser.Net.Generated.ErrorCodes.INVALID_COMMAND;
+val0 = global::ElroRia.Hellraiser.Net.Generated.ErrorCodes.INVALID_COMMAND_3;
 break;
 case 4:
 val0 = global::ElroRia.Hellraiser.Net.Generated.ErrorCodes.MISSING_BODY;
@@ -264,7 +264,7 @@ case 5:
 val0 = global::ElroRia.Hellraiser.Net.Generated.ErrorCodes.INVALID_ACTION;
 break;
 case 6:
-val0 = global::ElroRia.Hellraiser.Net.Generated.ErrorCodes.INTERNAL_ERROR;
+val0 = global::ElroRia.Hellraiser.Net.Generated.ErrorCodes.ErrorInternalError;
 break;
 case 16:
 val0 = global::ElroRia.Hellraiser.Net.Generated.ErrorCodes.HERO_GENERIC_ERROR;
@@ -348,7 +348,7 @@ case 33:
 val0 = global::ElroRia.Hellraiser.Net.Generated.ErrorCodes.HERO_CACHE_MISS;
 break;
 case 34:
-val0 = global::ElroRia.Hellraiser.Net.Generated.ErrorCodes.ACCOUNT_NOT_FOUND;
+val0 = global::ElroRia.Hellraiser.Net.Generated.ErrorCodes.ACCOUNT_NOT_FOUND_34;
 break;
 case 35:
 val0 = global::ElroRia.Hellraiser.Net.Generated.ErrorCodes.ACCOUNT_NOT_UNIQUE;
@@ -402,7 +402,7 @@ case 51:
 val0 = global::ElroRia.Hellraiser.Net.Generated.ErrorCodes.ITEM_INSUFFICIENT_QUANTITY;
 break;
 case 52:
-val0 = global::ElroRia.Hellraiser.Net.Generated.ErrorCodes.BUILDING_NOT_FOUND;
+val0 = global::ElroRia.Hellraiser.Net.Generated.ErrorCodes.BUILDING_NOT_FOUND_52;
 break;
 case 53:
 val0 = global::ElroRia.Hellraiser.Net.Generated.ErrorCodes.CLAN_GAMES_NO_DROP_LEFT;

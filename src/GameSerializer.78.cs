@@ -69,7 +69,7 @@ public sealed partial class GameSerializer : global::ProtoBuf.Meta.TypeModel
             case ElroRia.Hellraiser.Net.Generated.ErrorCodes.Ok:
                 global::ProtoBuf.ProtoWriter.WriteInt32(0, dest);
                 break;
-            case ElroRia.Hellraiser.Net.Generated.ErrorCodes.Unknown:
+            case ElroRia.Hellraiser.Net.Generated.ErrorCodes.UnknownError:
                 global::ProtoBuf.ProtoWriter.WriteInt32(1, dest);
                 break;
             case ElroRia.Hellraiser.Net.Generated.ErrorCodes.NotFound:
@@ -135,7 +135,7 @@ public sealed partial class GameSerializer : global::ProtoBuf.Meta.TypeModel
             case ElroRia.Hellraiser.Net.Generated.ErrorCodes.BuildLimit:
                 global::ProtoBuf.ProtoWriter.WriteInt32(15, dest);
                 break;
-            case ElroRia.Hellraiser.Net.Generated.ErrorCodes.NotEnoughResources:
+            case ElroRia.Hellraiser.Net.Generated.ErrorCodes.ERR_RESOURCE_NOT_ENOUGH:
                 global::ProtoBuf.ProtoWriter.WriteInt32(20, dest);
                 break;
             case ElroRia.Hellraiser.Net.Generated.ErrorCodes.LimitedResource:
@@ -322,7 +322,7 @@ public sealed partial class GameSerializer : global::ProtoBuf.Meta.TypeModel
                             val = ElroRia.Hellraiser.Net.Generated.ErrorCodes.Ok;
                             break;
                         case 1:
-                            val = ElroRia.Hellraiser.Net.Generated.ErrorCodes.Unknown;
+                            val = ElroRia.Hellraiser.Net.Generated.ErrorCodes.UnknownError;
                             break;
                         case 2:
                             val = ElroRia.Hellraiser.Net.Generated.ErrorCodes.NotFound;
@@ -388,7 +388,7 @@ public sealed partial class GameSerializer : global::ProtoBuf.Meta.TypeModel
                             val = ElroRia.Hellraiser.Net.Generated.ErrorCodes.BuildLimit;
                             break;
                         case 20:
-                            val = ElroRia.Hellraiser.Net.Generated.ErrorCodes.NotEnoughResources;
+                            val = ElroRia.Hellraiser.Net.Generated.ErrorCodes.ERR_RESOURCE_NOT_ENOUGH;
                             break;
                         case 23:
                             val = ElroRia.Hellraiser.Net.Generated.ErrorCodes.LimitedResource;

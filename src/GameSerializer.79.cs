@@ -206,7 +206,7 @@ public sealed partial class GameSerializer : TypeModel
 		case ErrorCodes.InvalidUsername:
 			ProtoWriter.WriteInt32(6, dest);
 			break;
-		case ErrorCodes.SecurityToken:
+		case ErrorCodes.SecurityToken_16:
 			ProtoWriter.WriteInt32(16, dest);
 			break;
 		case ErrorCodes.UnknownCommand:
@@ -257,7 +257,7 @@ public sealed partial class GameSerializer : TypeModel
 		case ErrorCodes.FriendLimitExceeded:
 			ProtoWriter.WriteInt32(20, dest);
 			break;
-		case ErrorCodes.BadPackage:
+		case ErrorCodes.BadPackage_23:
 			ProtoWriter.WriteInt32(23, dest);
 			break;
 		case ErrorCodes.ResourceTransfer:
@@ -299,7 +299,7 @@ public sealed partial class GameSerializer : TypeModel
 		case ErrorCodes.DMRequiresRoom:
 			ProtoWriter.WriteInt32(37, dest);
 			break;
-		case ErrorCodes.SessionExpired:
+		case ErrorCodes.SessionExpired_38:
 			ProtoWriter.WriteInt32(38, dest);
 			break;
 		case ErrorCodes.ProductCatalogError:

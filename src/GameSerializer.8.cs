@@ -45,7 +45,7 @@ public sealed partial class GameSerializer : TypeModel
 		case ErrorCodes.RejectedBadVersion:
 			ProtoWriter.WriteInt32(5, writer);
 			break;
-		case ErrorCodes.InvalidSession:
+		case ErrorCodes.InvalidSession_6:
 			ProtoWriter.WriteInt32(6, writer);
 			break;
 		case ErrorCodes.GroupNotFound:
@@ -120,7 +120,7 @@ public sealed partial class GameSerializer : TypeModel
 		case ErrorCodes.SupersoftBannerAlreadyUpgraded:
 			ProtoWriter.WriteInt32(30, writer);
 			break;
-		case ErrorCodes.NoPayload:
+		case ErrorCodes.NoPayload_31:
 			ProtoWriter.WriteInt32(31, writer);
 			break;
 		case ErrorCodes.PayloadParseFailed:
@@ -132,10 +132,10 @@ public sealed partial class GameSerializer : TypeModel
 		case ErrorCodes.UserNotInitialized:
 			ProtoWriter.WriteInt32(34, writer);
 			break;
-		case ErrorCodes.UserBanned:
+		case ErrorCodes.UserBanned_35:
 			ProtoWriter.WriteInt32(35, writer);
 			break;
-		case ErrorCodes.AccessDenied:
+		case ErrorCodes.AccessDenied_36:
 			ProtoWriter.WriteInt32(36, writer);
 			break;
 		case ErrorCodes.UnsupportedToken:
@@ -189,7 +189,7 @@ public sealed partial class GameSerializer : TypeModel
 		case ErrorCodes.NotEnoughTokens:
 			ProtoWriter.WriteInt32(53, writer);
 			break;
-		case ErrorCodes.NotEnoughGold:
+		case ErrorCodes.NotEnoughGold_54:
 			ProtoWriter.WriteInt32(54, writer);
 			break;
 		case ErrorCodes.NotEnoughLegendGems:
@@ -278,7 +278,7 @@ public sealed partial class GameSerializer : TypeModel
 					error = ErrorCodes.RejectedBadVersion;
 					break;
 				case 6:
-					error = ErrorCodes.InvalidSession;
+					error = ErrorCodes.InvalidSession_6;
 					break;
 				case 16:
 					error = ErrorCodes.GroupNotFound;
@@ -353,7 +353,7 @@ public sealed partial class GameSerializer : TypeModel
 					error = ErrorCodes.SupersoftBannerAlreadyUpgraded;
 					break;
 				case 31:
-					error = ErrorCodes.NoPayload;
+					error = ErrorCodes.NoPayload_31;
 					break;
 				case 32:
 					error = ErrorCodes.PayloadParseFailed;
@@ -365,10 +365,10 @@ public sealed partial class GameSerializer : TypeModel
 					error = ErrorCodes.UserNotInitialized;
 					break;
 				case 35:
-					error = ErrorCodes.UserBanned;
+					error = ErrorCodes.UserBanned_35;
 					break;
 				case 36:
-					error = ErrorCodes.AccessDenied;
+					error = ErrorCodes.AccessDenied_36;
 					break;
 				case 37:
 					error = ErrorCodes.UnsupportedToken;
@@ -422,7 +422,7 @@ public sealed partial class GameSerializer : TypeModel
 					error = ErrorCodes.NotEnoughTokens;
 					break;
 				case 54:
-					error = ErrorCodes.NotEnoughGold;
+					error = ErrorCodes.NotEnoughGold_54;
 					break;
 				case 55:
 					error = ErrorCodes.NotEnoughLegendGems;
@@ -559,5 +559,117 @@ public sealed partial class GameSerializer : TypeModel
 		// Extension data goes last, after field 5, so any unknown fields are kept across a read
 		// and write.
 		ProtoWriter.AppendExtensionData(obj, writer);
+	}
+
+	private static HeroesInventoryData Read(HeroesInventoryData obj, ProtoReader reader)
+	{
+		int field;
+		while ((field = reader.ReadFieldHeader()) > 0)
+		{
+			if (field == 1)
+			{
+				if (obj == null)
+				{
+					HeroesInventoryData tmp = new HeroesInventoryData();
+					ProtoReader.NoteObject(tmp, reader);
+					obj = tmp;
+				}
+				// Passing the current formation merges the sub-message into it, as protobuf does
+				// for a repeated occurrence of a singular message field.
+				ElroRia.Hellraiser.Net.Generated.CombatCommon.HeroFormation formation = obj.formation1;
+				SubItemToken packet = ProtoReader.StartSubItem(reader);
+				ElroRia.Hellraiser.Net.Generated.CombatCommon.HeroFormation formation2 = Read(formation, reader);
+				ProtoReader.EndSubItem(packet, reader);
+				if (formation2 != null)
+				{
+					obj.formation1 = formation2;
+				}
+			}
+			else if (field == 2)
+			{
+				if (obj == null)
+				{
+					HeroesInventoryData tmp = new HeroesInventoryData();
+					ProtoReader.NoteObject(tmp, reader);
+					obj = tmp;
+				}
+				ElroRia.Hellraiser.Net.Generated.CombatCommon.HeroFormation formation = obj.formation2;
+				SubItemToken packet = ProtoReader.StartSubItem(reader);
+				ElroRia.Hellraiser.Net.Generated.CombatCommon.HeroFormation formation2 = Read(formation, reader);
+				ProtoReader.EndSubItem(packet, reader);
+				if (formation2 != null)
+				{
+					obj.formation2 = formation2;
+				}
+			}
+			else if (field == 3)
+			{
+				if (obj == null)
+				{
+					HeroesInventoryData tmp = new HeroesInventoryData();
+					ProtoReader.NoteObject(tmp, reader);
+					obj = tmp;
+				}
+				ElroRia.Hellraiser.Net.Generated.CombatCommon.HeroFormation formation = obj.formation3;
+				SubItemToken packet = ProtoReader.StartSubItem(reader);
+				ElroRia.Hellraiser.Net.Generated.CombatCommon.HeroFormation formation2 = Read(formation, reader);
+				ProtoReader.EndSubItem(packet, reader);
+				if (formation2 != null)
+				{
+					obj.formation3 = formation2;
+				}
+			}
+			else if (field == 4)
+			{
+				if (obj == null)
+				{
+					HeroesInventoryData tmp = new HeroesInventoryData();
+					ProtoReader.NoteObject(tmp, reader);
+					obj = tmp;
+				}
+				// heroes is get-only and created with the object, so items are added to it in
+				// wire order.
+				List<ElroRia.Hellraiser.Net.Generated.Hero> list = obj.heroes;
+				int fieldNumber = reader.FieldNumber;
+				do
+				{
+					SubItemToken packet = ProtoReader.StartSubItem(reader);
+					// Passing default makes Read build a new Hero for each element.
+					ElroRia.Hellraiser.Net.Generated.Hero item = Read(default(ElroRia.Hellraiser.Net.Generated.Hero), reader);
+					ProtoReader.EndSubItem(packet, reader);
+					list.Add(item);
+				}
+				while (reader.TryReadFieldHeader(fieldNumber));
+			}
+			else if (field == 5)
+			{
+				if (obj == null)
+				{
+					HeroesInventoryData tmp = new HeroesInventoryData();
+					ProtoReader.NoteObject(tmp, reader);
+					obj = tmp;
+				}
+				obj.cap = reader.ReadInt32();
+			}
+			else
+			{
+				if (obj == null)
+				{
+					HeroesInventoryData tmp = new HeroesInventoryData();
+					ProtoReader.NoteObject(tmp, reader);
+					obj = tmp;
+				}
+				// Unknown field numbers are kept as extension data, and Write emits them again.
+				reader.AppendExtensionData(obj);
+			}
+		}
+		// Empty input still returns a new instance, so this method never returns null.
+		if (obj == null)
+		{
+			HeroesInventoryData tmp = new HeroesInventoryData();
+			ProtoReader.NoteObject(tmp, reader);
+			obj = tmp;
+		}
+		return obj;
 	}
 }

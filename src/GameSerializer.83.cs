@@ -47,7 +47,7 @@ public sealed partial class GameSerializer : TypeModel
 					errorCodes = ErrorCodes.INTERNAL_SERVER_ERROR;
 					break;
 				case 3:
-					errorCodes = ErrorCodes.INVALID_REQUEST;
+					errorCodes = ErrorCodes.ERR_REQUEST_INVALID;
 					break;
 				case 4:
 					errorCodes = ErrorCodes.ACCOUNT_NAME_TOO_SHORT;
@@ -86,7 +86,7 @@ public sealed partial class GameSerializer : TypeModel
 					errorCodes = ErrorCodes.INVALID_TIMESTAMP;
 					break;
 				case 9:
-					errorCodes = ErrorCodes.INVALID_VERSION;
+					errorCodes = ErrorCodes.INVALID_VERSION_9;
 					break;
 				case 10:
 					errorCodes = ErrorCodes.INVALID_SIGNATURE;
@@ -107,7 +107,7 @@ public sealed partial class GameSerializer : TypeModel
 					errorCodes = ErrorCodes.INVALID_USER_STATE;
 					break;
 				case 20:
-					errorCodes = ErrorCodes.NOT_ENOUGH_CURRENCY;
+					errorCodes = ErrorCodes.NOT_ENOUGH_CURRENCY_20;
 					break;
 				case 23:
 					errorCodes = ErrorCodes.HERO_IS_LOCKED;
@@ -143,10 +143,10 @@ public sealed partial class GameSerializer : TypeModel
 					errorCodes = ErrorCodes.INVALID_FORMATION_SIZE;
 					break;
 				case 35:
-					errorCodes = ErrorCodes.NOT_ENOUGH_STAMINA;
+					errorCodes = ErrorCodes.NOT_ENOUGH_STAMINA_35;
 					break;
 				case 36:
-					errorCodes = ErrorCodes.INVALID_ITEM_TYPE;
+					errorCodes = ErrorCodes.INVALID_ITEM_TYPE_36;
 					break;
 				case 37:
 					errorCodes = ErrorCodes.INVALID_SAGA_CHAPTER;

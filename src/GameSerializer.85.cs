@@ -35,8 +35,8 @@ public sealed partial class GameSerializer : TypeModel
 		{
 			case ElroRia.Hellraiser.Net.Generated.ErrorCodes.Ok: global::ProtoBuf.ProtoWriter.WriteInt32((int)0, b); break;
 			case ElroRia.Hellraiser.Net.Generated.ErrorCodes.BadPackage: global::ProtoBuf.ProtoWriter.WriteInt32((int)1, b); break;
-			case ElroRia.Hellraiser.Net.Generated.ErrorCodes.BadParameters: global::ProtoBuf.ProtoWriter.WriteInt32((int)2, b); break;
-			case ElroRia.Hellraiser.Net.Generated.ErrorCodes.InvalidRequest: global::ProtoBuf.ProtoWriter.WriteInt32((int)3, b); break;
+			case ElroRia.Hellraiser.Net.Generated.ErrorCodes.BAD_ARGUMENT: global::ProtoBuf.ProtoWriter.WriteInt32((int)2, b); break;
+			case ElroRia.Hellraiser.Net.Generated.ErrorCodes.ERR_REQUEST_INVALID: global::ProtoBuf.ProtoWriter.WriteInt32((int)3, b); break;
 			case ElroRia.Hellraiser.Net.Generated.ErrorCodes.TableNotFound: global::ProtoBuf.ProtoWriter.WriteInt32((int)4, b); break;
 			case ElroRia.Hellraiser.Net.Generated.ErrorCodes.NotAuthorized: global::ProtoBuf.ProtoWriter.WriteInt32((int)5, b); break;
 			case ElroRia.Hellraiser.Net.Generated.ErrorCodes.ServerUnavailable: global::ProtoBuf.ProtoWriter.WriteInt32((int)6, b); break;
@@ -53,7 +53,7 @@ public sealed partial class GameSerializer : TypeModel
 			case ElroRia.Hellraiser.Net.Generated.ErrorCodes.AlreadyRegistered: global::ProtoBuf.ProtoWriter.WriteInt32((int)7, b); break;
 			case ElroRia.Hellraiser.Net.Generated.ErrorCodes.InvalidSessionId: global::ProtoBuf.ProtoWriter.WriteInt32((int)8, b); break;
 			case ElroRia.Hellraiser.Net.Generated.ErrorCodes.NotRegistered: global::ProtoBuf.ProtoWriter.WriteInt32((int)9, b); break;
-			case ElroRia.Hellraiser.Net.Generated.ErrorCodes.SessionTimeout: global::ProtoBuf.ProtoWriter.WriteInt32((int)10, b); break;
+			case ElroRia.Hellraiser.Net.Generated.ErrorCodes.SessionTimedOut: global::ProtoBuf.ProtoWriter.WriteInt32((int)10, b); break;
 			case ElroRia.Hellraiser.Net.Generated.ErrorCodes.LoginGeneralError: global::ProtoBuf.ProtoWriter.WriteInt32((int)11, b); break;
 			case ElroRia.Hellraiser.Net.Generated.ErrorCodes.ServerOverloaded: global::ProtoBuf.ProtoWriter.WriteInt32((int)12, b); break;
 			case ElroRia.Hellraiser.Net.Generated.ErrorCodes.ServerUpdating: global::ProtoBuf.ProtoWriter.WriteInt32((int)13, b); break;
@@ -64,7 +64,7 @@ public sealed partial class GameSerializer : TypeModel
 			case ElroRia.Hellraiser.Net.Generated.ErrorCodes.CheatDetected: global::ProtoBuf.ProtoWriter.WriteInt32((int)21, b); break;
 			case ElroRia.Hellraiser.Net.Generated.ErrorCodes.CheatBlocked: global::ProtoBuf.ProtoWriter.WriteInt32((int)22, b); break;
 			case ElroRia.Hellraiser.Net.Generated.ErrorCodes.LoginBlocked: global::ProtoBuf.ProtoWriter.WriteInt32((int)24, b); break;
-			case ElroRia.Hellraiser.Net.Generated.ErrorCodes.WrongVersion: global::ProtoBuf.ProtoWriter.WriteInt32((int)25, b); break;
+			case ElroRia.Hellraiser.Net.Generated.ErrorCodes.WrongVersion_25: global::ProtoBuf.ProtoWriter.WriteInt32((int)25, b); break;
 			case ElroRia.Hellraiser.Net.Generated.ErrorCodes.NotEnoughRights: global::ProtoBuf.ProtoWriter.WriteInt32((int)26, b); break;
 			case ElroRia.Hellraiser.Net.Generated.ErrorCodes.NameRejectedByFilter: global::ProtoBuf.ProtoWriter.WriteInt32((int)30, b); break;
 			case ElroRia.Hellraiser.Net.Generated.ErrorCodes.NameAlreadyInUse: global::ProtoBuf.ProtoWriter.WriteInt32((int)31, b); break;
@@ -74,7 +74,7 @@ public sealed partial class GameSerializer : TypeModel
 			case ElroRia.Hellraiser.Net.Generated.ErrorCodes.SpawnLocationNotFound: global::ProtoBuf.ProtoWriter.WriteInt32((int)35, b); break;
 			case ElroRia.Hellraiser.Net.Generated.ErrorCodes.SpawnLocationTaken: global::ProtoBuf.ProtoWriter.WriteInt32((int)36, b); break;
 			case ElroRia.Hellraiser.Net.Generated.ErrorCodes.MapAlreadyExists: global::ProtoBuf.ProtoWriter.WriteInt32((int)37, b); break;
-			case ElroRia.Hellraiser.Net.Generated.ErrorCodes.InvalidMap: global::ProtoBuf.ProtoWriter.WriteInt32((int)38, b); break;
+			case ElroRia.Hellraiser.Net.Generated.ErrorCodes.InvalidMap_38: global::ProtoBuf.ProtoWriter.WriteInt32((int)38, b); break;
 			case ElroRia.Hellraiser.Net.Generated.ErrorCodes.AccountAlreadyExists: global::ProtoBuf.ProtoWriter.WriteInt32((int)39, b); break;
 			case ElroRia.Hellraiser.Net.Generated.ErrorCodes.ObtainableNotFound: global::ProtoBuf.ProtoWriter.WriteInt32((int)40, b); break;
 			case ElroRia.Hellraiser.Net.Generated.ErrorCodes.ObtainableSystemError: global::ProtoBuf.ProtoWriter.WriteInt32((int)41, b); break;
@@ -186,8 +186,8 @@ public sealed partial class GameSerializer : TypeModel
 						// equals the number that Write emits for it.
 						case (int)ElroRia.Hellraiser.Net.Generated.ErrorCodes.Ok: tmgiElroRiaHellraiserNetGeneratedPvpGetPvpOpponentsResponseError = ElroRia.Hellraiser.Net.Generated.ErrorCodes.Ok; break;
 						case (int)ElroRia.Hellraiser.Net.Generated.ErrorCodes.BadPackage: tmgiElroRiaHellraiserNetGeneratedPvpGetPvpOpponentsResponseError = ElroRia.Hellraiser.Net.Generated.ErrorCodes.BadPackage; break;
-						case (int)ElroRia.Hellraiser.Net.Generated.ErrorCodes.BadParameters: tmgiElroRiaHellraiserNetGeneratedPvpGetPvpOpponentsResponseError = ElroRia.Hellraiser.Net.Generated.ErrorCodes.BadParameters; break;
-						case (int)ElroRia.Hellraiser.Net.Generated.ErrorCodes.InvalidRequest: tmgiElroRiaHellraiserNetGeneratedPvpGetPvpOpponentsResponseError = ElroRia.Hellraiser.Net.Generated.ErrorCodes.InvalidRequest; break;
+						case (int)ElroRia.Hellraiser.Net.Generated.ErrorCodes.BAD_ARGUMENT: tmgiElroRiaHellraiserNetGeneratedPvpGetPvpOpponentsResponseError = ElroRia.Hellraiser.Net.Generated.ErrorCodes.BAD_ARGUMENT; break;
+						case (int)ElroRia.Hellraiser.Net.Generated.ErrorCodes.ERR_REQUEST_INVALID: tmgiElroRiaHellraiserNetGeneratedPvpGetPvpOpponentsResponseError = ElroRia.Hellraiser.Net.Generated.ErrorCodes.ERR_REQUEST_INVALID; break;
 						case (int)ElroRia.Hellraiser.Net.Generated.ErrorCodes.TableNotFound: tmgiElroRiaHellraiserNetGeneratedPvpGetPvpOpponentsResponseError = ElroRia.Hellraiser.Net.Generated.ErrorCodes.TableNotFound; break;
 						case (int)ElroRia.Hellraiser.Net.Generated.ErrorCodes.NotAuthorized: tmgiElroRiaHellraiserNetGeneratedPvpGetPvpOpponentsResponseError = ElroRia.Hellraiser.Net.Generated.ErrorCodes.NotAuthorized; break;
 						case (int)ElroRia.Hellraiser.Net.Generated.ErrorCodes.ServerUnavailable: tmgiElroRiaHellraiserNetGeneratedPvpGetPvpOpponentsResponseError = ElroRia.Hellraiser.Net.Generated.ErrorCodes.ServerUnavailable; break;
@@ -201,7 +201,7 @@ public sealed partial class GameSerializer : TypeModel
 						case (int)ElroRia.Hellraiser.Net.Generated.ErrorCodes.AlreadyRegistered: tmgiElroRiaHellraiserNetGeneratedPvpGetPvpOpponentsResponseError = ElroRia.Hellraiser.Net.Generated.ErrorCodes.AlreadyRegistered; break;
 						case (int)ElroRia.Hellraiser.Net.Generated.ErrorCodes.InvalidSessionId: tmgiElroRiaHellraiserNetGeneratedPvpGetPvpOpponentsResponseError = ElroRia.Hellraiser.Net.Generated.ErrorCodes.InvalidSessionId; break;
 						case (int)ElroRia.Hellraiser.Net.Generated.ErrorCodes.NotRegistered: tmgiElroRiaHellraiserNetGeneratedPvpGetPvpOpponentsResponseError = ElroRia.Hellraiser.Net.Generated.ErrorCodes.NotRegistered; break;
-						case (int)ElroRia.Hellraiser.Net.Generated.ErrorCodes.SessionTimeout: tmgiElroRiaHellraiserNetGeneratedPvpGetPvpOpponentsResponseError = ElroRia.Hellraiser.Net.Generated.ErrorCodes.SessionTimeout; break;
+						case (int)ElroRia.Hellraiser.Net.Generated.ErrorCodes.SessionTimedOut: tmgiElroRiaHellraiserNetGeneratedPvpGetPvpOpponentsResponseError = ElroRia.Hellraiser.Net.Generated.ErrorCodes.SessionTimedOut; break;
 						case (int)ElroRia.Hellraiser.Net.Generated.ErrorCodes.LoginGeneralError: tmgiElroRiaHellraiserNetGeneratedPvpGetPvpOpponentsResponseError = ElroRia.Hellraiser.Net.Generated.ErrorCodes.LoginGeneralError; break;
 						case (int)ElroRia.Hellraiser.Net.Generated.ErrorCodes.ServerOverloaded: tmgiElroRiaHellraiserNetGeneratedPvpGetPvpOpponentsResponseError = ElroRia.Hellraiser.Net.Generated.ErrorCodes.ServerOverloaded; break;
 						case (int)ElroRia.Hellraiser.Net.Generated.ErrorCodes.ServerUpdating: tmgiElroRiaHellraiserNetGeneratedPvpGetPvpOpponentsResponseError = ElroRia.Hellraiser.Net.Generated.ErrorCodes.ServerUpdating; break;
@@ -212,7 +212,7 @@ public sealed partial class GameSerializer : TypeModel
 						case (int)ElroRia.Hellraiser.Net.Generated.ErrorCodes.CheatDetected: tmgiElroRiaHellraiserNetGeneratedPvpGetPvpOpponentsResponseError = ElroRia.Hellraiser.Net.Generated.ErrorCodes.CheatDetected; break;
 						case (int)ElroRia.Hellraiser.Net.Generated.ErrorCodes.CheatBlocked: tmgiElroRiaHellraiserNetGeneratedPvpGetPvpOpponentsResponseError = ElroRia.Hellraiser.Net.Generated.ErrorCodes.CheatBlocked; break;
 						case (int)ElroRia.Hellraiser.Net.Generated.ErrorCodes.LoginBlocked: tmgiElroRiaHellraiserNetGeneratedPvpGetPvpOpponentsResponseError = ElroRia.Hellraiser.Net.Generated.ErrorCodes.LoginBlocked; break;
-						case (int)ElroRia.Hellraiser.Net.Generated.ErrorCodes.WrongVersion: tmgiElroRiaHellraiserNetGeneratedPvpGetPvpOpponentsResponseError = ElroRia.Hellraiser.Net.Generated.ErrorCodes.WrongVersion; break;
+						case (int)ElroRia.Hellraiser.Net.Generated.ErrorCodes.WrongVersion_25: tmgiElroRiaHellraiserNetGeneratedPvpGetPvpOpponentsResponseError = ElroRia.Hellraiser.Net.Generated.ErrorCodes.WrongVersion_25; break;
 						case (int)ElroRia.Hellraiser.Net.Generated.ErrorCodes.NotEnoughRights: tmgiElroRiaHellraiserNetGeneratedPvpGetPvpOpponentsResponseError = ElroRia.Hellraiser.Net.Generated.ErrorCodes.NotEnoughRights; break;
 						case (int)ElroRia.Hellraiser.Net.Generated.ErrorCodes.NameRejectedByFilter: tmgiElroRiaHellraiserNetGeneratedPvpGetPvpOpponentsResponseError = ElroRia.Hellraiser.Net.Generated.ErrorCodes.NameRejectedByFilter; break;
 						case (int)ElroRia.Hellraiser.Net.Generated.ErrorCodes.NameAlreadyInUse: tmgiElroRiaHellraiserNetGeneratedPvpGetPvpOpponentsResponseError = ElroRia.Hellraiser.Net.Generated.ErrorCodes.NameAlreadyInUse; break;
@@ -222,7 +222,7 @@ public sealed partial class GameSerializer : TypeModel
 						case (int)ElroRia.Hellraiser.Net.Generated.ErrorCodes.SpawnLocationNotFound: tmgiElroRiaHellraiserNetGeneratedPvpGetPvpOpponentsResponseError = ElroRia.Hellraiser.Net.Generated.ErrorCodes.SpawnLocationNotFound; break;
 						case (int)ElroRia.Hellraiser.Net.Generated.ErrorCodes.SpawnLocationTaken: tmgiElroRiaHellraiserNetGeneratedPvpGetPvpOpponentsResponseError = ElroRia.Hellraiser.Net.Generated.ErrorCodes.SpawnLocationTaken; break;
 						case (int)ElroRia.Hellraiser.Net.Generated.ErrorCodes.MapAlreadyExists: tmgiElroRiaHellraiserNetGeneratedPvpGetPvpOpponentsResponseError = ElroRia.Hellraiser.Net.Generated.ErrorCodes.MapAlreadyExists; break;
-						case (int)ElroRia.Hellraiser.Net.Generated.ErrorCodes.InvalidMap: tmgiElroRiaHellraiserNetGeneratedPvpGetPvpOpponentsResponseError = ElroRia.Hellraiser.Net.Generated.ErrorCodes.InvalidMap; break;
+						case (int)ElroRia.Hellraiser.Net.Generated.ErrorCodes.InvalidMap_38: tmgiElroRiaHellraiserNetGeneratedPvpGetPvpOpponentsResponseError = ElroRia.Hellraiser.Net.Generated.ErrorCodes.InvalidMap_38; break;
 						case (int)ElroRia.Hellraiser.Net.Generated.ErrorCodes.AccountAlreadyExists: tmgiElroRiaHellraiserNetGeneratedPvpGetPvpOpponentsResponseError = ElroRia.Hellraiser.Net.Generated.ErrorCodes.AccountAlreadyExists; break;
 						case (int)ElroRia.Hellraiser.Net.Generated.ErrorCodes.ObtainableNotFound: tmgiElroRiaHellraiserNetGeneratedPvpGetPvpOpponentsResponseError = ElroRia.Hellraiser.Net.Generated.ErrorCodes.ObtainableNotFound; break;
 						case (int)ElroRia.Hellraiser.Net.Generated.ErrorCodes.ObtainableSystemError: tmgiElroRiaHellraiserNetGeneratedPvpGetPvpOpponentsResponseError = ElroRia.Hellraiser.Net.Generated.ErrorCodes.ObtainableSystemError; break;

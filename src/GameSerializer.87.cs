@@ -25,7 +25,7 @@ public sealed partial class GameSerializer : ProtoBuf.Meta.TypeModel
             case ElroRia.Hellraiser.Net.Generated.ErrorCodes.UNKNOWN:
                 ProtoBuf.ProtoWriter.WriteInt32(0, dest);
                 break;
-            case ElroRia.Hellraiser.Net.Generated.ErrorCodes.OK:
+            case ElroRia.Hellraiser.Net.Generated.ErrorCodes.OK_1:
                 ProtoBuf.ProtoWriter.WriteInt32(1, dest);
                 break;
             case ElroRia.Hellraiser.Net.Generated.ErrorCodes.INTERNAL_SERVER_ERROR:
@@ -277,7 +277,7 @@ public sealed partial class GameSerializer : ProtoBuf.Meta.TypeModel
                             error = ElroRia.Hellraiser.Net.Generated.ErrorCodes.UNKNOWN;
                             break;
                         case 1:
-                            error = ElroRia.Hellraiser.Net.Generated.ErrorCodes.OK;
+                            error = ElroRia.Hellraiser.Net.Generated.ErrorCodes.OK_1;
                             break;
                         case 2:
                             error = ElroRia.Hellraiser.Net.Generated.ErrorCodes.INTERNAL_SERVER_ERROR;

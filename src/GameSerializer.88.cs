@@ -54,7 +54,7 @@ public sealed partial class GameSerializer : global::ProtoBuf.Meta.TypeModel
                 case global::ElroRia.Hellraiser.Net.Generated.ErrorCodes.InvalidMethod: global::ProtoBuf.ProtoWriter.WriteInt32((int)15, __pbn__writer); break;
                 case global::ElroRia.Hellraiser.Net.Generated.ErrorCodes.InvalidUserData: global::ProtoBuf.ProtoWriter.WriteInt32((int)20, __pbn__writer); break;
                 case global::ElroRia.Hellraiser.Net.Generated.ErrorCodes.InvalidUserSavedData: global::ProtoBuf.ProtoWriter.WriteInt32((int)23, __pbn__writer); break;
-                case global::ElroRia.Hellraiser.Net.Generated.ErrorCodes.InvalidUsername: global::ProtoBuf.ProtoWriter.WriteInt32((int)21, __pbn__writer); break;
+                case global::ElroRia.Hellraiser.Net.Generated.ErrorCodes.InvalidUsername_21: global::ProtoBuf.ProtoWriter.WriteInt32((int)21, __pbn__writer); break;
                 case global::ElroRia.Hellraiser.Net.Generated.ErrorCodes.InvalidPayload: global::ProtoBuf.ProtoWriter.WriteInt32((int)22, __pbn__writer); break;
                 case global::ElroRia.Hellraiser.Net.Generated.ErrorCodes.InvalidExpansion: global::ProtoBuf.ProtoWriter.WriteInt32((int)24, __pbn__writer); break;
                 case global::ElroRia.Hellraiser.Net.Generated.ErrorCodes.InvalidProtoFormat: global::ProtoBuf.ProtoWriter.WriteInt32((int)25, __pbn__writer); break;
@@ -79,7 +79,7 @@ public sealed partial class GameSerializer : global::ProtoBuf.Meta.TypeModel
                 case global::ElroRia.Hellraiser.Net.Generated.ErrorCodes.InvalidQuantity: global::ProtoBuf.ProtoWriter.WriteInt32((int)47, __pbn__writer); break;
                 case global::ElroRia.Hellraiser.Net.Generated.ErrorCodes.InvalidLandmarkID: global::ProtoBuf.ProtoWriter.WriteInt32((int)48, __pbn__writer); break;
                 case global::ElroRia.Hellraiser.Net.Generated.ErrorCodes.InvalidLandmark: global::ProtoBuf.ProtoWriter.WriteInt32((int)49, __pbn__writer); break;
-                case global::ElroRia.Hellraiser.Net.Generated.ErrorCodes.InvalidValue: global::ProtoBuf.ProtoWriter.WriteInt32((int)50, __pbn__writer); break;
+                case global::ElroRia.Hellraiser.Net.Generated.ErrorCodes.InvalidValue_50: global::ProtoBuf.ProtoWriter.WriteInt32((int)50, __pbn__writer); break;
                 case global::ElroRia.Hellraiser.Net.Generated.ErrorCodes.InvalidUnit: global::ProtoBuf.ProtoWriter.WriteInt32((int)51, __pbn__writer); break;
                 case global::ElroRia.Hellraiser.Net.Generated.ErrorCodes.InvalidWorkerType: global::ProtoBuf.ProtoWriter.WriteInt32((int)52, __pbn__writer); break;
                 case global::ElroRia.Hellraiser.Net.Generated.ErrorCodes.InvalidDuration: global::ProtoBuf.ProtoWriter.WriteInt32((int)53, __pbn__writer); break;
@@ -155,7 +155,7 @@ public sealed partial class GameSerializer : global::ProtoBuf.Meta.TypeModel
                             case 15: __pbn__value = global::ElroRia.Hellraiser.Net.Generated.ErrorCodes.InvalidMethod; break;
                             case 20: __pbn__value = global::ElroRia.Hellraiser.Net.Generated.ErrorCodes.InvalidUserData; break;
                             case 23: __pbn__value = global::ElroRia.Hellraiser.Net.Generated.ErrorCodes.InvalidUserSavedData; break;
-                            case 21: __pbn__value = global::ElroRia.Hellraiser.Net.Generated.ErrorCodes.InvalidUsername; break;
+                            case 21: __pbn__value = global::ElroRia.Hellraiser.Net.Generated.ErrorCodes.InvalidUsername_21; break;
                             case 22: __pbn__value = global::ElroRia.Hellraiser.Net.Generated.ErrorCodes.InvalidPayload; break;
                             case 24: __pbn__value = global::ElroRia.Hellraiser.Net.Generated.ErrorCodes.InvalidExpansion; break;
                             case 25: __pbn__value = global::ElroRia.Hellraiser.Net.Generated.ErrorCodes.InvalidProtoFormat; break;
@@ -180,7 +180,7 @@ public sealed partial class GameSerializer : global::ProtoBuf.Meta.TypeModel
                             case 47: __pbn__value = global::ElroRia.Hellraiser.Net.Generated.ErrorCodes.InvalidQuantity; break;
                             case 48: __pbn__value = global::ElroRia.Hellraiser.Net.Generated.ErrorCodes.InvalidLandmarkID; break;
                             case 49: __pbn__value = global::ElroRia.Hellraiser.Net.Generated.ErrorCodes.InvalidLandmark; break;
-                            case 50: __pbn__value = global::ElroRia.Hellraiser.Net.Generated.ErrorCodes.InvalidValue; break;
+                            case 50: __pbn__value = global::ElroRia.Hellraiser.Net.Generated.ErrorCodes.InvalidValue_50; break;
                             case 51: __pbn__value = global::ElroRia.Hellraiser.Net.Generated.ErrorCodes.InvalidUnit; break;
                             case 52: __pbn__value = global::ElroRia.Hellraiser.Net.Generated.ErrorCodes.InvalidWorkerType; break;
                             case 53: __pbn__value = global::ElroRia.Hellraiser.Net.Generated.ErrorCodes.InvalidDuration; break;

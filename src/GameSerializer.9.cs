@@ -113,7 +113,7 @@ public sealed partial class GameSerializer : TypeModel
             case global::ElroRia.Hellraiser.Net.Generated.ErrorCodes.AccountIsBanned: 
                 ProtoBuf.ProtoWriter.WriteInt32(29, dest);
                 break;
-            case global::ElroRia.Hellraiser.Net.Generated.ErrorCodes.LoginFailed: 
+            case global::ElroRia.Hellraiser.Net.Generated.ErrorCodes.Login_GenericFailure: 
                 ProtoBuf.ProtoWriter.WriteInt32(7, dest);
                 break;
             case global::ElroRia.Hellraiser.Net.Generated.ErrorCodes.PasswordIncorrect: 
@@ -351,7 +351,7 @@ public sealed partial class GameSerializer : TypeModel
                         error=global::ElroRia.Hellraiser.Net.Generated.ErrorCodes.AccountIsBanned;
                         break;
                     case 7:
-                        error=global::ElroRia.Hellraiser.Net.Generated.ErrorCodes.LoginFailed;
+                        error=global::ElroRia.Hellraiser.Net.Generated.ErrorCodes.Login_GenericFailure;
                         break;
                     case 8:
                         error=global::ElroRia.Hellraiser.Net.Generated.ErrorCodes.PasswordIncorrect;

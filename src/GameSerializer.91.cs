@@ -129,7 +129,7 @@ public sealed partial class GameSerializer : TypeModel {
       case ElroRia.Hellraiser.Net.Generated.ErrorCodes.ERR_DATABASE:
         ProtoWriter.WriteInt32(3, dest);
         break;
-      case ElroRia.Hellraiser.Net.Generated.ErrorCodes.ERR_UNKNOWN:
+      case ElroRia.Hellraiser.Net.Generated.ErrorCodes.ERR_UNKNOWN_4:
         ProtoWriter.WriteInt32(4, dest);
         break;
       case ElroRia.Hellraiser.Net.Generated.ErrorCodes.ERR_DEPRECATED:
@@ -169,7 +169,7 @@ public sealed partial class GameSerializer : TypeModel {
       case ElroRia.Hellraiser.Net.Generated.ErrorCodes.ERR_TIMEOUT:
         ProtoWriter.WriteInt32(8, dest);
         break;
-      case ElroRia.Hellraiser.Net.Generated.ErrorCodes.ERR_UNSUPPORTED:
+      case ElroRia.Hellraiser.Net.Generated.ErrorCodes.ERR_UNSUPPORTED_9:
         ProtoWriter.WriteInt32(9, dest);
         break;
       case ElroRia.Hellraiser.Net.Generated.ErrorCodes.ERR_PLAYER_DATA_MISSING:
@@ -267,7 +267,7 @@ public sealed partial class GameSerializer : TypeModel {
       case ElroRia.Hellraiser.Net.Generated.ErrorCodes.ERR_INVALID_PLUNDER_TARGET:
         ProtoWriter.WriteInt32(47, dest);
         break;
-      case ElroRia.Hellraiser.Net.Generated.ErrorCodes.ERR_NOT_ENOUGH_RES:
+      case ElroRia.Hellraiser.Net.Generated.ErrorCodes.ERR_NOT_ENOUGH_RES_48:
         ProtoWriter.WriteInt32(48, dest);
         break;
       case ElroRia.Hellraiser.Net.Generated.ErrorCodes.ERR_CANNOT_UPGRADE_PYLON:
@@ -356,7 +356,7 @@ public sealed partial class GameSerializer : TypeModel {
               errorCodes = ElroRia.Hellraiser.Net.Generated.ErrorCodes.ERR_DATABASE;
               break;
             case 4:
-              errorCodes = ElroRia.Hellraiser.Net.Generated.ErrorCodes.ERR_UNKNOWN;
+              errorCodes = ElroRia.Hellraiser.Net.Generated.ErrorCodes.ERR_UNKNOWN_4;
               break;
             case 5:
               errorCodes = ElroRia.Hellraiser.Net.Generated.ErrorCodes.ERR_DEPRECATED;
@@ -392,7 +392,7 @@ public sealed partial class GameSerializer : TypeModel {
               errorCodes = ElroRia.Hellraiser.Net.Generated.ErrorCodes.ERR_TIMEOUT;
               break;
             case 9:
-              errorCodes = ElroRia.Hellraiser.Net.Generated.ErrorCodes.ERR_UNSUPPORTED;
+              errorCodes = ElroRia.Hellraiser.Net.Generated.ErrorCodes.ERR_UNSUPPORTED_9;
               break;
             case 10:
               errorCodes = ElroRia.Hellraiser.Net.Generated.ErrorCodes.ERR_PLAYER_DATA_MISSING;
@@ -488,7 +488,7 @@ public sealed partial class GameSerializer : TypeModel {
               errorCodes = ElroRia.Hellraiser.Net.Generated.ErrorCodes.ERR_INVALID_PLUNDER_TARGET;
               break;
             case 48:
-              errorCodes = ElroRia.Hellraiser.Net.Generated.ErrorCodes.ERR_NOT_ENOUGH_RES;
+              errorCodes = ElroRia.Hellraiser.Net.Generated.ErrorCodes.ERR_NOT_ENOUGH_RES_48;
               break;
             case 49:
               errorCodes = ElroRia.Hellraiser.Net.Generated.ErrorCodes.ERR_CANNOT_UPGRADE_PYLON;

@@ -108,8 +108,8 @@ public sealed partial class GameSerializer : TypeModel
             case ErrorCodes.DATABASE_SAVE_FAIL:
                 ProtoBuf.ProtoWriter.WriteInt32((int)ErrorCodes.DATABASE_SAVE_FAIL, writer);
                 break;
-            case ErrorCodes.UNKNOWN:
-                ProtoBuf.ProtoWriter.WriteInt32((int)ErrorCodes.UNKNOWN, writer);
+            case ErrorCodes.UNKNOWN_24:
+                ProtoBuf.ProtoWriter.WriteInt32((int)ErrorCodes.UNKNOWN_24, writer);
                 break;
             case ErrorCodes.NOT_IMPLEMENTED:
                 ProtoBuf.ProtoWriter.WriteInt32((int)ErrorCodes.NOT_IMPLEMENTED, writer);
@@ -352,8 +352,8 @@ public sealed partial class GameSerializer : TypeModel
                         case (int)ErrorCodes.DATABASE_SAVE_FAIL:
                             error = ErrorCodes.DATABASE_SAVE_FAIL;
                             break;
-                        case (int)ErrorCodes.UNKNOWN:
-                            error = ErrorCodes.UNKNOWN;
+                        case (int)ErrorCodes.UNKNOWN_24:
+                            error = ErrorCodes.UNKNOWN_24;
                             break;
                         case (int)ErrorCodes.NOT_IMPLEMENTED:
                             error = ErrorCodes.NOT_IMPLEMENTED;

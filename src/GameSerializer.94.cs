@@ -46,7 +46,7 @@ public sealed partial class GameSerializer : ProtoBuf.Meta.TypeModel {
             ProtoBuf.ProtoWriter.WriteInt32(29, dest);
         } else if(errorCode == ElroRia.Hellraiser.Net.Generated.ErrorCodes.ArgumentInvalid) {
             ProtoBuf.ProtoWriter.WriteInt32(7, dest);
-        } else if(errorCode == ElroRia.Hellraiser.Net.Generated.ErrorCodes.Timeout) {
+        } else if(errorCode == ElroRia.Hellraiser.Net.Generated.ErrorCodes.ERR_TIMEOUT) {
             ProtoBuf.ProtoWriter.WriteInt32(8, dest);
         } else if(errorCode == ElroRia.Hellraiser.Net.Generated.ErrorCodes.Maintenance) {
             ProtoBuf.ProtoWriter.WriteInt32(9, dest);
@@ -54,13 +54,13 @@ public sealed partial class GameSerializer : ProtoBuf.Meta.TypeModel {
             ProtoBuf.ProtoWriter.WriteInt32(10, dest);
         } else if(errorCode == ElroRia.Hellraiser.Net.Generated.ErrorCodes.InvalidState) {
             ProtoBuf.ProtoWriter.WriteInt32(11, dest);
-        } else if(errorCode == ElroRia.Hellraiser.Net.Generated.ErrorCodes.InvalidAction) {
+        } else if(errorCode == ElroRia.Hellraiser.Net.Generated.ErrorCodes.InvalidAction_12) {
             ProtoBuf.ProtoWriter.WriteInt32(12, dest);
         } else if(errorCode == ElroRia.Hellraiser.Net.Generated.ErrorCodes.Unexpected) {
             ProtoBuf.ProtoWriter.WriteInt32(13, dest);
         } else if(errorCode == ElroRia.Hellraiser.Net.Generated.ErrorCodes.LoginError) {
             ProtoBuf.ProtoWriter.WriteInt32(14, dest);
-        } else if(errorCode == ElroRia.Hellraiser.Net.Generated.ErrorCodes.PlayerNotFound) {
+        } else if(errorCode == ElroRia.Hellraiser.Net.Generated.ErrorCodes.PlayerNotFound_15) {
             ProtoBuf.ProtoWriter.WriteInt32(15, dest);
         } else if(errorCode == ElroRia.Hellraiser.Net.Generated.ErrorCodes.PlayerDeleted) {
             ProtoBuf.ProtoWriter.WriteInt32(20, dest);
@@ -208,7 +208,7 @@ public sealed partial class GameSerializer : ProtoBuf.Meta.TypeModel {
             } else if(rawError == 7) {
                 error = ElroRia.Hellraiser.Net.Generated.ErrorCodes.ArgumentInvalid;
             } else if(rawError == 8) {
-                error = ElroRia.Hellraiser.Net.Generated.ErrorCodes.Timeout;
+                error = ElroRia.Hellraiser.Net.Generated.ErrorCodes.ERR_TIMEOUT;
             } else if(rawError == 9) {
                 error = ElroRia.Hellraiser.Net.Generated.ErrorCodes.Maintenance;
             } else if(rawError == 10) {
@@ -216,13 +216,13 @@ public sealed partial class GameSerializer : ProtoBuf.Meta.TypeModel {
             } else if(rawError == 11) {
                 error = ElroRia.Hellraiser.Net.Generated.ErrorCodes.InvalidState;
             } else if(rawError == 12) {
-                error = ElroRia.Hellraiser.Net.Generated.ErrorCodes.InvalidAction;
+                error = ElroRia.Hellraiser.Net.Generated.ErrorCodes.InvalidAction_12;
             } else if(rawError == 13) {
                 error = ElroRia.Hellraiser.Net.Generated.ErrorCodes.Unexpected;
             } else if(rawError == 14) {
                 error = ElroRia.Hellraiser.Net.Generated.ErrorCodes.LoginError;
             } else if(rawError == 15) {
-                error = ElroRia.Hellraiser.Net.Generated.ErrorCodes.PlayerNotFound;
+                error = ElroRia.Hellraiser.Net.Generated.ErrorCodes.PlayerNotFound_15;
             } else if(rawError == 20) {
                 error = ElroRia.Hellraiser.Net.Generated.ErrorCodes.PlayerDeleted;
             } else if(rawError == 23) {

@@ -77,7 +77,7 @@ public sealed partial class GameSerializer : ProtoBuf.Meta.TypeModel
             case ElroRia.Hellraiser.Net.Generated.ErrorCodes.ServerTooBusy:
                 ProtoBuf.ProtoWriter.WriteInt32(11, b);
                 break;
-            case ElroRia.Hellraiser.Net.Generated.ErrorCodes.ServerInMaintenance:
+            case ElroRia.Hellraiser.Net.Generated.ErrorCodes.ServerInMaintenance_12:
                 ProtoBuf.ProtoWriter.WriteInt32(12, b);
                 break;
             case ElroRia.Hellraiser.Net.Generated.ErrorCodes.ServerResourcesDownloading:
@@ -134,7 +134,7 @@ public sealed partial class GameSerializer : ProtoBuf.Meta.TypeModel
             case ElroRia.Hellraiser.Net.Generated.ErrorCodes.InvalidClient:
                 ProtoBuf.ProtoWriter.WriteInt32(37, b);
                 break;
-            case ElroRia.Hellraiser.Net.Generated.ErrorCodes.EmailNotVerified:
+            case ElroRia.Hellraiser.Net.Generated.ErrorCodes.EmailNotVerified_38:
                 ProtoBuf.ProtoWriter.WriteInt32(38, b);
                 break;
             case ElroRia.Hellraiser.Net.Generated.ErrorCodes.EmailVerificationDescription:
@@ -317,7 +317,7 @@ public sealed partial class GameSerializer : ProtoBuf.Meta.TypeModel
                             error = ElroRia.Hellraiser.Net.Generated.ErrorCodes.ServerTooBusy;
                             break;
                         case 12:
-                            error = ElroRia.Hellraiser.Net.Generated.ErrorCodes.ServerInMaintenance;
+                            error = ElroRia.Hellraiser.Net.Generated.ErrorCodes.ServerInMaintenance_12;
                             break;
                         case 13:
                             error = ElroRia.Hellraiser.Net.Generated.ErrorCodes.ServerResourcesDownloading;
@@ -374,7 +374,7 @@ public sealed partial class GameSerializer : ProtoBuf.Meta.TypeModel
                             error = ElroRia.Hellraiser.Net.Generated.ErrorCodes.InvalidClient;
                             break;
                         case 38:
-                            error = ElroRia.Hellraiser.Net.Generated.ErrorCodes.EmailNotVerified;
+                            error = ElroRia.Hellraiser.Net.Generated.ErrorCodes.EmailNotVerified_38;
                             break;
                         case 39:
                             error = ElroRia.Hellraiser.Net.Generated.ErrorCodes.EmailVerificationDescription;

@@ -43,7 +43,7 @@ public sealed partial class GameSerializer : TypeModel
                 global::ProtoBuf.ProtoWriter.WriteInt32(wireValue, dest);
                 break;
             }
-            case global::ElroRia.Hellraiser.Net.Generated.ErrorCodes.ERR_FAILED:
+            case global::ElroRia.Hellraiser.Net.Generated.ErrorCodes.ERR_FAILED_3:
             {
                 int wireValue = 3;
                 global::ProtoBuf.ProtoWriter.WriteInt32(wireValue, dest);
@@ -264,7 +264,7 @@ public sealed partial class GameSerializer : TypeModel
                 global::ProtoBuf.ProtoWriter.WriteInt32(wireValue, dest);
                 break;
             }
-            case global::ElroRia.Hellraiser.Net.Generated.ErrorCodes.ERR_PLAYER_NOT_FOUND:
+            case global::ElroRia.Hellraiser.Net.Generated.ErrorCodes.ERR_PLAYER_NOT_FOUND_39:
             {
                 int wireValue = 39;
                 global::ProtoBuf.ProtoWriter.WriteInt32(wireValue, dest);
@@ -504,7 +504,7 @@ public sealed partial class GameSerializer : TypeModel
                             value = global::ElroRia.Hellraiser.Net.Generated.ErrorCodes.ERR_DB_ERROR;
                             break;
                         case 3:
-                            value = global::ElroRia.Hellraiser.Net.Generated.ErrorCodes.ERR_FAILED;
+                            value = global::ElroRia.Hellraiser.Net.Generated.ErrorCodes.ERR_FAILED_3;
                             break;
                         case 4:
                             value = global::ElroRia.Hellraiser.Net.Generated.ErrorCodes.ERR_UNSUPPORTED;
@@ -612,7 +612,7 @@ public sealed partial class GameSerializer : TypeModel
                             value = global::ElroRia.Hellraiser.Net.Generated.ErrorCodes.ERR_ALREADY_MEMBER;
                             break;
                         case 39:
-                            value = global::ElroRia.Hellraiser.Net.Generated.ErrorCodes.ERR_PLAYER_NOT_FOUND;
+                            value = global::ElroRia.Hellraiser.Net.Generated.ErrorCodes.ERR_PLAYER_NOT_FOUND_39;
                             break;
                         case 40:
                             value = global::ElroRia.Hellraiser.Net.Generated.ErrorCodes.ERR_ALREADY_INVITED;

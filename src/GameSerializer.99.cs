@@ -53,7 +53,7 @@ public sealed partial class GameSerializer : ProtoBuf.Meta.TypeModel
                 case ElroRia.Hellraiser.Net.Generated.ErrorCodes.NOT_ENOUGH_FACTION_COINS: ProtoBuf.ProtoWriter.WriteInt32((int)25, dest); break;
                 case ElroRia.Hellraiser.Net.Generated.ErrorCodes.NOT_ENOUGH_MILITIA: ProtoBuf.ProtoWriter.WriteInt32((int)26, dest); break;
                 case ElroRia.Hellraiser.Net.Generated.ErrorCodes.IAP_ID_NOT_FOUND: ProtoBuf.ProtoWriter.WriteInt32((int)30, dest); break;
-                case ElroRia.Hellraiser.Net.Generated.ErrorCodes.INVALID_REQUEST: ProtoBuf.ProtoWriter.WriteInt32((int)31, dest); break;
+                case ElroRia.Hellraiser.Net.Generated.ErrorCodes.INVALID_REQUEST_31: ProtoBuf.ProtoWriter.WriteInt32((int)31, dest); break;
                 case ElroRia.Hellraiser.Net.Generated.ErrorCodes.WAR_TOO_MANY_MATCH_REQUESTS: ProtoBuf.ProtoWriter.WriteInt32((int)32, dest); break;
                 case ElroRia.Hellraiser.Net.Generated.ErrorCodes.WAR_REQUEST_NOT_FOUND: ProtoBuf.ProtoWriter.WriteInt32((int)33, dest); break;
                 case ElroRia.Hellraiser.Net.Generated.ErrorCodes.WAR_NOT_ENOUGH_GOLD: ProtoBuf.ProtoWriter.WriteInt32((int)34, dest); break;
@@ -204,7 +204,7 @@ public sealed partial class GameSerializer : ProtoBuf.Meta.TypeModel
                         case (int)25: val = ElroRia.Hellraiser.Net.Generated.ErrorCodes.NOT_ENOUGH_FACTION_COINS; break;
                         case (int)26: val = ElroRia.Hellraiser.Net.Generated.ErrorCodes.NOT_ENOUGH_MILITIA; break;
                         case (int)30: val = ElroRia.Hellraiser.Net.Generated.ErrorCodes.IAP_ID_NOT_FOUND; break;
-                        case (int)31: val = ElroRia.Hellraiser.Net.Generated.ErrorCodes.INVALID_REQUEST; break;
+                        case (int)31: val = ElroRia.Hellraiser.Net.Generated.ErrorCodes.INVALID_REQUEST_31; break;
                         case (int)32: val = ElroRia.Hellraiser.Net.Generated.ErrorCodes.WAR_TOO_MANY_MATCH_REQUESTS; break;
                         case (int)33: val = ElroRia.Hellraiser.Net.Generated.ErrorCodes.WAR_REQUEST_NOT_FOUND; break;
                         case (int)34: val = ElroRia.Hellraiser.Net.Generated.ErrorCodes.WAR_NOT_ENOUGH_GOLD; break;
@@ -321,5 +321,162 @@ public sealed partial class GameSerializer : ProtoBuf.Meta.TypeModel
         // Unknown fields retained from a previous read are written after the known fields, which
         // preserves round-tripping.
         if (obj is ProtoBuf.IExtensible lib) ProtoBuf.ProtoWriter.AppendExtensionData(lib, dest);
+    }
+    /// <summary>
+    /// Reads a ShopCategory, the mirror of the writer above: id and index as varints, each field 3
+    /// appended to itemIds, and any other field kept as extension data.
+    /// </summary>
+    private static ElroRia.Hellraiser.Net.Generated.ShopCommon.ShopCategory Read(ElroRia.Hellraiser.Net.Generated.ShopCommon.ShopCategory obj, ProtoBuf.ProtoReader source)
+    {
+        int num;
+        while ((num = source.ReadFieldHeader()) > 0)
+        {
+            switch (num)
+            {
+                case 1:
+                    if (obj is null) { obj = new ElroRia.Hellraiser.Net.Generated.ShopCommon.ShopCategory(); ProtoBuf.ProtoReader.NoteObject(obj, source); }
+                    obj.id = source.ReadInt32();
+                    break;
+                case 2:
+                    if (obj is null) { obj = new ElroRia.Hellraiser.Net.Generated.ShopCommon.ShopCategory(); ProtoBuf.ProtoReader.NoteObject(obj, source); }
+                    obj.index = source.ReadInt32();
+                    break;
+                case 3:
+                    if (obj is null) { obj = new ElroRia.Hellraiser.Net.Generated.ShopCommon.ShopCategory(); ProtoBuf.ProtoReader.NoteObject(obj, source); }
+                    {
+                        var ls = obj.itemIds;
+                        // Consecutive field-3 entries are read in one pass; TryReadFieldHeader only
+                        // consumes the next header when it is another field 3.
+                        int fieldNumber = source.FieldNumber;
+                        do
+                        {
+                            ls.Add(source.ReadString());
+                        } while (source.TryReadFieldHeader(fieldNumber));
+                    }
+                    break;
+                default:
+                    if (obj is null) { obj = new ElroRia.Hellraiser.Net.Generated.ShopCommon.ShopCategory(); ProtoBuf.ProtoReader.NoteObject(obj, source); }
+                    source.AppendExtensionData(obj);
+                    break;
+            }
+        }
+        // An empty message still returns a new instance, never null.
+        if (obj is null) { obj = new ElroRia.Hellraiser.Net.Generated.ShopCommon.ShopCategory(); ProtoBuf.ProtoReader.NoteObject(obj, source); }
+        return obj;
+    }
+    private static void Write(ElroRia.Hellraiser.Net.Generated.ShopCommon.ShopItem obj, ProtoBuf.ProtoWriter dest)
+    {
+        if (!ReferenceEquals(obj.GetType(), typeof(ElroRia.Hellraiser.Net.Generated.ShopCommon.ShopItem))) ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(ElroRia.Hellraiser.Net.Generated.ShopCommon.ShopItem), obj.GetType());
+        ProtoBuf.ProtoWriter.AppendExtensionData(obj, dest);
+    }
+    /// <summary>
+    /// ShopItem has no known fields, so every field it receives is kept only as extension data.
+    /// </summary>
+    private static ElroRia.Hellraiser.Net.Generated.ShopCommon.ShopItem Read(ElroRia.Hellraiser.Net.Generated.ShopCommon.ShopItem obj, ProtoBuf.ProtoReader source)
+    {
+        int tag;
+        while ((tag = source.ReadFieldHeader()) > 0)
+        {
+            if (obj is null) { obj = new ElroRia.Hellraiser.Net.Generated.ShopCommon.ShopItem(); ProtoBuf.ProtoReader.NoteObject(obj, source); }
+            source.AppendExtensionData(obj);
+        }
+        if (obj is null) { obj = new ElroRia.Hellraiser.Net.Generated.ShopCommon.ShopItem(); ProtoBuf.ProtoReader.NoteObject(obj, source); }
+        return obj;
+    }
+    /// <summary>
+    /// Writes a TrackingEnvironment as field 1, a varint: productionPublic 0, dev 1, test 2, staging 3,
+    /// qa 4, productionInternal 5. Any other value throws.
+    /// </summary>
+    private static void Write(ElroRia.Hellraiser.Net.Generated.TrackingEnvironment obj, ProtoBuf.ProtoWriter dest)
+    {
+        ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, dest);
+        switch (obj)
+        {
+            case ElroRia.Hellraiser.Net.Generated.TrackingEnvironment.productionPublic:
+                ProtoBuf.ProtoWriter.WriteInt32(0, dest);
+                break;
+            case ElroRia.Hellraiser.Net.Generated.TrackingEnvironment.dev:
+                ProtoBuf.ProtoWriter.WriteInt32(1, dest);
+                break;
+            case ElroRia.Hellraiser.Net.Generated.TrackingEnvironment.test:
+                ProtoBuf.ProtoWriter.WriteInt32(2, dest);
+                break;
+            case ElroRia.Hellraiser.Net.Generated.TrackingEnvironment.staging:
+                ProtoBuf.ProtoWriter.WriteInt32(3, dest);
+                break;
+            case ElroRia.Hellraiser.Net.Generated.TrackingEnvironment.qa:
+                ProtoBuf.ProtoWriter.WriteInt32(4, dest);
+                break;
+            case ElroRia.Hellraiser.Net.Generated.TrackingEnvironment.productionInternal:
+                ProtoBuf.ProtoWriter.WriteInt32(5, dest);
+                break;
+            default:
+                ProtoBuf.ProtoWriter.ThrowEnumException(dest, obj);
+                break;
+        }
+    }
+    /// <summary>
+    /// Reads the bare varint (the caller has consumed the header) and maps it back; an unknown number
+    /// throws.
+    /// </summary>
+    private static ElroRia.Hellraiser.Net.Generated.TrackingEnvironment Read(ElroRia.Hellraiser.Net.Generated.TrackingEnvironment obj, ProtoBuf.ProtoReader source)
+    {
+        ElroRia.Hellraiser.Net.Generated.TrackingEnvironment result = default(ElroRia.Hellraiser.Net.Generated.TrackingEnvironment);
+        int value = source.ReadInt32();
+        switch (value)
+        {
+            case 0:
+                result = ElroRia.Hellraiser.Net.Generated.TrackingEnvironment.productionPublic;
+                break;
+            case 1:
+                result = ElroRia.Hellraiser.Net.Generated.TrackingEnvironment.dev;
+                break;
+            case 2:
+                result = ElroRia.Hellraiser.Net.Generated.TrackingEnvironment.test;
+                break;
+            case 3:
+                result = ElroRia.Hellraiser.Net.Generated.TrackingEnvironment.staging;
+                break;
+            case 4:
+                result = ElroRia.Hellraiser.Net.Generated.TrackingEnvironment.qa;
+                break;
+            case 5:
+                result = ElroRia.Hellraiser.Net.Generated.TrackingEnvironment.productionInternal;
+                break;
+            default:
+                source.ThrowEnumException(typeof(ElroRia.Hellraiser.Net.Generated.TrackingEnvironment), value);
+                break;
+        }
+        return result;
+    }
+    private static void Write(ElroRia.Hellraiser.Net.Generated.UUID obj, ProtoBuf.ProtoWriter dest)
+    {
+        if ((object)obj.GetType() != typeof(ElroRia.Hellraiser.Net.Generated.UUID))
+        {
+            ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(ElroRia.Hellraiser.Net.Generated.UUID), obj.GetType());
+        }
+        ProtoBuf.ProtoWriter.AppendExtensionData(obj, dest);
+    }
+    /// <summary>
+    /// UUID has no known fields, so every field it receives is kept only as extension data.
+    /// </summary>
+    private static ElroRia.Hellraiser.Net.Generated.UUID Read(ElroRia.Hellraiser.Net.Generated.UUID obj, ProtoBuf.ProtoReader source)
+    {
+        int tag;
+        while ((tag = source.ReadFieldHeader()) > 0)
+        {
+            if (obj == null)
+            {
+                obj = new ElroRia.Hellraiser.Net.Generated.UUID();
+                ProtoBuf.ProtoReader.NoteObject(obj, source);
+            }
+            source.AppendExtensionData(obj);
+        }
+        if (obj == null)
+        {
+            obj = new ElroRia.Hellraiser.Net.Generated.UUID();
+            ProtoBuf.ProtoReader.NoteObject(obj, source);
+        }
+        return obj;
     }
 }

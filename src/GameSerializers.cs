@@ -26,7 +26,7 @@ public sealed partial class GameSerializer : TypeModel
 		switch (errorCode)
 		{
 		case global::ElroRia.Hellraiser.Net.Generated.ErrorCodes.Unknow:
-		case global::ElroRia.Hellraiser.Net.Generated.ErrorCodes.Success:
+		case global::ElroRia.Hellraiser.Net.Generated.ErrorCodes.Success_1:
 		case global::ElroRia.Hellraiser.Net.Generated.ErrorCodes.Error:
 		case global::ElroRia.Hellraiser.Net.Generated.ErrorCodes.InvalidPackage:
 		case global::ElroRia.Hellraiser.Net.Generated.ErrorCodes.EnergyNotEnough:
@@ -163,7 +163,7 @@ public sealed partial class GameSerializer : TypeModel
 					error = global::ElroRia.Hellraiser.Net.Generated.ErrorCodes.Unknow;
 					break;
 				case 1:
-					error = global::ElroRia.Hellraiser.Net.Generated.ErrorCodes.Success;
+					error = global::ElroRia.Hellraiser.Net.Generated.ErrorCodes.Success_1;
 					break;
 				case 2:
 					error = global::ElroRia.Hellraiser.Net.Generated.ErrorCodes.Error;

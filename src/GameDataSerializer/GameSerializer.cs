@@ -33,7 +33,7 @@
 					break;
 				}
 
-				case ElroRia.Hellraiser.Net.Generated.ErrorCodes.SUCCESS:
+				case ElroRia.Hellraiser.Net.Generated.ErrorCodes.SUCCESS_1:
 				{
 					ProtoWriter.WriteInt32((int)1, writer);
 					break;
@@ -99,13 +99,13 @@
 					break;
 				}
 
-				case ElroRia.Hellraiser.Net.Generated.ErrorCodes.FEATURE_DISABLED:
+				case ElroRia.Hellraiser.Net.Generated.ErrorCodes.FEATURE_DISABLED_28:
 				{
 					ProtoWriter.WriteInt32((int)28, writer);
 					break;
 				}
 
-				case ElroRia.Hellraiser.Net.Generated.ErrorCodes.NOT_AUTHORIZED:
+				case ElroRia.Hellraiser.Net.Generated.ErrorCodes.NOT_AUTHORIZED_29:
 				{
 					ProtoWriter.WriteInt32((int)29, writer);
 					break;
@@ -171,7 +171,7 @@
 					break;
 				}
 
-				case ElroRia.Hellraiser.Net.Generated.ErrorCodes.ALLIANCE_NOT_FOUND:
+				case ElroRia.Hellraiser.Net.Generated.ErrorCodes.ALLIANCE_NOT_FOUND_23:
 				{
 					ProtoWriter.WriteInt32((int)23, writer);
 					break;
@@ -195,7 +195,7 @@
 					break;
 				}
 
-				case ElroRia.Hellraiser.Net.Generated.ErrorCodes.NOT_ENOUGH_GOLD:
+				case ElroRia.Hellraiser.Net.Generated.ErrorCodes.NOT_ENOUGH_GOLD_25:
 				{
 					ProtoWriter.WriteInt32((int)25, writer);
 					break;
@@ -321,7 +321,7 @@
 					break;
 				}
 
-				case ElroRia.Hellraiser.Net.Generated.ErrorCodes.NOT_ENOUGH_RESOURCES:
+				case ElroRia.Hellraiser.Net.Generated.ErrorCodes.NOT_ENOUGH_RESOURCES_49:
 				{
 					ProtoWriter.WriteInt32((int)49, writer);
 					break;
@@ -445,7 +445,7 @@
 						switch (value)
 						{
 							case 0: errorCode = ElroRia.Hellraiser.Net.Generated.ErrorCodes.WRONG_VERSION; break;
-							case 1: errorCode = ElroRia.Hellraiser.Net.Generated.ErrorCodes.SUCCESS; break;
+							case 1: errorCode = ElroRia.Hellraiser.Net.Generated.ErrorCodes.SUCCESS_1; break;
 							case 2: errorCode = ElroRia.Hellraiser.Net.Generated.ErrorCodes.ERROR_DEFAULT; break;
 							case 3: errorCode = ElroRia.Hellraiser.Net.Generated.ErrorCodes.USERNAME_NOT_AVAILABLE; break;
 							case 4: errorCode = ElroRia.Hellraiser.Net.Generated.ErrorCodes.INVALID_USERNAME_LENGTH; break;
@@ -456,8 +456,8 @@
 							case 18: errorCode = ElroRia.Hellraiser.Net.Generated.ErrorCodes.WAR_NOT_FOUND; break;
 							case 19: errorCode = ElroRia.Hellraiser.Net.Generated.ErrorCodes.PLAYER_NOT_ALLOWED_TO_PERFORM_ACTION; break;
 							case 27: errorCode = ElroRia.Hellraiser.Net.Generated.ErrorCodes.MASTER_SERVER_DOWN; break;
-							case 28: errorCode = ElroRia.Hellraiser.Net.Generated.ErrorCodes.FEATURE_DISABLED; break;
-							case 29: errorCode = ElroRia.Hellraiser.Net.Generated.ErrorCodes.NOT_AUTHORIZED; break;
+							case 28: errorCode = ElroRia.Hellraiser.Net.Generated.ErrorCodes.FEATURE_DISABLED_28; break;
+							case 29: errorCode = ElroRia.Hellraiser.Net.Generated.ErrorCodes.NOT_AUTHORIZED_29; break;
 							case 7: errorCode = ElroRia.Hellraiser.Net.Generated.ErrorCodes.ENTITY_NOT_FOUND; break;
 							case 8: errorCode = ElroRia.Hellraiser.Net.Generated.ErrorCodes.MISSING_ARGUMENT; break;
 							case 9: errorCode = ElroRia.Hellraiser.Net.Generated.ErrorCodes.USER_HAS_NO_ALLIANCE; break;
@@ -468,11 +468,11 @@
 							case 14: errorCode = ElroRia.Hellraiser.Net.Generated.ErrorCodes.INVALID_GUILD_NAME_STRING; break;
 							case 15: errorCode = ElroRia.Hellraiser.Net.Generated.ErrorCodes.INVALID_GUILD_DESCRIPTION_LENGTH; break;
 							case 20: errorCode = ElroRia.Hellraiser.Net.Generated.ErrorCodes.LANGUAGE_UNAVAILABLE; break;
-							case 23: errorCode = ElroRia.Hellraiser.Net.Generated.ErrorCodes.ALLIANCE_NOT_FOUND; break;
+							case 23: errorCode = ElroRia.Hellraiser.Net.Generated.ErrorCodes.ALLIANCE_NOT_FOUND_23; break;
 							case 21: errorCode = ElroRia.Hellraiser.Net.Generated.ErrorCodes.COULD_NOT_REGISTER_USER; break;
 							case 22: errorCode = ElroRia.Hellraiser.Net.Generated.ErrorCodes.COULD_NOT_LOGIN_USER; break;
 							case 24: errorCode = ElroRia.Hellraiser.Net.Generated.ErrorCodes.AVATAR_UNAVAILABLE; break;
-							case 25: errorCode = ElroRia.Hellraiser.Net.Generated.ErrorCodes.NOT_ENOUGH_GOLD; break;
+							case 25: errorCode = ElroRia.Hellraiser.Net.Generated.ErrorCodes.NOT_ENOUGH_GOLD_25; break;
 							case 26: errorCode = ElroRia.Hellraiser.Net.Generated.ErrorCodes.NOT_ENOUGH_STONE; break;
 							case 30: errorCode = ElroRia.Hellraiser.Net.Generated.ErrorCodes.USER_OR_PASS_WRONG; break;
 							case 31: errorCode = ElroRia.Hellraiser.Net.Generated.ErrorCodes.ALLIANCE_NAME_IS_ALREADY_IN_USE; break;
@@ -493,7 +493,7 @@
 							case 46: errorCode = ElroRia.Hellraiser.Net.Generated.ErrorCodes.CANT_CANCEL_TRIGGER; break;
 							case 47: errorCode = ElroRia.Hellraiser.Net.Generated.ErrorCodes.CANT_FINISH_USER_TRAINING; break;
 							case 48: errorCode = ElroRia.Hellraiser.Net.Generated.ErrorCodes.USER_DONT_HAVE_MINIMUM_TROOPS_COUNT; break;
-							case 49: errorCode = ElroRia.Hellraiser.Net.Generated.ErrorCodes.NOT_ENOUGH_RESOURCES; break;
+							case 49: errorCode = ElroRia.Hellraiser.Net.Generated.ErrorCodes.NOT_ENOUGH_RESOURCES_49; break;
 							case 50: errorCode = ElroRia.Hellraiser.Net.Generated.ErrorCodes.USER_DONT_HAVE_ANY_TROOPS_IN_HOSPITAL; break;
 							case 51: errorCode = ElroRia.Hellraiser.Net.Generated.ErrorCodes.UNABLE_TO_DECREASE_RESOURCE; break;
 							case 52: errorCode = ElroRia.Hellraiser.Net.Generated.ErrorCodes.UNABLE_TO_INCREASE_RESOURCE; break;

@@ -324,7 +324,7 @@ using ProtoBuf.Meta;
                 case global::ElroRia.Hellraiser.Net.Generated.ErrorCodes.BATTLE_NOT_FOUND:
                     ProtoWriter.WriteInt32(12, sink);
                     break;
-                case global::ElroRia.Hellraiser.Net.Generated.ErrorCodes.NOT_ENOUGH_RESOURCES:
+                case global::ElroRia.Hellraiser.Net.Generated.ErrorCodes.NOT_ENOUGH_RESOURCES_13:
                     ProtoWriter.WriteInt32(13, sink);
                     break;
                 case global::ElroRia.Hellraiser.Net.Generated.ErrorCodes.UNIT_WEARS_ITEM_ALREADY:
@@ -396,13 +396,13 @@ using ProtoBuf.Meta;
                 case global::ElroRia.Hellraiser.Net.Generated.ErrorCodes.ALLIANCE_EVENT_NOT_RUNNING:
                     ProtoWriter.WriteInt32(43, sink);
                     break;
-                case global::ElroRia.Hellraiser.Net.Generated.ErrorCodes.ALLIANCE_NOT_FOUND:
+                case global::ElroRia.Hellraiser.Net.Generated.ErrorCodes.ALLIANCE_NOT_FOUND_44:
                     ProtoWriter.WriteInt32(44, sink);
                     break;
                 case global::ElroRia.Hellraiser.Net.Generated.ErrorCodes.EVENT_PLAYER_NOT_PARTICIPATING:
                     ProtoWriter.WriteInt32(45, sink);
                     break;
-                case global::ElroRia.Hellraiser.Net.Generated.ErrorCodes.UNIT_NOT_FOUND:
+                case global::ElroRia.Hellraiser.Net.Generated.ErrorCodes.UNIT_NOT_FOUND_46:
                     ProtoWriter.WriteInt32(46, sink);
                     break;
                 case global::ElroRia.Hellraiser.Net.Generated.ErrorCodes.EXCEPTION_SHIELD_INCONSISTENCY:

@@ -41,13 +41,13 @@
                  case ElroRia.Hellraiser.Net.Generated.ErrorCodes.CaptchaVerificationError:
                      ProtoBuf.ProtoWriter.WriteInt32((int)4, writer);
                      break;
-                 case ElroRia.Hellraiser.Net.Generated.ErrorCodes.NotFound:
+                 case ElroRia.Hellraiser.Net.Generated.ErrorCodes.NotFound_5:
                      ProtoBuf.ProtoWriter.WriteInt32((int)5, writer);
                      break;
                  case ElroRia.Hellraiser.Net.Generated.ErrorCodes.InvalidMetadata:
                      ProtoBuf.ProtoWriter.WriteInt32((int)6, writer);
                      break;
-                 case ElroRia.Hellraiser.Net.Generated.ErrorCodes.MaintenanceMode:
+                 case ElroRia.Hellraiser.Net.Generated.ErrorCodes.MAINTENANCE:
                      ProtoBuf.ProtoWriter.WriteInt32((int)16, writer);
                      break;
                  case ElroRia.Hellraiser.Net.Generated.ErrorCodes.NotLoggedIn:
@@ -65,7 +65,7 @@
                  case ElroRia.Hellraiser.Net.Generated.ErrorCodes.FriendNotFoundInMap:
                      ProtoBuf.ProtoWriter.WriteInt32((int)28, writer);
                      break;
-                 case ElroRia.Hellraiser.Net.Generated.ErrorCodes.UserBanned:
+                 case ElroRia.Hellraiser.Net.Generated.ErrorCodes.AccountIsBanned:
                      ProtoBuf.ProtoWriter.WriteInt32((int)29, writer);
                      break;
                  case ElroRia.Hellraiser.Net.Generated.ErrorCodes.NotEnoughResources:
@@ -113,7 +113,7 @@
                  case ElroRia.Hellraiser.Net.Generated.ErrorCodes.PlayerAlreadyLoggedin:
                      ProtoBuf.ProtoWriter.WriteInt32((int)25, writer);
                      break;
-                 case ElroRia.Hellraiser.Net.Generated.ErrorCodes.InvalidToken:
+                 case ElroRia.Hellraiser.Net.Generated.ErrorCodes.InvalidToken_26:
                      ProtoBuf.ProtoWriter.WriteInt32((int)26, writer);
                      break;
                  case ElroRia.Hellraiser.Net.Generated.ErrorCodes.ExceptionAccessingDb:
@@ -257,13 +257,13 @@
                                  error = ElroRia.Hellraiser.Net.Generated.ErrorCodes.CaptchaVerificationError;
                                  break;
                              case (int)5:
-                                 error = ElroRia.Hellraiser.Net.Generated.ErrorCodes.NotFound;
+                                 error = ElroRia.Hellraiser.Net.Generated.ErrorCodes.NotFound_5;
                                  break;
                              case (int)6:
                                  error = ElroRia.Hellraiser.Net.Generated.ErrorCodes.InvalidMetadata;
                                  break;
                              case (int)16:
-                                 error = ElroRia.Hellraiser.Net.Generated.ErrorCodes.MaintenanceMode;
+                                 error = ElroRia.Hellraiser.Net.Generated.ErrorCodes.MAINTENANCE;
                                  break;
                              case (int)17:
                                  error = ElroRia.Hellraiser.Net.Generated.ErrorCodes.NotLoggedIn;
@@ -281,7 +281,7 @@
                                  error = ElroRia.Hellraiser.Net.Generated.ErrorCodes.FriendNotFoundInMap;
                                  break;
                              case (int)29:
-                                 error = ElroRia.Hellraiser.Net.Generated.ErrorCodes.UserBanned;
+                                 error = ElroRia.Hellraiser.Net.Generated.ErrorCodes.AccountIsBanned;
                                  break;
                              case (int)7:
                                  error = ElroRia.Hellraiser.Net.Generated.ErrorCodes.NotEnoughResources;
@@ -329,7 +329,7 @@
                                  error = ElroRia.Hellraiser.Net.Generated.ErrorCodes.PlayerAlreadyLoggedin;
                                  break;
                              case (int)26:
-                                 error = ElroRia.Hellraiser.Net.Generated.ErrorCodes.InvalidToken;
+                                 error = ElroRia.Hellraiser.Net.Generated.ErrorCodes.InvalidToken_26;
                                  break;
                              case (int)30:
                                  error = ElroRia.Hellraiser.Net.Generated.ErrorCodes.ExceptionAccessingDb;

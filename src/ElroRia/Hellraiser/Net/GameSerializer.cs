@@ -112,7 +112,7 @@ using System;
                 case ElroRia.Hellraiser.Net.Generated.ErrorCodes.MaxChangesReached:
                     ProtoBuf.ProtoWriter.WriteInt32(8, dest);
                     break;
-                case ElroRia.Hellraiser.Net.Generated.ErrorCodes.NotEnoughResources:
+                case ElroRia.Hellraiser.Net.Generated.ErrorCodes.NotEnoughResources_9:
                     ProtoBuf.ProtoWriter.WriteInt32(9, dest);
                     break;
                 case ElroRia.Hellraiser.Net.Generated.ErrorCodes.CharacterNameInCooldown:
@@ -133,7 +133,7 @@ using System;
                 case ElroRia.Hellraiser.Net.Generated.ErrorCodes.InIncorrectLocation:
                     ProtoBuf.ProtoWriter.WriteInt32(15, dest);
                     break;
-                case ElroRia.Hellraiser.Net.Generated.ErrorCodes.InternalError:
+                case ElroRia.Hellraiser.Net.Generated.ErrorCodes.InternalError_16:
                     ProtoBuf.ProtoWriter.WriteInt32(16, dest);
                     break;
                 case ElroRia.Hellraiser.Net.Generated.ErrorCodes.MapNotFound:
@@ -337,7 +337,7 @@ using System;
                                 result = ElroRia.Hellraiser.Net.Generated.ErrorCodes.InvalidVersion;
                                 break;
                             case 16:
-                                result = ElroRia.Hellraiser.Net.Generated.ErrorCodes.InternalError;
+                                result = ElroRia.Hellraiser.Net.Generated.ErrorCodes.InternalError_16;
                                 break;
                             case 17:
                                 result = ElroRia.Hellraiser.Net.Generated.ErrorCodes.MapNotFound;
@@ -364,7 +364,7 @@ using System;
                                 result = ElroRia.Hellraiser.Net.Generated.ErrorCodes.MaxChangesReached;
                                 break;
                             case 9:
-                                result = ElroRia.Hellraiser.Net.Generated.ErrorCodes.NotEnoughResources;
+                                result = ElroRia.Hellraiser.Net.Generated.ErrorCodes.NotEnoughResources_9;
                                 break;
                             case 10:
                                 result = ElroRia.Hellraiser.Net.Generated.ErrorCodes.CharacterNameInCooldown;

@@ -2,6 +2,278 @@
 #pragma warning disable CS0219
     public sealed partial class GameSerializer : global::ProtoBuf.Meta.TypeModel
     {
+        private static void Write(global::ElroRia.Hellraiser.Net.Generated.Account.InitialData.Request value, global::ProtoBuf.ProtoWriter writer)
+        {
+            if (value.GetType() != typeof(global::ElroRia.Hellraiser.Net.Generated.Account.InitialData.Request)) global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::ElroRia.Hellraiser.Net.Generated.Account.InitialData.Request), value.GetType());
+            // Request has no known fields: only extension data kept from an earlier read is written.
+            global::ProtoBuf.ProtoWriter.AppendExtensionData(value, writer);
+        }
+
+        private static global::ElroRia.Hellraiser.Net.Generated.Account.InitialData.Request Read(global::ElroRia.Hellraiser.Net.Generated.Account.InitialData.Request value, global::ProtoBuf.ProtoReader reader)
+        {
+            // Request has no known fields, so every field it receives is kept as extension data.
+            while (reader.ReadFieldHeader() > 0)
+            {
+                if (value == null)
+                {
+                    value = new global::ElroRia.Hellraiser.Net.Generated.Account.InitialData.Request();
+                    global::ProtoBuf.ProtoReader.NoteObject(value, reader);
+                }
+                reader.AppendExtensionData(value);
+            }
+            if (value == null)
+            {
+                value = new global::ElroRia.Hellraiser.Net.Generated.Account.InitialData.Request();
+                global::ProtoBuf.ProtoReader.NoteObject(value, reader);
+            }
+            return value;
+        }
+
+        private static void Write(global::ElroRia.Hellraiser.Net.Generated.Account.InitialData.Response value, global::ProtoBuf.ProtoWriter writer)
+        {
+            if (value.GetType() != typeof(global::ElroRia.Hellraiser.Net.Generated.Account.InitialData.Response)) global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::ElroRia.Hellraiser.Net.Generated.Account.InitialData.Response), value.GetType());
+            global::ProtoBuf.SubItemToken token;
+            // The error is always written, even at wire number 0, and each name goes out under the
+            // number that Read maps back to that name.
+            global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
+            switch (value.error)
+            {
+                case global::ElroRia.Hellraiser.Net.Generated.ErrorCodes.ANY_ERROR: global::ProtoBuf.ProtoWriter.WriteInt32(0, writer); break;
+                case global::ElroRia.Hellraiser.Net.Generated.ErrorCodes.INVALID_ATTACK: global::ProtoBuf.ProtoWriter.WriteInt32(1, writer); break;
+                case global::ElroRia.Hellraiser.Net.Generated.ErrorCodes.INVALID_REQUEST: global::ProtoBuf.ProtoWriter.WriteInt32(2, writer); break;
+                case global::ElroRia.Hellraiser.Net.Generated.ErrorCodes.CANT_ADD_MORE_COMPONENT_TYPE: global::ProtoBuf.ProtoWriter.WriteInt32(3, writer); break;
+                case global::ElroRia.Hellraiser.Net.Generated.ErrorCodes.ACCOUNT_NOT_FOUND: global::ProtoBuf.ProtoWriter.WriteInt32(4, writer); break;
+                case global::ElroRia.Hellraiser.Net.Generated.ErrorCodes.WRONG_PASSWORD: global::ProtoBuf.ProtoWriter.WriteInt32(5, writer); break;
+                case global::ElroRia.Hellraiser.Net.Generated.ErrorCodes.EMAIL_TAKEN: global::ProtoBuf.ProtoWriter.WriteInt32(6, writer); break;
+                case global::ElroRia.Hellraiser.Net.Generated.ErrorCodes.TOO_HIGH_INFILTRATION_COLLECTED_VALUE: global::ProtoBuf.ProtoWriter.WriteInt32(16, writer); break;
+                case global::ElroRia.Hellraiser.Net.Generated.ErrorCodes.TOO_HIGH_INFILTRATION_COLLECTED_VALUE_FOR_ENHANCEMENT: global::ProtoBuf.ProtoWriter.WriteInt32(17, writer); break;
+                case global::ElroRia.Hellraiser.Net.Generated.ErrorCodes.TOO_LOW_INFILTRATED_VALUE: global::ProtoBuf.ProtoWriter.WriteInt32(18, writer); break;
+                case global::ElroRia.Hellraiser.Net.Generated.ErrorCodes.ATTACK_NOT_EXIST: global::ProtoBuf.ProtoWriter.WriteInt32(19, writer); break;
+                case global::ElroRia.Hellraiser.Net.Generated.ErrorCodes.COMPONENT_MUST_EXIST_TO_UPGRADE: global::ProtoBuf.ProtoWriter.WriteInt32(27, writer); break;
+                case global::ElroRia.Hellraiser.Net.Generated.ErrorCodes.INVALID_COMPONENT_TYPE: global::ProtoBuf.ProtoWriter.WriteInt32(28, writer); break;
+                case global::ElroRia.Hellraiser.Net.Generated.ErrorCodes.CANCEL_EXISTING_COMPONENT_PURCHASE_FIRST: global::ProtoBuf.ProtoWriter.WriteInt32(29, writer); break;
+                case global::ElroRia.Hellraiser.Net.Generated.ErrorCodes.INVALID_EMAIL: global::ProtoBuf.ProtoWriter.WriteInt32(7, writer); break;
+                case global::ElroRia.Hellraiser.Net.Generated.ErrorCodes.TARGET_PROWL_UNAVAILABLE: global::ProtoBuf.ProtoWriter.WriteInt32(8, writer); break;
+                case global::ElroRia.Hellraiser.Net.Generated.ErrorCodes.PROWL_ON_CD: global::ProtoBuf.ProtoWriter.WriteInt32(9, writer); break;
+                case global::ElroRia.Hellraiser.Net.Generated.ErrorCodes.TOO_HIGH_INFILTRATED_VALUE: global::ProtoBuf.ProtoWriter.WriteInt32(10, writer); break;
+                case global::ElroRia.Hellraiser.Net.Generated.ErrorCodes.NOT_ENOUGH_RESOURCE_TO_PROWL: global::ProtoBuf.ProtoWriter.WriteInt32(11, writer); break;
+                case global::ElroRia.Hellraiser.Net.Generated.ErrorCodes.NOT_ENOUGH_RESOURCE: global::ProtoBuf.ProtoWriter.WriteInt32(12, writer); break;
+                case global::ElroRia.Hellraiser.Net.Generated.ErrorCodes.ATTACK_NOT_FOUND: global::ProtoBuf.ProtoWriter.WriteInt32(13, writer); break;
+                case global::ElroRia.Hellraiser.Net.Generated.ErrorCodes.INSUFFICIENT_ROUTERS: global::ProtoBuf.ProtoWriter.WriteInt32(14, writer); break;
+                case global::ElroRia.Hellraiser.Net.Generated.ErrorCodes.ATTACK_ON_CD: global::ProtoBuf.ProtoWriter.WriteInt32(15, writer); break;
+                case global::ElroRia.Hellraiser.Net.Generated.ErrorCodes.TARGET_ATTACK_UNAVAILABLE: global::ProtoBuf.ProtoWriter.WriteInt32(20, writer); break;
+                case global::ElroRia.Hellraiser.Net.Generated.ErrorCodes.INVALID_TARGET: global::ProtoBuf.ProtoWriter.WriteInt32(23, writer); break;
+                case global::ElroRia.Hellraiser.Net.Generated.ErrorCodes.ONLY_ONE_ATTACK_PER_TARGET: global::ProtoBuf.ProtoWriter.WriteInt32(21, writer); break;
+                case global::ElroRia.Hellraiser.Net.Generated.ErrorCodes.INVALID_ARG1: global::ProtoBuf.ProtoWriter.WriteInt32(22, writer); break;
+                case global::ElroRia.Hellraiser.Net.Generated.ErrorCodes.PARAMETERS_OUT_OF_BOUNDS: global::ProtoBuf.ProtoWriter.WriteInt32(24, writer); break;
+                case global::ElroRia.Hellraiser.Net.Generated.ErrorCodes.PROWL_NOT_FOUND: global::ProtoBuf.ProtoWriter.WriteInt32(25, writer); break;
+                case global::ElroRia.Hellraiser.Net.Generated.ErrorCodes.INVALID_JWT_TOKEN: global::ProtoBuf.ProtoWriter.WriteInt32(26, writer); break;
+                case global::ElroRia.Hellraiser.Net.Generated.ErrorCodes.NICKNAME_TAKEN: global::ProtoBuf.ProtoWriter.WriteInt32(30, writer); break;
+                case global::ElroRia.Hellraiser.Net.Generated.ErrorCodes.CANT_REGISTER_MAKE_HIGHER_COMPONENT_TYPE_FIRST: global::ProtoBuf.ProtoWriter.WriteInt32(31, writer); break;
+                case global::ElroRia.Hellraiser.Net.Generated.ErrorCodes.NICKNAME_TOO_LONG: global::ProtoBuf.ProtoWriter.WriteInt32(32, writer); break;
+                case global::ElroRia.Hellraiser.Net.Generated.ErrorCodes.NICKNAME_INVALID: global::ProtoBuf.ProtoWriter.WriteInt32(33, writer); break;
+                case global::ElroRia.Hellraiser.Net.Generated.ErrorCodes.NOT_ENOUGH_GOLD_34: global::ProtoBuf.ProtoWriter.WriteInt32(34, writer); break;
+                case global::ElroRia.Hellraiser.Net.Generated.ErrorCodes.CANT_DELETE_OFFLINE_MISSION_WRONG_STATE: global::ProtoBuf.ProtoWriter.WriteInt32(35, writer); break;
+                case global::ElroRia.Hellraiser.Net.Generated.ErrorCodes.ARG1_INITIALIZED_WITH_NULL: global::ProtoBuf.ProtoWriter.WriteInt32(36, writer); break;
+                case global::ElroRia.Hellraiser.Net.Generated.ErrorCodes.ACCOUNT_ALREADY_VERIFIED: global::ProtoBuf.ProtoWriter.WriteInt32(37, writer); break;
+                case global::ElroRia.Hellraiser.Net.Generated.ErrorCodes.GUID_ALREADY_EXISTS: global::ProtoBuf.ProtoWriter.WriteInt32(38, writer); break;
+                case global::ElroRia.Hellraiser.Net.Generated.ErrorCodes.COMPONENT_NOT_FOUND: global::ProtoBuf.ProtoWriter.WriteInt32(39, writer); break;
+                case global::ElroRia.Hellraiser.Net.Generated.ErrorCodes.NOT_ENOUGH_OBSIDIAN: global::ProtoBuf.ProtoWriter.WriteInt32(40, writer); break;
+                case global::ElroRia.Hellraiser.Net.Generated.ErrorCodes.SAVE_DATA_NOT_FOUND: global::ProtoBuf.ProtoWriter.WriteInt32(41, writer); break;
+                case global::ElroRia.Hellraiser.Net.Generated.ErrorCodes.NOT_ENOUGH_PAID_OBSIDIAN: global::ProtoBuf.ProtoWriter.WriteInt32(42, writer); break;
+                case global::ElroRia.Hellraiser.Net.Generated.ErrorCodes.NOT_ENOUGH_ENERGY: global::ProtoBuf.ProtoWriter.WriteInt32(43, writer); break;
+                case global::ElroRia.Hellraiser.Net.Generated.ErrorCodes.CANT_ADD_ENERGY_NOT_LESS_THAN_MINIMUM: global::ProtoBuf.ProtoWriter.WriteInt32(44, writer); break;
+                case global::ElroRia.Hellraiser.Net.Generated.ErrorCodes.HERO_NOT_FOUND: global::ProtoBuf.ProtoWriter.WriteInt32(45, writer); break;
+                case global::ElroRia.Hellraiser.Net.Generated.ErrorCodes.HERO_ALREADY_EXIST: global::ProtoBuf.ProtoWriter.WriteInt32(46, writer); break;
+                case global::ElroRia.Hellraiser.Net.Generated.ErrorCodes.HERO_IS_IN_USE: global::ProtoBuf.ProtoWriter.WriteInt32(47, writer); break;
+                case global::ElroRia.Hellraiser.Net.Generated.ErrorCodes.ALREADY_HAS_MAXIMUM_FAVORITE_HERO: global::ProtoBuf.ProtoWriter.WriteInt32(48, writer); break;
+                case global::ElroRia.Hellraiser.Net.Generated.ErrorCodes.UNABLE_TO_UPGRADE_STAR_LEVEL: global::ProtoBuf.ProtoWriter.WriteInt32(49, writer); break;
+                case global::ElroRia.Hellraiser.Net.Generated.ErrorCodes.HERO_DOES_NOT_RELATE_WITH_PLAYER: global::ProtoBuf.ProtoWriter.WriteInt32(50, writer); break;
+                case global::ElroRia.Hellraiser.Net.Generated.ErrorCodes.FILL_STAR_FIRST: global::ProtoBuf.ProtoWriter.WriteInt32(51, writer); break;
+                case global::ElroRia.Hellraiser.Net.Generated.ErrorCodes.NO_HERO_EQUIPPING: global::ProtoBuf.ProtoWriter.WriteInt32(52, writer); break;
+                case global::ElroRia.Hellraiser.Net.Generated.ErrorCodes.NO_MORE_HERO_SLOT: global::ProtoBuf.ProtoWriter.WriteInt32(53, writer); break;
+                case global::ElroRia.Hellraiser.Net.Generated.ErrorCodes.NOT_ENOUGH_ENERGY_AND_OBSIDIAN: global::ProtoBuf.ProtoWriter.WriteInt32(54, writer); break;
+                case global::ElroRia.Hellraiser.Net.Generated.ErrorCodes.FIGHT_HISTORY_NOT_FOUND: global::ProtoBuf.ProtoWriter.WriteInt32(55, writer); break;
+                case global::ElroRia.Hellraiser.Net.Generated.ErrorCodes.REPLAY_ID_NOT_FOUND: global::ProtoBuf.ProtoWriter.WriteInt32(56, writer); break;
+                case global::ElroRia.Hellraiser.Net.Generated.ErrorCodes.CLOSE_CARD_PACK_BEFORE_PURCHASING: global::ProtoBuf.ProtoWriter.WriteInt32(57, writer); break;
+                case global::ElroRia.Hellraiser.Net.Generated.ErrorCodes.BLOCK_GET_STAT_REQUEST_LIST_IS_EMPTY: global::ProtoBuf.ProtoWriter.WriteInt32(58, writer); break;
+                case global::ElroRia.Hellraiser.Net.Generated.ErrorCodes.SHOULD_READ_DATA_FIRST: global::ProtoBuf.ProtoWriter.WriteInt32(59, writer); break;
+                default:
+                    global::ProtoBuf.ProtoWriter.ThrowEnumException(writer, value.error);
+                    break;
+            }
+            // Sub-messages are length-prefixed and left out when null.
+            var playerLevel = value.playerLevel;
+            if (playerLevel != null)
+            {
+                global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.String, writer);
+                token = global::ProtoBuf.ProtoWriter.StartSubItem(playerLevel, writer);
+                Write(playerLevel, writer);
+                global::ProtoBuf.ProtoWriter.EndSubItem(token, writer);
+            }
+            var currencies = value.currencies;
+            if (currencies != null)
+            {
+                global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.String, writer);
+                token = global::ProtoBuf.ProtoWriter.StartSubItem(currencies, writer);
+                Write(currencies, writer);
+                global::ProtoBuf.ProtoWriter.EndSubItem(token, writer);
+            }
+            var energy = value.energy;
+            if (energy != null)
+            {
+                global::ProtoBuf.ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.String, writer);
+                token = global::ProtoBuf.ProtoWriter.StartSubItem(energy, writer);
+                Write(energy, writer);
+                global::ProtoBuf.ProtoWriter.EndSubItem(token, writer);
+            }
+            var heroesInventory = value.heroesInventory;
+            if (heroesInventory != null)
+            {
+                global::ProtoBuf.ProtoWriter.WriteFieldHeader(5, global::ProtoBuf.WireType.String, writer);
+                token = global::ProtoBuf.ProtoWriter.StartSubItem(heroesInventory, writer);
+                Write(heroesInventory, writer);
+                global::ProtoBuf.ProtoWriter.EndSubItem(token, writer);
+            }
+            var equipmentInventory = value.equipmentInventory;
+            if (equipmentInventory != null)
+            {
+                global::ProtoBuf.ProtoWriter.WriteFieldHeader(6, global::ProtoBuf.WireType.String, writer);
+                token = global::ProtoBuf.ProtoWriter.StartSubItem(equipmentInventory, writer);
+                Write(equipmentInventory, writer);
+                global::ProtoBuf.ProtoWriter.EndSubItem(token, writer);
+            }
+            var specialOffer = value.specialOffer;
+            if (specialOffer != null)
+            {
+                global::ProtoBuf.ProtoWriter.WriteFieldHeader(7, global::ProtoBuf.WireType.String, writer);
+                token = global::ProtoBuf.ProtoWriter.StartSubItem(specialOffer, writer);
+                Write(specialOffer, writer);
+                global::ProtoBuf.ProtoWriter.EndSubItem(token, writer);
+            }
+            var activeQuests = value.activeQuests;
+            if (activeQuests != null)
+            {
+                global::ProtoBuf.ProtoWriter.WriteFieldHeader(8, global::ProtoBuf.WireType.String, writer);
+                token = global::ProtoBuf.ProtoWriter.StartSubItem(activeQuests, writer);
+                Write(activeQuests, writer);
+                global::ProtoBuf.ProtoWriter.EndSubItem(token, writer);
+            }
+            var primeDay = value.primeDay;
+            if (primeDay != null)
+            {
+                global::ProtoBuf.ProtoWriter.WriteFieldHeader(9, global::ProtoBuf.WireType.String, writer);
+                token = global::ProtoBuf.ProtoWriter.StartSubItem(primeDay, writer);
+                Write(primeDay, writer);
+                global::ProtoBuf.ProtoWriter.EndSubItem(token, writer);
+            }
+            // Zero is the DefaultValue and is left out, as the reader then keeps its default.
+            if (value.feedbackBlockedUntil != 0)
+            {
+                global::ProtoBuf.ProtoWriter.WriteFieldHeader(10, global::ProtoBuf.WireType.Variant, writer);
+                global::ProtoBuf.ProtoWriter.WriteInt32(value.feedbackBlockedUntil, writer);
+            }
+            var collectionMap = value.collectionMap;
+            if (collectionMap != null)
+            {
+                global::ProtoBuf.ProtoWriter.WriteFieldHeader(11, global::ProtoBuf.WireType.String, writer);
+                token = global::ProtoBuf.ProtoWriter.StartSubItem(collectionMap, writer);
+                Write(collectionMap, writer);
+                global::ProtoBuf.ProtoWriter.EndSubItem(token, writer);
+            }
+            var myAlliance = value.myAlliance;
+            if (myAlliance != null)
+            {
+                global::ProtoBuf.ProtoWriter.WriteFieldHeader(12, global::ProtoBuf.WireType.String, writer);
+                token = global::ProtoBuf.ProtoWriter.StartSubItem(myAlliance, writer);
+                Write(myAlliance, writer);
+                global::ProtoBuf.ProtoWriter.EndSubItem(token, writer);
+            }
+            var serverShutdownNotification = value.serverShutdownNotification;
+            if (serverShutdownNotification != null)
+            {
+                global::ProtoBuf.ProtoWriter.WriteFieldHeader(13, global::ProtoBuf.WireType.String, writer);
+                token = global::ProtoBuf.ProtoWriter.StartSubItem(serverShutdownNotification, writer);
+                Write(serverShutdownNotification, writer);
+                global::ProtoBuf.ProtoWriter.EndSubItem(token, writer);
+            }
+            var allianceChat = value.allianceChat;
+            if (allianceChat != null)
+            {
+                global::ProtoBuf.ProtoWriter.WriteFieldHeader(14, global::ProtoBuf.WireType.String, writer);
+                token = global::ProtoBuf.ProtoWriter.StartSubItem(allianceChat, writer);
+                Write(allianceChat, writer);
+                global::ProtoBuf.ProtoWriter.EndSubItem(token, writer);
+            }
+            // Zero is the DefaultValue and is left out, as the reader then keeps its default.
+            if (value.currentServerTimeInSeconds != 0)
+            {
+                global::ProtoBuf.ProtoWriter.WriteFieldHeader(15, global::ProtoBuf.WireType.Variant, writer);
+                global::ProtoBuf.ProtoWriter.WriteInt32(value.currentServerTimeInSeconds, writer);
+            }
+            var allianceSeasonEvent = value.allianceSeasonEvent;
+            if (allianceSeasonEvent != null)
+            {
+                global::ProtoBuf.ProtoWriter.WriteFieldHeader(16, global::ProtoBuf.WireType.String, writer);
+                token = global::ProtoBuf.ProtoWriter.StartSubItem(allianceSeasonEvent, writer);
+                Write(allianceSeasonEvent, writer);
+                global::ProtoBuf.ProtoWriter.EndSubItem(token, writer);
+            }
+            var allianceRewardsAvailable = value.allianceRewardsAvailable;
+            if (allianceRewardsAvailable != null)
+            {
+                global::ProtoBuf.ProtoWriter.WriteFieldHeader(17, global::ProtoBuf.WireType.String, writer);
+                token = global::ProtoBuf.ProtoWriter.StartSubItem(allianceRewardsAvailable, writer);
+                Write(allianceRewardsAvailable, writer);
+                global::ProtoBuf.ProtoWriter.EndSubItem(token, writer);
+            }
+            var adventureMode = value.adventureMode;
+            if (adventureMode != null)
+            {
+                global::ProtoBuf.ProtoWriter.WriteFieldHeader(18, global::ProtoBuf.WireType.String, writer);
+                token = global::ProtoBuf.ProtoWriter.StartSubItem(adventureMode, writer);
+                Write(adventureMode, writer);
+                global::ProtoBuf.ProtoWriter.EndSubItem(token, writer);
+            }
+            // Field 19 is repeated: each pending hero is its own length-prefixed sub-message under
+            // the same field number, in list order.
+            var pendingHeroes = value.pendingHeroes;
+            if (pendingHeroes != null)
+            {
+                foreach (var pendingHero in pendingHeroes)
+                {
+                    global::ProtoBuf.ProtoWriter.WriteFieldHeader(19, global::ProtoBuf.WireType.String, writer);
+                    token = global::ProtoBuf.ProtoWriter.StartSubItem(pendingHero, writer);
+                    Write(pendingHero, writer);
+                    global::ProtoBuf.ProtoWriter.EndSubItem(token, writer);
+                }
+            }
+            var pvPRewardAvaliable = value.pvPRewardAvaliable;
+            if (pvPRewardAvaliable != null)
+            {
+                global::ProtoBuf.ProtoWriter.WriteFieldHeader(20, global::ProtoBuf.WireType.String, writer);
+                token = global::ProtoBuf.ProtoWriter.StartSubItem(pvPRewardAvaliable, writer);
+                Write(pvPRewardAvaliable, writer);
+                global::ProtoBuf.ProtoWriter.EndSubItem(token, writer);
+            }
+            // Zero is the DefaultValue and is left out, as the reader then keeps its default.
+            if (value.pvPTierLeftS != 0)
+            {
+                global::ProtoBuf.ProtoWriter.WriteFieldHeader(21, global::ProtoBuf.WireType.Variant, writer);
+                global::ProtoBuf.ProtoWriter.WriteInt32(value.pvPTierLeftS, writer);
+            }
+            var pvpSeasonEvent = value.pvpSeasonEvent;
+            if (pvpSeasonEvent != null)
+            {
+                global::ProtoBuf.ProtoWriter.WriteFieldHeader(22, global::ProtoBuf.WireType.String, writer);
+                token = global::ProtoBuf.ProtoWriter.StartSubItem(pvpSeasonEvent, writer);
+                Write(pvpSeasonEvent, writer);
+                global::ProtoBuf.ProtoWriter.EndSubItem(token, writer);
+            }
+            // Unknown fields captured by an earlier read are written back after the known ones.
+            global::ProtoBuf.ProtoWriter.AppendExtensionData(value, writer);
+        }
+
         private static global::ElroRia.Hellraiser.Net.Generated.Account.InitialData.Response Read(global::ElroRia.Hellraiser.Net.Generated.Account.InitialData.Response value, global::ProtoBuf.ProtoReader reader)
         {
             global::ElroRia.Hellraiser.Net.Generated.ErrorCodes errorCode = default;
@@ -67,7 +339,7 @@
                         case 31: errorCode = global::ElroRia.Hellraiser.Net.Generated.ErrorCodes.CANT_REGISTER_MAKE_HIGHER_COMPONENT_TYPE_FIRST; break;
                         case 32: errorCode = global::ElroRia.Hellraiser.Net.Generated.ErrorCodes.NICKNAME_TOO_LONG; break;
                         case 33: errorCode = global::ElroRia.Hellraiser.Net.Generated.ErrorCodes.NICKNAME_INVALID; break;
-                        case 34: errorCode = global::ElroRia.Hellraiser.Net.Generated.ErrorCodes.NOT_ENOUGH_GOLD; break;
+                        case 34: errorCode = global::ElroRia.Hellraiser.Net.Generated.ErrorCodes.NOT_ENOUGH_GOLD_34; break;
                         case 35: errorCode = global::ElroRia.Hellraiser.Net.Generated.ErrorCodes.CANT_DELETE_OFFLINE_MISSION_WRONG_STATE; break;
                         case 36: errorCode = global::ElroRia.Hellraiser.Net.Generated.ErrorCodes.ARG1_INITIALIZED_WITH_NULL; break;
                         case 37: errorCode = global::ElroRia.Hellraiser.Net.Generated.ErrorCodes.ACCOUNT_ALREADY_VERIFIED; break;
@@ -250,7 +522,7 @@
                 {
                     // Field 19 is a repeated message; items are appended to the existing list when
                     // there is one.
-                    var pendingHeroes = value.pendingHeroes ?? new global::System.Collections.Generic.List<global::ElroRia.Hellraiser.Net.Generated.PendingHero>();
+                    var pendingHeroes = value.pendingHeroes ??= new global::System.Collections.Generic.List<global::ElroRia.Hellraiser.Net.Generated.PendingHero>();
                     // The current field number is captured so the loop below can keep consuming
                     // consecutive items of the same field.
                     var listFieldNumber = reader.FieldNumber;

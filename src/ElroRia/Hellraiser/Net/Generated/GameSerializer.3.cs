@@ -29,13 +29,13 @@ using ProtoBuf;
                 case ElroRia.Hellraiser.Net.Generated.ErrorCodes.NONE:
                     ProtoBuf.ProtoWriter.WriteInt32(0, b);
                     break;
-                case ElroRia.Hellraiser.Net.Generated.ErrorCodes.SUCCESS:
+                case ElroRia.Hellraiser.Net.Generated.ErrorCodes.SUCCESS_1:
                     ProtoBuf.ProtoWriter.WriteInt32(1, b);
                     break;
                 case ElroRia.Hellraiser.Net.Generated.ErrorCodes.API_MESSAGE_NOT_SUPPORTED:
                     ProtoBuf.ProtoWriter.WriteInt32(2, b);
                     break;
-                case ElroRia.Hellraiser.Net.Generated.ErrorCodes.UNKNOWN_ERROR:
+                case ElroRia.Hellraiser.Net.Generated.ErrorCodes.UNKNOWN_ERROR_3:
                     ProtoBuf.ProtoWriter.WriteInt32(3, b);
                     break;
                 case ElroRia.Hellraiser.Net.Generated.ErrorCodes.OUTDATED_VERSION:
@@ -57,7 +57,7 @@ using ProtoBuf;
                 case ElroRia.Hellraiser.Net.Generated.ErrorCodes.ACCOUNT_ALREADY_CONNECTED:
                     ProtoBuf.ProtoWriter.WriteInt32(17, b);
                     break;
-                case ElroRia.Hellraiser.Net.Generated.ErrorCodes.USER_NOT_FOUND:
+                case ElroRia.Hellraiser.Net.Generated.ErrorCodes.ERROR_CODE_USER_NOT_FOUND:
                     ProtoBuf.ProtoWriter.WriteInt32(18, b);
                     break;
                 case ElroRia.Hellraiser.Net.Generated.ErrorCodes.UNDER_REVIEW_COMPLETED:
@@ -263,13 +263,13 @@ using ProtoBuf;
                                 x = ElroRia.Hellraiser.Net.Generated.ErrorCodes.NONE;
                                 break;
                             case 1:
-                                x = ElroRia.Hellraiser.Net.Generated.ErrorCodes.SUCCESS;
+                                x = ElroRia.Hellraiser.Net.Generated.ErrorCodes.SUCCESS_1;
                                 break;
                             case 2:
                                 x = ElroRia.Hellraiser.Net.Generated.ErrorCodes.API_MESSAGE_NOT_SUPPORTED;
                                 break;
                             case 3:
-                                x = ElroRia.Hellraiser.Net.Generated.ErrorCodes.UNKNOWN_ERROR;
+                                x = ElroRia.Hellraiser.Net.Generated.ErrorCodes.UNKNOWN_ERROR_3;
                                 break;
                             case 4:
                                 x = ElroRia.Hellraiser.Net.Generated.ErrorCodes.OUTDATED_VERSION;
@@ -287,7 +287,7 @@ using ProtoBuf;
                                 x = ElroRia.Hellraiser.Net.Generated.ErrorCodes.ACCOUNT_ALREADY_CONNECTED;
                                 break;
                             case 18:
-                                x = ElroRia.Hellraiser.Net.Generated.ErrorCodes.USER_NOT_FOUND;
+                                x = ElroRia.Hellraiser.Net.Generated.ErrorCodes.ERROR_CODE_USER_NOT_FOUND;
                                 break;
                             case 19:
                                 x = ElroRia.Hellraiser.Net.Generated.ErrorCodes.UNDER_REVIEW_COMPLETED;

@@ -200,7 +200,7 @@ using ElroRia.Hellraiser.Net.Generated.Alliance.LeaveAlliance;
 					val = ElroRia.Hellraiser.Net.Generated.ErrorCodes.ERROR_CODE_VERSION_NUMBER_INVALID;
 					break;
 				case 47:
-					val = ElroRia.Hellraiser.Net.Generated.ErrorCodes.ERROR_CODE_USER_BLOCKED;
+					val = ElroRia.Hellraiser.Net.Generated.ErrorCodes.ERROR_CODE_USER_BLOCKED_47;
 					break;
 				case 48:
 					val = ElroRia.Hellraiser.Net.Generated.ErrorCodes.ERROR_CODE_OUT_OF_SYNC;
@@ -465,7 +465,7 @@ using ElroRia.Hellraiser.Net.Generated.Alliance.LeaveAlliance;
 			case ElroRia.Hellraiser.Net.Generated.ErrorCodes.ERROR_CODE_VERSION_NUMBER_INVALID:
 				ProtoWriter.WriteInt32(46, writer);
 				break;
-			case ElroRia.Hellraiser.Net.Generated.ErrorCodes.ERROR_CODE_USER_BLOCKED:
+			case ElroRia.Hellraiser.Net.Generated.ErrorCodes.ERROR_CODE_USER_BLOCKED_47:
 				ProtoWriter.WriteInt32(47, writer);
 				break;
 			case ElroRia.Hellraiser.Net.Generated.ErrorCodes.ERROR_CODE_OUT_OF_SYNC:

@@ -27,7 +27,7 @@ using ProtoBuf;
                 case global::ElroRia.Hellraiser.Net.Generated.ErrorCodes.Timeout: global::ProtoBuf.ProtoWriter.WriteInt32(1, writer); break;
                 case global::ElroRia.Hellraiser.Net.Generated.ErrorCodes.Malformed: global::ProtoBuf.ProtoWriter.WriteInt32(2, writer); break;
                 case global::ElroRia.Hellraiser.Net.Generated.ErrorCodes.NOT_LOGGED_IN: global::ProtoBuf.ProtoWriter.WriteInt32(3, writer); break;
-                case global::ElroRia.Hellraiser.Net.Generated.ErrorCodes.INTERNAL_ERROR: global::ProtoBuf.ProtoWriter.WriteInt32(4, writer); break;
+                case global::ElroRia.Hellraiser.Net.Generated.ErrorCodes.E_InternalError: global::ProtoBuf.ProtoWriter.WriteInt32(4, writer); break;
                 case global::ElroRia.Hellraiser.Net.Generated.ErrorCodes.EXPIRED_TIME_ACK: global::ProtoBuf.ProtoWriter.WriteInt32(5, writer); break;
                 case global::ElroRia.Hellraiser.Net.Generated.ErrorCodes.NOT_ENOUGH_GOLD: global::ProtoBuf.ProtoWriter.WriteInt32(6, writer); break;
                 // 16 to 19 and 27 to 29 are listed before 7 to 15, so a new code cannot be
@@ -157,7 +157,7 @@ using ProtoBuf;
                             case 1: error = global::ElroRia.Hellraiser.Net.Generated.ErrorCodes.Timeout; break;
                             case 2: error = global::ElroRia.Hellraiser.Net.Generated.ErrorCodes.Malformed; break;
                             case 3: error = global::ElroRia.Hellraiser.Net.Generated.ErrorCodes.NOT_LOGGED_IN; break;
-                            case 4: error = global::ElroRia.Hellraiser.Net.Generated.ErrorCodes.INTERNAL_ERROR; break;
+                            case 4: error = global::ElroRia.Hellraiser.Net.Generated.ErrorCodes.E_InternalError; break;
                             case 5: error = global::ElroRia.Hellraiser.Net.Generated.ErrorCodes.EXPIRED_TIME_ACK; break;
                             case 6: error = global::ElroRia.Hellraiser.Net.Generated.ErrorCodes.NOT_ENOUGH_GOLD; break;
                             case 16: error = global::ElroRia.Hellraiser.Net.Generated.ErrorCodes.REQUIREMENTS_NOT_FULFILLED; break;

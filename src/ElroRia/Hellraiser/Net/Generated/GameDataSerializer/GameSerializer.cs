@@ -37,7 +37,7 @@
               case 3: fromValue = global::ElroRia.Hellraiser.Net.Generated.ErrorCodes.SERVER_OVERLOAD; break;
               case 4: fromValue = global::ElroRia.Hellraiser.Net.Generated.ErrorCodes.OUTDATED_DATA; break;
               case 5: fromValue = global::ElroRia.Hellraiser.Net.Generated.ErrorCodes.VALIDATION_ERROR; break;
-              case 6: fromValue = global::ElroRia.Hellraiser.Net.Generated.ErrorCodes.NOT_FOUND; break;
+              case 6: fromValue = global::ElroRia.Hellraiser.Net.Generated.ErrorCodes.NOT_FOUND_6; break;
               case 16: fromValue = global::ElroRia.Hellraiser.Net.Generated.ErrorCodes.REQUEST_SENT_TWICE; break;
               case 17: fromValue = global::ElroRia.Hellraiser.Net.Generated.ErrorCodes.REJECTED_BY_BATTLE_SCREEN; break;
               case 18: fromValue = global::ElroRia.Hellraiser.Net.Generated.ErrorCodes.USER_BANNED; break;
@@ -72,7 +72,7 @@
               case 38: fromValue = global::ElroRia.Hellraiser.Net.Generated.ErrorCodes.VALIDATION_ERROR_ACTIVATION_NOT_ENOUGH_GEMS; break;
               case 39: fromValue = global::ElroRia.Hellraiser.Net.Generated.ErrorCodes.NOT_FOUND_FRIEND; break;
               case 40: fromValue = global::ElroRia.Hellraiser.Net.Generated.ErrorCodes.UNIT_NOT_FOUND; break;
-              case 41: fromValue = global::ElroRia.Hellraiser.Net.Generated.ErrorCodes.BUILDING_NOT_FOUND; break;
+              case 41: fromValue = global::ElroRia.Hellraiser.Net.Generated.ErrorCodes.BUILDING_NOT_FOUND_41; break;
               case 42: fromValue = global::ElroRia.Hellraiser.Net.Generated.ErrorCodes.INVALID_USER_SKIN_SLOT; break;
               case 43: fromValue = global::ElroRia.Hellraiser.Net.Generated.ErrorCodes.ALREADY_IN_USE; break;
               case 44: fromValue = global::ElroRia.Hellraiser.Net.Generated.ErrorCodes.INVALID_HERO_ID; break;
@@ -273,7 +273,7 @@
         case global::ElroRia.Hellraiser.Net.Generated.ErrorCodes.SERVER_OVERLOAD: ProtoWriter.WriteInt32(3, writer); break;
         case global::ElroRia.Hellraiser.Net.Generated.ErrorCodes.OUTDATED_DATA: ProtoWriter.WriteInt32(4, writer); break;
         case global::ElroRia.Hellraiser.Net.Generated.ErrorCodes.VALIDATION_ERROR: ProtoWriter.WriteInt32(5, writer); break;
-        case global::ElroRia.Hellraiser.Net.Generated.ErrorCodes.NOT_FOUND: ProtoWriter.WriteInt32(6, writer); break;
+        case global::ElroRia.Hellraiser.Net.Generated.ErrorCodes.NOT_FOUND_6: ProtoWriter.WriteInt32(6, writer); break;
         case global::ElroRia.Hellraiser.Net.Generated.ErrorCodes.REQUEST_SENT_TWICE: ProtoWriter.WriteInt32(16, writer); break;
         case global::ElroRia.Hellraiser.Net.Generated.ErrorCodes.REJECTED_BY_BATTLE_SCREEN: ProtoWriter.WriteInt32(17, writer); break;
         case global::ElroRia.Hellraiser.Net.Generated.ErrorCodes.USER_BANNED: ProtoWriter.WriteInt32(18, writer); break;
@@ -308,7 +308,7 @@
         case global::ElroRia.Hellraiser.Net.Generated.ErrorCodes.VALIDATION_ERROR_ACTIVATION_NOT_ENOUGH_GEMS: ProtoWriter.WriteInt32(38, writer); break;
         case global::ElroRia.Hellraiser.Net.Generated.ErrorCodes.NOT_FOUND_FRIEND: ProtoWriter.WriteInt32(39, writer); break;
         case global::ElroRia.Hellraiser.Net.Generated.ErrorCodes.UNIT_NOT_FOUND: ProtoWriter.WriteInt32(40, writer); break;
-        case global::ElroRia.Hellraiser.Net.Generated.ErrorCodes.BUILDING_NOT_FOUND: ProtoWriter.WriteInt32(41, writer); break;
+        case global::ElroRia.Hellraiser.Net.Generated.ErrorCodes.BUILDING_NOT_FOUND_41: ProtoWriter.WriteInt32(41, writer); break;
         case global::ElroRia.Hellraiser.Net.Generated.ErrorCodes.INVALID_USER_SKIN_SLOT: ProtoWriter.WriteInt32(42, writer); break;
         case global::ElroRia.Hellraiser.Net.Generated.ErrorCodes.ALREADY_IN_USE: ProtoWriter.WriteInt32(43, writer); break;
         case global::ElroRia.Hellraiser.Net.Generated.ErrorCodes.INVALID_HERO_ID: ProtoWriter.WriteInt32(44, writer); break;

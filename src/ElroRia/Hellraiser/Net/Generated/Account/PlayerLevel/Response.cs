@@ -4,7 +4,7 @@ namespace ElroRia.Hellraiser.Net.Generated.Account.PlayerLevel
     /// Plain data holder for the player-level reply; its wire layout is set only by the matching
     /// Write and Read in GameSerializer.
     /// </summary>
-    public class Response
+    public class Response : global::ProtoBuf.IExtensible
 	{
 
 		public const string typeName = "Account.PlayerLevel.Response";
@@ -27,5 +27,11 @@ namespace ElroRia.Hellraiser.Net.Generated.Account.PlayerLevel
         public int level { get; set; }
 
         public long xp { get; set; }
+
+		private global::ProtoBuf.IExtension extensionObject;
+		global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)
+		{
+			return global::ProtoBuf.Extensible.GetExtensionObject(ref extensionObject, createIfMissing);
+		}
     }
 }

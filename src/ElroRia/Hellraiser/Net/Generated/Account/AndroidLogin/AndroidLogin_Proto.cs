@@ -1,0 +1,37 @@
+namespace ElroRia.Hellraiser.Net.Generated.Account.AndroidLogin
+{
+	[global::ProtoBuf.ProtoContract()]
+	public partial class Request : global::ProtoBuf.IExtensible
+	{
+		[global::ProtoBuf.ProtoMember(1)]
+		public string authCode { get; set; }
+
+		[global::ProtoBuf.ProtoMember(2)]
+		public string playerID { get; set; }
+
+		[global::ProtoBuf.ProtoMember(3)]
+		public string bundleID { get; set; }
+
+		[global::ProtoBuf.ProtoMember(4)]
+		public string applicationName { get; set; }
+
+		private global::ProtoBuf.IExtension extensionObject;
+		global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)
+		{
+			return global::ProtoBuf.Extensible.GetExtensionObject(ref extensionObject, createIfMissing);
+		}
+	}
+
+	[global::ProtoBuf.ProtoContract()]
+	public partial class Response : global::ProtoBuf.IExtensible
+	{
+		[global::ProtoBuf.ProtoMember(1)]
+		public global::ElroRia.Hellraiser.Net.Generated.ErrorCodes error { get; set; }
+
+		private global::ProtoBuf.IExtension extensionObject;
+		global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)
+		{
+			return global::ProtoBuf.Extensible.GetExtensionObject(ref extensionObject, createIfMissing);
+		}
+	}
+}

@@ -1,0 +1,46 @@
+namespace ElroRia.Hellraiser.Net.Generated.Account.Login
+{
+	[global::ProtoBuf.ProtoContract()]
+	public partial class Request : global::ProtoBuf.IExtensible
+	{
+		[global::ProtoBuf.ProtoMember(1)]
+		public string mail { get; set; }
+
+		[global::ProtoBuf.ProtoMember(2)]
+		public string password { get; set; }
+
+		[global::ProtoBuf.ProtoMember(3)]
+		public long accountHash { get; set; }
+
+		[global::ProtoBuf.ProtoMember(4)]
+		public int deviceId { get; set; }
+
+		private global::ProtoBuf.IExtension extensionObject;
+		global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)
+		{
+			return global::ProtoBuf.Extensible.GetExtensionObject(ref extensionObject, createIfMissing);
+		}
+	}
+
+	[global::ProtoBuf.ProtoContract()]
+	public partial class Response : global::ProtoBuf.IExtensible
+	{
+		[global::ProtoBuf.ProtoMember(1)]
+		public global::ElroRia.Hellraiser.Net.Generated.ErrorCodes error { get; set; }
+
+		[global::ProtoBuf.ProtoMember(2)]
+		public global::ElroRia.Hellraiser.Net.Generated.AccountData accountData { get; set; }
+
+		[global::ProtoBuf.ProtoMember(3)]
+		public int lastLoginTimestamp { get; set; }
+
+		[global::ProtoBuf.ProtoMember(4)]
+		public int currentTimestamp { get; set; }
+
+		private global::ProtoBuf.IExtension extensionObject;
+		global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)
+		{
+			return global::ProtoBuf.Extensible.GetExtensionObject(ref extensionObject, createIfMissing);
+		}
+	}
+}

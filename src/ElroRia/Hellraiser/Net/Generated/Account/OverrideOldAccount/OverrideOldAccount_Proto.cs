@@ -1,0 +1,40 @@
+namespace ElroRia.Hellraiser.Net.Generated.Account.OverrideOldAccount
+{
+	[global::ProtoBuf.ProtoContract()]
+	public partial class Request : global::ProtoBuf.IExtensible
+	{
+		[global::ProtoBuf.ProtoMember(1)]
+		public bool shouldOverride { get; set; }
+
+		[global::ProtoBuf.ProtoMember(2)]
+		public string playerID { get; set; }
+
+		[global::ProtoBuf.ProtoMember(3)]
+		public string bundleID { get; set; }
+
+		[global::ProtoBuf.ProtoMember(4)]
+		public global::ElroRia.Hellraiser.Net.Generated.PlatformId platformId { get; set; } = global::ElroRia.Hellraiser.Net.Generated.PlatformId.Android;
+
+		private global::ProtoBuf.IExtension extensionObject;
+		global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)
+		{
+			return global::ProtoBuf.Extensible.GetExtensionObject(ref extensionObject, createIfMissing);
+		}
+	}
+
+	[global::ProtoBuf.ProtoContract()]
+	public partial class Response : global::ProtoBuf.IExtensible
+	{
+		[global::ProtoBuf.ProtoMember(1)]
+		public global::ElroRia.Hellraiser.Net.Generated.ErrorCodes error { get; set; }
+
+		[global::ProtoBuf.ProtoMember(2)]
+		public string mail { get; set; }
+
+		private global::ProtoBuf.IExtension extensionObject;
+		global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)
+		{
+			return global::ProtoBuf.Extensible.GetExtensionObject(ref extensionObject, createIfMissing);
+		}
+	}
+}

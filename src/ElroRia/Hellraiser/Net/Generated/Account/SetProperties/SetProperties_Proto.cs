@@ -1,0 +1,32 @@
+namespace ElroRia.Hellraiser.Net.Generated.Account.SetProperties
+{
+	[global::ProtoBuf.ProtoContract()]
+	public partial class Request : global::ProtoBuf.IExtensible
+	{
+		private readonly global::System.Collections.Generic.List<global::ElroRia.Hellraiser.Net.Generated.Property> _properties = new global::System.Collections.Generic.List<global::ElroRia.Hellraiser.Net.Generated.Property>();
+		[global::ProtoBuf.ProtoMember(1)]
+		public global::System.Collections.Generic.List<global::ElroRia.Hellraiser.Net.Generated.Property> properties
+		{
+			get { return this._properties; }
+		}
+
+		private global::ProtoBuf.IExtension extensionObject;
+		global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)
+		{
+			return global::ProtoBuf.Extensible.GetExtensionObject(ref extensionObject, createIfMissing);
+		}
+	}
+
+	[global::ProtoBuf.ProtoContract()]
+	public partial class Response : global::ProtoBuf.IExtensible
+	{
+		[global::ProtoBuf.ProtoMember(1)]
+		public global::ElroRia.Hellraiser.Net.Generated.ErrorCodes error { get; set; }
+
+		private global::ProtoBuf.IExtension extensionObject;
+		global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)
+		{
+			return global::ProtoBuf.Extensible.GetExtensionObject(ref extensionObject, createIfMissing);
+		}
+	}
+}

@@ -1,0 +1,18 @@
+namespace ElroRia.Hellraiser.Net.Generated.AdventureMode.CollectStarReward
+{
+	[global::ProtoBuf.ProtoContract()]
+	public partial class Response : global::ProtoBuf.IExtensible
+	{
+		[global::ProtoBuf.ProtoMember(1)]
+		public global::ElroRia.Hellraiser.Net.Generated.ErrorCodes error { get; set; }
+
+		[global::ProtoBuf.ProtoMember(2)]
+		public global::ElroRia.Hellraiser.Net.Generated.ObtainedProducts rewards { get; set; }
+
+		private global::ProtoBuf.IExtension extensionObject;
+		global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)
+		{
+			return global::ProtoBuf.Extensible.GetExtensionObject(ref extensionObject, createIfMissing);
+		}
+	}
+}

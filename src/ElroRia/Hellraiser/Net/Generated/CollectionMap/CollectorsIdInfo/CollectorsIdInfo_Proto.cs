@@ -1,0 +1,38 @@
+namespace ElroRia.Hellraiser.Net.Generated.CollectionMap.CollectorsIdInfo
+{
+	[global::ProtoBuf.ProtoContract()]
+	public partial class Request : global::ProtoBuf.IExtensible
+	{
+		[global::ProtoBuf.ProtoMember(1)]
+		public string collectorsId { get; set; }
+
+		[global::ProtoBuf.ProtoMember(2)]
+		public global::ElroRia.Hellraiser.Net.Generated.UUID accountId { get; set; }
+
+		private global::ProtoBuf.IExtension extensionObject;
+		global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)
+		{
+			return global::ProtoBuf.Extensible.GetExtensionObject(ref extensionObject, createIfMissing);
+		}
+	}
+
+	[global::ProtoBuf.ProtoContract()]
+	public partial class Response : global::ProtoBuf.IExtensible
+	{
+		[global::ProtoBuf.ProtoMember(1)]
+		public global::ElroRia.Hellraiser.Net.Generated.ErrorCodes error { get; set; }
+
+		private readonly global::System.Collections.Generic.List<int> _starsAtMaxLevel = new global::System.Collections.Generic.List<int>();
+		[global::ProtoBuf.ProtoMember(2)]
+		public global::System.Collections.Generic.List<int> starsAtMaxLevel
+		{
+			get { return this._starsAtMaxLevel; }
+		}
+
+		private global::ProtoBuf.IExtension extensionObject;
+		global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)
+		{
+			return global::ProtoBuf.Extensible.GetExtensionObject(ref extensionObject, createIfMissing);
+		}
+	}
+}
