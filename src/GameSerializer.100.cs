@@ -361,8 +361,8 @@ public sealed partial class GameSerializer : TypeModel {
 
     /// <summary>
     /// Reads one record from source, the mirror of Serialize: key picks the concrete type, and
-    /// value, when not null, is the instance that the fields are merged into. A key with no case
-    /// reads nothing and returns null.
+    /// value, when not null, is the instance that the fields are merged into (an enum read with no
+    /// value starts from its default). A key with no case reads nothing and returns null.
     /// </summary>
     protected override object Deserialize(int key, object value, ProtoReader source) {
         switch ((ClientServerData)key) {
@@ -419,7 +419,7 @@ public sealed partial class GameSerializer : TypeModel {
         case ClientServerData.ValidateLogin_Response: return Read((ElroRia.Hellraiser.Net.Generated.Account.ValidateLogin.Response)value, source);
         case ClientServerData.AccountData: return Read((ElroRia.Hellraiser.Net.Generated.AccountData)value, source);
         case ClientServerData.AdventureModeChallenge: return Read((ElroRia.Hellraiser.Net.Generated.AdventureMode.AdventureModeCommon.AdventureModeChallenge)value, source);
-        case ClientServerData.AdventureModeChallengeType: return Read((ElroRia.Hellraiser.Net.Generated.AdventureMode.AdventureModeCommon.AdventureModeChallengeType)value, source);
+        case ClientServerData.AdventureModeChallengeType: return Read(value == null ? default(ElroRia.Hellraiser.Net.Generated.AdventureMode.AdventureModeCommon.AdventureModeChallengeType) : (ElroRia.Hellraiser.Net.Generated.AdventureMode.AdventureModeCommon.AdventureModeChallengeType)value, source);
         case ClientServerData.AdventureModeData: return Read((ElroRia.Hellraiser.Net.Generated.AdventureMode.AdventureModeCommon.AdventureModeData)value, source);
         case ClientServerData.AdventureModeDifficulty: return Read((ElroRia.Hellraiser.Net.Generated.AdventureMode.AdventureModeCommon.AdventureModeDifficulty)value, source);
         case ClientServerData.AdventureModeStage: return Read((ElroRia.Hellraiser.Net.Generated.AdventureMode.AdventureModeCommon.AdventureModeStage)value, source);
@@ -477,7 +477,7 @@ public sealed partial class GameSerializer : TypeModel {
         case ClientServerData.AllianceUpdateInfoErrorDetails: return Read((ElroRia.Hellraiser.Net.Generated.Alliance.UpdateAllianceSettings.AllianceUpdateInfoErrorDetails)value, source);
         case ClientServerData.UpdateAllianceSettings_Request: return Read((ElroRia.Hellraiser.Net.Generated.Alliance.UpdateAllianceSettings.Request)value, source);
         case ClientServerData.UpdateAllianceSettings_Response: return Read((ElroRia.Hellraiser.Net.Generated.Alliance.UpdateAllianceSettings.Response)value, source);
-        case ClientServerData.AllianceAccessType: return Read((ElroRia.Hellraiser.Net.Generated.AllianceCommon.AllianceAccessType)value, source);
+        case ClientServerData.AllianceAccessType: return Read(value == null ? default(ElroRia.Hellraiser.Net.Generated.AllianceCommon.AllianceAccessType) : (ElroRia.Hellraiser.Net.Generated.AllianceCommon.AllianceAccessType)value, source);
         case ClientServerData.AllianceApplication: return Read((ElroRia.Hellraiser.Net.Generated.AllianceCommon.AllianceApplication)value, source);
         case ClientServerData.AllianceApplications: return Read((ElroRia.Hellraiser.Net.Generated.AllianceCommon.AllianceApplications)value, source);
         case ClientServerData.AllianceBasicData: return Read((ElroRia.Hellraiser.Net.Generated.AllianceCommon.AllianceBasicData)value, source);
@@ -485,10 +485,10 @@ public sealed partial class GameSerializer : TypeModel {
         case ClientServerData.AllianceChatMessages: return Read((ElroRia.Hellraiser.Net.Generated.AllianceCommon.AllianceChatMessages)value, source);
         case ClientServerData.AllianceMember: return Read((ElroRia.Hellraiser.Net.Generated.AllianceCommon.AllianceMember)value, source);
         case ClientServerData.AllianceMemberResults: return Read((ElroRia.Hellraiser.Net.Generated.AllianceCommon.AllianceMemberResults)value, source);
-        case ClientServerData.AllianceMemberStatus: return Read((ElroRia.Hellraiser.Net.Generated.AllianceCommon.AllianceMemberStatus)value, source);
+        case ClientServerData.AllianceMemberStatus: return Read(value == null ? default(ElroRia.Hellraiser.Net.Generated.AllianceCommon.AllianceMemberStatus) : (ElroRia.Hellraiser.Net.Generated.AllianceCommon.AllianceMemberStatus)value, source);
         case ClientServerData.AllianceNotification: return Read((ElroRia.Hellraiser.Net.Generated.AllianceCommon.AllianceNotification)value, source);
         case ClientServerData.AllianceNotificationParameter: return Read((ElroRia.Hellraiser.Net.Generated.AllianceCommon.AllianceNotificationParameter)value, source);
-        case ClientServerData.AllianceNotificationType: return Read((ElroRia.Hellraiser.Net.Generated.AllianceCommon.AllianceNotificationType)value, source);
+        case ClientServerData.AllianceNotificationType: return Read(value == null ? default(ElroRia.Hellraiser.Net.Generated.AllianceCommon.AllianceNotificationType) : (ElroRia.Hellraiser.Net.Generated.AllianceCommon.AllianceNotificationType)value, source);
         case ClientServerData.AlliancePoints: return Read((ElroRia.Hellraiser.Net.Generated.AllianceCommon.AlliancePoints)value, source);
         case ClientServerData.AllianceRankingEntry: return Read((ElroRia.Hellraiser.Net.Generated.AllianceCommon.AllianceRankingEntry)value, source);
         case ClientServerData.AllianceSearchResults: return Read((ElroRia.Hellraiser.Net.Generated.AllianceCommon.AllianceSearchResults)value, source);
@@ -496,7 +496,7 @@ public sealed partial class GameSerializer : TypeModel {
         case ClientServerData.AllianceCrest: return Read((ElroRia.Hellraiser.Net.Generated.AllianceCrest)value, source);
         case ClientServerData.CheatRequest: return Read((ElroRia.Hellraiser.Net.Generated.Cheat.Cheat.Request)value, source);
         case ClientServerData.CheatResponse: return Read((ElroRia.Hellraiser.Net.Generated.Cheat.Cheat.Response)value, source);
-        case ClientServerData.Cheats: return Read((ElroRia.Hellraiser.Net.Generated.Cheat.Cheats)value, source);
+        case ClientServerData.Cheats: return Read(value == null ? default(ElroRia.Hellraiser.Net.Generated.Cheat.Cheats) : (ElroRia.Hellraiser.Net.Generated.Cheat.Cheats)value, source);
         case ClientServerData.CollectionMap_Request: return Read((ElroRia.Hellraiser.Net.Generated.CollectionMap.CollectionMap.Request)value, source);
         case ClientServerData.CollectionMap_Response: return Read((ElroRia.Hellraiser.Net.Generated.CollectionMap.CollectionMap.Response)value, source);
         case ClientServerData.CollectionMapUpdate_Request: return Read((ElroRia.Hellraiser.Net.Generated.CollectionMap.CollectionMapUpdate.Request)value, source);
@@ -509,7 +509,7 @@ public sealed partial class GameSerializer : TypeModel {
         case ClientServerData.UpdateEntriesSeen_Response: return Read((ElroRia.Hellraiser.Net.Generated.CollectionMap.UpdateEntriesSeen.Response)value, source);
         case ClientServerData.CollectionMapEntries: return Read((ElroRia.Hellraiser.Net.Generated.CollectionMapCommon.CollectionMapEntries)value, source);
         case ClientServerData.CollectionMapEntry: return Read((ElroRia.Hellraiser.Net.Generated.CollectionMapCommon.CollectionMapEntry)value, source);
-        case ClientServerData.CollectionMapEntryState: return Read((ElroRia.Hellraiser.Net.Generated.CollectionMapCommon.CollectionMapEntryState)value, source);
+        case ClientServerData.CollectionMapEntryState: return Read(value == null ? default(ElroRia.Hellraiser.Net.Generated.CollectionMapCommon.CollectionMapEntryState) : (ElroRia.Hellraiser.Net.Generated.CollectionMapCommon.CollectionMapEntryState)value, source);
         case ClientServerData.EndCombat_Request: return Read((ElroRia.Hellraiser.Net.Generated.Combat.EndCombat.Request)value, source);
         case ClientServerData.EndCombat_Response: return Read((ElroRia.Hellraiser.Net.Generated.Combat.EndCombat.Response)value, source);
         case ClientServerData.EndPvpCombat_Request: return Read((ElroRia.Hellraiser.Net.Generated.Combat.EndPvpCombat.Request)value, source);
@@ -524,15 +524,15 @@ public sealed partial class GameSerializer : TypeModel {
         case ClientServerData.CombatEnemy: return Read((ElroRia.Hellraiser.Net.Generated.CombatCommon.CombatEnemy)value, source);
         case ClientServerData.CombatRecord: return Read((ElroRia.Hellraiser.Net.Generated.CombatCommon.CombatRecord)value, source);
         case ClientServerData.EnemyFormation: return Read((ElroRia.Hellraiser.Net.Generated.CombatCommon.EnemyFormation)value, source);
-        case ClientServerData.FormationType: return Read((ElroRia.Hellraiser.Net.Generated.CombatCommon.FormationType)value, source);
+        case ClientServerData.FormationType: return Read(value == null ? default(ElroRia.Hellraiser.Net.Generated.CombatCommon.FormationType) : (ElroRia.Hellraiser.Net.Generated.CombatCommon.FormationType)value, source);
         case ClientServerData.HeroFormation: return Read((ElroRia.Hellraiser.Net.Generated.CombatCommon.HeroFormation)value, source);
-        case ClientServerData.TrackingPlayerControlState: return Read((ElroRia.Hellraiser.Net.Generated.CombatCommon.TrackingPlayerControlState)value, source);
+        case ClientServerData.TrackingPlayerControlState: return Read(value == null ? default(ElroRia.Hellraiser.Net.Generated.CombatCommon.TrackingPlayerControlState) : (ElroRia.Hellraiser.Net.Generated.CombatCommon.TrackingPlayerControlState)value, source);
         case ClientServerData.XpState: return Read((ElroRia.Hellraiser.Net.Generated.CombatCommon.XpState)value, source);
-        case ClientServerData.Commands: return Read((ElroRia.Hellraiser.Net.Generated.Commands)value, source);
+        case ClientServerData.Commands: return Read(value == null ? default(ElroRia.Hellraiser.Net.Generated.Commands) : (ElroRia.Hellraiser.Net.Generated.Commands)value, source);
         case ClientServerData.Currency: return Read((ElroRia.Hellraiser.Net.Generated.Currency)value, source);
         case ClientServerData.AdventureModeEnergy_Request: return Read((ElroRia.Hellraiser.Net.Generated.Energy.AdventureModeEnergy.Request)value, source);
         case ClientServerData.AdventureModeEnergy_Response: return Read((ElroRia.Hellraiser.Net.Generated.Energy.AdventureModeEnergy.Response)value, source);
-        case ClientServerData.EnergyType: return Read((ElroRia.Hellraiser.Net.Generated.EnergyType)value, source);
+        case ClientServerData.EnergyType: return Read(value == null ? default(ElroRia.Hellraiser.Net.Generated.EnergyType) : (ElroRia.Hellraiser.Net.Generated.EnergyType)value, source);
         case ClientServerData.GetEquipmentInventory_Request: return Read((ElroRia.Hellraiser.Net.Generated.Equipment.GetEquipmentInventory.Request)value, source);
         case ClientServerData.GetEquipmentInventory_Response: return Read((ElroRia.Hellraiser.Net.Generated.Equipment.GetEquipmentInventory.Response)value, source);
         case ClientServerData.IdentifyEquipmentItem_Request: return Read((ElroRia.Hellraiser.Net.Generated.Equipment.IdentifyEquipmentItem.Request)value, source);
@@ -548,8 +548,8 @@ public sealed partial class GameSerializer : TypeModel {
         case ClientServerData.EquipmentItem: return Read((ElroRia.Hellraiser.Net.Generated.EquipmentItem)value, source);
         case ClientServerData.EquipmentSacrifice: return Read((ElroRia.Hellraiser.Net.Generated.EquipmentSacrifice)value, source);
         case ClientServerData.EquipmentSlot: return Read((ElroRia.Hellraiser.Net.Generated.EquipmentSlot)value, source);
-        case ClientServerData.EquipmentSlotType: return Read((ElroRia.Hellraiser.Net.Generated.EquipmentSlotType)value, source);
-        case ClientServerData.ErrorCodes: return Read((ElroRia.Hellraiser.Net.Generated.ErrorCodes)value, source);
+        case ClientServerData.EquipmentSlotType: return Read(value == null ? default(ElroRia.Hellraiser.Net.Generated.EquipmentSlotType) : (ElroRia.Hellraiser.Net.Generated.EquipmentSlotType)value, source);
+        case ClientServerData.ErrorCodes: return Read(value == null ? default(ElroRia.Hellraiser.Net.Generated.ErrorCodes) : (ElroRia.Hellraiser.Net.Generated.ErrorCodes)value, source);
         case ClientServerData.RedeemGachaTickets_Request: return Read((ElroRia.Hellraiser.Net.Generated.Gacha.RedeemGachaTickets.Request)value, source);
         case ClientServerData.RedeemGachaTickets_Response: return Read((ElroRia.Hellraiser.Net.Generated.Gacha.RedeemGachaTickets.Response)value, source);
         case ClientServerData.VersionCheck_Request: return Read((ElroRia.Hellraiser.Net.Generated.Handshake.VersionCheck.Request)value, source);
@@ -586,7 +586,7 @@ public sealed partial class GameSerializer : TypeModel {
         case ClientServerData.PendingHero: return Read((ElroRia.Hellraiser.Net.Generated.PendingHero)value, source);
         case ClientServerData.Ping_Request: return Read((ElroRia.Hellraiser.Net.Generated.Ping.Request)value, source);
         case ClientServerData.Ping_Response: return Read((ElroRia.Hellraiser.Net.Generated.Ping.Response)value, source);
-        case ClientServerData.PlatformId: return Read((ElroRia.Hellraiser.Net.Generated.PlatformId)value, source);
+        case ClientServerData.PlatformId: return Read(value == null ? default(ElroRia.Hellraiser.Net.Generated.PlatformId) : (ElroRia.Hellraiser.Net.Generated.PlatformId)value, source);
         case ClientServerData.PlayerProfile: return Read((ElroRia.Hellraiser.Net.Generated.PlayerProfile)value, source);
         case ClientServerData.PotentialProduct: return Read((ElroRia.Hellraiser.Net.Generated.PotentialProduct)value, source);
         case ClientServerData.PotentialProducts: return Read((ElroRia.Hellraiser.Net.Generated.PotentialProducts)value, source);
@@ -639,7 +639,7 @@ public sealed partial class GameSerializer : TypeModel {
         case ClientServerData.SpecialOffer_Response: return Read((ElroRia.Hellraiser.Net.Generated.Shop.SpecialOffer.Response)value, source);
         case ClientServerData.ShopCategory: return Read((ElroRia.Hellraiser.Net.Generated.ShopCommon.ShopCategory)value, source);
         case ClientServerData.ShopItem: return Read((ElroRia.Hellraiser.Net.Generated.ShopCommon.ShopItem)value, source);
-        case ClientServerData.TrackingEnvironment: return Read((ElroRia.Hellraiser.Net.Generated.TrackingEnvironment)value, source);
+        case ClientServerData.TrackingEnvironment: return Read(value == null ? default(ElroRia.Hellraiser.Net.Generated.TrackingEnvironment) : (ElroRia.Hellraiser.Net.Generated.TrackingEnvironment)value, source);
         case ClientServerData.UUID: return Read((ElroRia.Hellraiser.Net.Generated.UUID)value, source);
         }
         return null;
