@@ -10,12 +10,12 @@ using AllianceMemberJoined = global::ElroRia.Hellraiser.Net.Generated.Alliance.A
 public sealed partial class GameSerializer : TypeModel
 {
 	/// <summary>
-	/// Merges one AllianceMemberAutoKicked.Response from the reader into x, or into a new instance
-	/// when x is null. Field 1 is the result code, field 2 the account and field 3 the
+	/// Merges one AllianceMemberAutoKicked.Response from the reader into obj, or into a new instance
+	/// when obj is null. Field 1 is the result code, field 2 the account and field 3 the
 	/// notification. Any other field is kept as extension data, so it survives a later Write
 	/// unchanged. An empty message still returns a fresh instance, never null.
 	/// </summary>
-	private static AllianceMemberAutoKicked.Response Read(AllianceMemberAutoKicked.Response x, ProtoReader source)
+	private static AllianceMemberAutoKicked.Response Read(AllianceMemberAutoKicked.Response obj, ProtoReader source)
 	{
 		int num;
 		// A header of zero or less means the current message or sub-item has ended.
@@ -26,10 +26,10 @@ public sealed partial class GameSerializer : TypeModel
 				// The instance is created only when the first field arrives, and it is registered
 				// with NoteObject before any nested read. This keeps the reader's object tracking
 				// in step with the order objects appear.
-				if (x == null)
+				if (obj == null)
 				{
-					x = new AllianceMemberAutoKicked.Response();
-					ProtoReader.NoteObject(x, source);
+					obj = new AllianceMemberAutoKicked.Response();
+					ProtoReader.NoteObject(obj, source);
 				}
 				int value = source.ReadInt32();
 				// The wire numbers are not listed in numeric order; for example, 16 to 19 come
@@ -226,63 +226,63 @@ public sealed partial class GameSerializer : TypeModel
 					break;
 				}
 				// If field 1 is repeated, the last value read wins.
-				x.error = errorCodes;
+				obj.error = errorCodes;
 			}
 			else if (num == 2)
 			{
-				if (x == null)
+				if (obj == null)
 				{
-					x = new AllianceMemberAutoKicked.Response();
-					ProtoReader.NoteObject(x, source);
+					obj = new AllianceMemberAutoKicked.Response();
+					ProtoReader.NoteObject(obj, source);
 				}
 				// The current account is passed in, so a repeated field 2 merges into the same
 				// object instead of replacing it.
-				UUID accountId = x.accountId;
+				UUID accountId = obj.accountId;
 				SubItemToken token = ProtoReader.StartSubItem(source);
 				UUID newAccountId = GameSerializer.Read(accountId, source);
 				ProtoReader.EndSubItem(token, source);
 				// A null result leaves the earlier value in place.
 				if (newAccountId != null)
 				{
-					x.accountId = newAccountId;
+					obj.accountId = newAccountId;
 				}
 			}
 			else if (num == 3)
 			{
-				if (x == null)
+				if (obj == null)
 				{
-					x = new AllianceMemberAutoKicked.Response();
-					ProtoReader.NoteObject(x, source);
+					obj = new AllianceMemberAutoKicked.Response();
+					ProtoReader.NoteObject(obj, source);
 				}
 				// This follows the same merge rule as field 2: the existing notification is
 				// reused, and it is replaced only by a non-null result.
-				AllianceNotification allianceNotification = x.notification;
+				AllianceNotification allianceNotification = obj.notification;
 				SubItemToken token2 = ProtoReader.StartSubItem(source);
 				AllianceNotification newNotification = GameSerializer.Read(allianceNotification, source);
 				ProtoReader.EndSubItem(token2, source);
 				if (newNotification != null)
 				{
-					x.notification = newNotification;
+					obj.notification = newNotification;
 				}
 			}
 			else
 			{
-				if (x == null)
+				if (obj == null)
 				{
-					x = new AllianceMemberAutoKicked.Response();
-					ProtoReader.NoteObject(x, source);
+					obj = new AllianceMemberAutoKicked.Response();
+					ProtoReader.NoteObject(obj, source);
 				}
 				// Unknown fields are stored raw rather than skipped, so they can be written back
 				// by AppendExtensionData in Write.
-				source.AppendExtensionData(x);
+				source.AppendExtensionData(obj);
 			}
 		}
-		if (x == null)
+		if (obj == null)
 		{
-			x = new AllianceMemberAutoKicked.Response();
-			ProtoReader.NoteObject(x, source);
+			obj = new AllianceMemberAutoKicked.Response();
+			ProtoReader.NoteObject(obj, source);
 		}
-		return x;
+		return obj;
 	}
 
 	/// <summary>
@@ -517,24 +517,24 @@ public sealed partial class GameSerializer : TypeModel
 	/// AllianceMemberJoined.Request has no known fields. Every field read is kept as extension
 	/// data, and an empty message yields a new, empty instance.
 	/// </summary>
-	private static AllianceMemberJoined.Request Read(AllianceMemberJoined.Request x, ProtoReader source)
+	private static AllianceMemberJoined.Request Read(AllianceMemberJoined.Request obj, ProtoReader source)
 	{
 		int num;
 		while ((num = source.ReadFieldHeader()) > 0)
 		{
-			if (x == null)
+			if (obj == null)
 			{
-				x = new AllianceMemberJoined.Request();
-				ProtoReader.NoteObject(x, source);
+				obj = new AllianceMemberJoined.Request();
+				ProtoReader.NoteObject(obj, source);
 			}
-			source.AppendExtensionData(x);
+			source.AppendExtensionData(obj);
 		}
-		if (x == null)
+		if (obj == null)
 		{
-			x = new AllianceMemberJoined.Request();
-			ProtoReader.NoteObject(x, source);
+			obj = new AllianceMemberJoined.Request();
+			ProtoReader.NoteObject(obj, source);
 		}
-		return x;
+		return obj;
 	}
 
 	/// <summary>

@@ -5,159 +5,159 @@ using ProtoBuf.Meta;
 
 public sealed partial class GameSerializer : TypeModel
 {
-	private static void Write(ElroRia.Hellraiser.Net.Generated.Alliance.AllianceMemberLeft.Response a, ProtoWriter b)
+	private static void Write(ElroRia.Hellraiser.Net.Generated.Alliance.AllianceMemberLeft.Response obj, ProtoWriter writer)
 	{
 		// Only the exact type is accepted; a subclass would throw because its extra members would
 		// not be written.
-		if (a.GetType() != typeof(ElroRia.Hellraiser.Net.Generated.Alliance.AllianceMemberLeft.Response))
+		if (obj.GetType() != typeof(ElroRia.Hellraiser.Net.Generated.Alliance.AllianceMemberLeft.Response))
 		{
-			TypeModel.ThrowUnexpectedSubtype(typeof(ElroRia.Hellraiser.Net.Generated.Alliance.AllianceMemberLeft.Response), a.GetType());
+			TypeModel.ThrowUnexpectedSubtype(typeof(ElroRia.Hellraiser.Net.Generated.Alliance.AllianceMemberLeft.Response), obj.GetType());
 		}
-		ErrorCodes error = a.error;
+		ErrorCodes error = obj.error;
 		// Field 1 is always written, even for a default code, while fields 2 and 3 are skipped
 		// when null.
-		ProtoWriter.WriteFieldHeader(1, WireType.Variant, b);
+		ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
 		int errorValue = (int)error;
 		if (errorValue >= 0 && errorValue <= 59)
 		{
-			ProtoWriter.WriteInt32(errorValue, b);
+			ProtoWriter.WriteInt32(errorValue, writer);
 		}
 		else
 		{
-			ProtoWriter.ThrowEnumException(b, error);
+			ProtoWriter.ThrowEnumException(writer, error);
 		}
-		UUID accountId = a.accountId;
+		UUID accountId = obj.accountId;
 		if (accountId != null)
 		{
-			ProtoWriter.WriteFieldHeader(2, WireType.String, b);
-			SubItemToken token = ProtoWriter.StartSubItem(accountId, b);
-			Write(accountId, b);
-			ProtoWriter.EndSubItem(token, b);
+			ProtoWriter.WriteFieldHeader(2, WireType.String, writer);
+			SubItemToken token = ProtoWriter.StartSubItem(accountId, writer);
+			Write(accountId, writer);
+			ProtoWriter.EndSubItem(token, writer);
 		}
-		ElroRia.Hellraiser.Net.Generated.AllianceCommon.AllianceNotification notification = a.notification;
+		ElroRia.Hellraiser.Net.Generated.AllianceCommon.AllianceNotification notification = obj.notification;
 		if (notification != null)
 		{
-			ProtoWriter.WriteFieldHeader(3, WireType.String, b);
-			SubItemToken token2 = ProtoWriter.StartSubItem(notification, b);
-			Write(notification, b);
-			ProtoWriter.EndSubItem(token2, b);
+			ProtoWriter.WriteFieldHeader(3, WireType.String, writer);
+			SubItemToken token2 = ProtoWriter.StartSubItem(notification, writer);
+			Write(notification, writer);
+			ProtoWriter.EndSubItem(token2, writer);
 		}
-		ProtoWriter.AppendExtensionData(a, b);
+		ProtoWriter.AppendExtensionData(obj, writer);
 	}
 
-	private static ElroRia.Hellraiser.Net.Generated.Alliance.AllianceMemberLeft.Response Read(ElroRia.Hellraiser.Net.Generated.Alliance.AllianceMemberLeft.Response a, ProtoReader b)
+	private static ElroRia.Hellraiser.Net.Generated.Alliance.AllianceMemberLeft.Response Read(ElroRia.Hellraiser.Net.Generated.Alliance.AllianceMemberLeft.Response obj, ProtoReader reader)
 	{
 		int num;
-		while ((num = b.ReadFieldHeader()) > 0)
+		while ((num = reader.ReadFieldHeader()) > 0)
 		{
 			switch (num)
 			{
 			case 1:
 			{
-				if (a == null)
+				if (obj == null)
 				{
-					a = new ElroRia.Hellraiser.Net.Generated.Alliance.AllianceMemberLeft.Response();
-					ProtoReader.NoteObject(a, b);
+					obj = new ElroRia.Hellraiser.Net.Generated.Alliance.AllianceMemberLeft.Response();
+					ProtoReader.NoteObject(obj, reader);
 				}
-				int num2 = b.ReadInt32();
+				int num2 = reader.ReadInt32();
 				// Only codes 0 through 59 are accepted; any other value throws instead of being
 				// stored, so a code added beyond 59 needs this bound raised here and in Write.
 				if (num2 >= 0 && num2 <= 59)
 				{
-					a.error = (ErrorCodes)num2;
+					obj.error = (ErrorCodes)num2;
 				}
 				else
 				{
-					b.ThrowEnumException(typeof(ErrorCodes), num2);
+					reader.ThrowEnumException(typeof(ErrorCodes), num2);
 				}
 				break;
 			}
 			case 2:
 			{
-				if (a == null)
+				if (obj == null)
 				{
-					a = new ElroRia.Hellraiser.Net.Generated.Alliance.AllianceMemberLeft.Response();
-					ProtoReader.NoteObject(a, b);
+					obj = new ElroRia.Hellraiser.Net.Generated.Alliance.AllianceMemberLeft.Response();
+					ProtoReader.NoteObject(obj, reader);
 				}
-				UUID accountId = a.accountId;
-				SubItemToken token = ProtoReader.StartSubItem(b);
+				UUID accountId = obj.accountId;
+				SubItemToken token = ProtoReader.StartSubItem(reader);
 				// The existing account id, if any, is passed in so the sub-message merges into it;
 				// a null result leaves the field unchanged.
-				UUID uuid = Read(accountId, b);
-				ProtoReader.EndSubItem(token, b);
+				UUID uuid = Read(accountId, reader);
+				ProtoReader.EndSubItem(token, reader);
 				UUID uuid2 = uuid;
 				if (uuid2 != null)
 				{
-					a.accountId = uuid2;
+					obj.accountId = uuid2;
 				}
 				break;
 			}
 			case 3:
 			{
-				if (a == null)
+				if (obj == null)
 				{
-					a = new ElroRia.Hellraiser.Net.Generated.Alliance.AllianceMemberLeft.Response();
-					ProtoReader.NoteObject(a, b);
+					obj = new ElroRia.Hellraiser.Net.Generated.Alliance.AllianceMemberLeft.Response();
+					ProtoReader.NoteObject(obj, reader);
 				}
-				ElroRia.Hellraiser.Net.Generated.AllianceCommon.AllianceNotification notification = a.notification;
-				SubItemToken token2 = ProtoReader.StartSubItem(b);
-				ElroRia.Hellraiser.Net.Generated.AllianceCommon.AllianceNotification allianceNotification = Read(notification, b);
-				ProtoReader.EndSubItem(token2, b);
+				ElroRia.Hellraiser.Net.Generated.AllianceCommon.AllianceNotification notification = obj.notification;
+				SubItemToken token2 = ProtoReader.StartSubItem(reader);
+				ElroRia.Hellraiser.Net.Generated.AllianceCommon.AllianceNotification allianceNotification = Read(notification, reader);
+				ProtoReader.EndSubItem(token2, reader);
 				ElroRia.Hellraiser.Net.Generated.AllianceCommon.AllianceNotification allianceNotification2 = allianceNotification;
 				if (allianceNotification2 != null)
 				{
-					a.notification = allianceNotification2;
+					obj.notification = allianceNotification2;
 				}
 				break;
 			}
 			default:
-				if (a == null)
+				if (obj == null)
 				{
-					a = new ElroRia.Hellraiser.Net.Generated.Alliance.AllianceMemberLeft.Response();
-					ProtoReader.NoteObject(a, b);
+					obj = new ElroRia.Hellraiser.Net.Generated.Alliance.AllianceMemberLeft.Response();
+					ProtoReader.NoteObject(obj, reader);
 				}
 				// Unknown field numbers are kept as extension data so Write can emit them again
 				// unchanged.
-				b.AppendExtensionData(a);
+				reader.AppendExtensionData(obj);
 				break;
 			}
 		}
 		// Input with no fields still yields a new, empty instance, never null.
-		if (a == null)
+		if (obj == null)
 		{
-			a = new ElroRia.Hellraiser.Net.Generated.Alliance.AllianceMemberLeft.Response();
-			ProtoReader.NoteObject(a, b);
+			obj = new ElroRia.Hellraiser.Net.Generated.Alliance.AllianceMemberLeft.Response();
+			ProtoReader.NoteObject(obj, reader);
 		}
-		return a;
+		return obj;
 	}
 
-	private static void Write(ElroRia.Hellraiser.Net.Generated.Alliance.AllianceMemberOnline.Request a, ProtoWriter b)
+	private static void Write(ElroRia.Hellraiser.Net.Generated.Alliance.AllianceMemberOnline.Request obj, ProtoWriter writer)
 	{
-		if (a.GetType() != typeof(ElroRia.Hellraiser.Net.Generated.Alliance.AllianceMemberOnline.Request))
+		if (obj.GetType() != typeof(ElroRia.Hellraiser.Net.Generated.Alliance.AllianceMemberOnline.Request))
 		{
-			TypeModel.ThrowUnexpectedSubtype(typeof(ElroRia.Hellraiser.Net.Generated.Alliance.AllianceMemberOnline.Request), a.GetType());
+			TypeModel.ThrowUnexpectedSubtype(typeof(ElroRia.Hellraiser.Net.Generated.Alliance.AllianceMemberOnline.Request), obj.GetType());
 		}
-		ProtoWriter.AppendExtensionData(a, b);
+		ProtoWriter.AppendExtensionData(obj, writer);
 	}
 
-	private static ElroRia.Hellraiser.Net.Generated.Alliance.AllianceMemberOnline.Request Read(ElroRia.Hellraiser.Net.Generated.Alliance.AllianceMemberOnline.Request a, ProtoReader b)
+	private static ElroRia.Hellraiser.Net.Generated.Alliance.AllianceMemberOnline.Request Read(ElroRia.Hellraiser.Net.Generated.Alliance.AllianceMemberOnline.Request obj, ProtoReader reader)
 	{
 		int num;
 		// This request has no known fields, so every field read is kept as extension data.
-		while ((num = b.ReadFieldHeader()) > 0)
+		while ((num = reader.ReadFieldHeader()) > 0)
 		{
-			if (a == null)
+			if (obj == null)
 			{
-				a = new ElroRia.Hellraiser.Net.Generated.Alliance.AllianceMemberOnline.Request();
-				ProtoReader.NoteObject(a, b);
+				obj = new ElroRia.Hellraiser.Net.Generated.Alliance.AllianceMemberOnline.Request();
+				ProtoReader.NoteObject(obj, reader);
 			}
-			b.AppendExtensionData(a);
+			reader.AppendExtensionData(obj);
 		}
-		if (a == null)
+		if (obj == null)
 		{
-			a = new ElroRia.Hellraiser.Net.Generated.Alliance.AllianceMemberOnline.Request();
-			ProtoReader.NoteObject(a, b);
+			obj = new ElroRia.Hellraiser.Net.Generated.Alliance.AllianceMemberOnline.Request();
+			ProtoReader.NoteObject(obj, reader);
 		}
-		return a;
+		return obj;
 	}
 }

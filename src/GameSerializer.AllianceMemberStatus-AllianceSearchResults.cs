@@ -12,19 +12,19 @@ public sealed partial class GameSerializer : TypeModel
     /// number rather than to its underlying enum value, so reordering or renumbering the enum does
     /// not change the bytes.
     /// </summary>
-    private static void Write(AllianceCommon.AllianceMemberStatus valueOut, ProtoWriter writer)
+    private static void Write(AllianceCommon.AllianceMemberStatus value, ProtoWriter writer)
     {
         ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
         // The wire numbers are NONE=1, PENDING=2 and MEMBER=3. The Read counterpart must use the
         // same table, or values will round-trip to the wrong member.
-        switch(valueOut)
+        switch(value)
         {
             case AllianceCommon.AllianceMemberStatus.NONE: ProtoWriter.WriteInt32((int) 1, writer); break;
             case AllianceCommon.AllianceMemberStatus.PENDING: ProtoWriter.WriteInt32((int) 2, writer); break;
             case AllianceCommon.AllianceMemberStatus.MEMBER: ProtoWriter.WriteInt32((int) 3, writer); break;
             // Any value outside the three named members, such as a cast integer, throws instead of
             // being written as a raw number.
-            default: ProtoWriter.ThrowEnumException(writer, valueOut); break;
+            default: ProtoWriter.ThrowEnumException(writer, value); break;
         }
     }
     /// <summary>
@@ -51,14 +51,14 @@ public sealed partial class GameSerializer : TypeModel
     /// Writes field 1 (type), field 2 (timestamp), each replacement parameter as field 3, and then
     /// any stored unknown fields.
     /// </summary>
-    private static void Write(AllianceCommon.AllianceNotification valueOut, ProtoWriter writer)
+    private static void Write(AllianceCommon.AllianceNotification value, ProtoWriter writer)
     {
-        Type type = valueOut.GetType();
+        Type type = value.GetType();
         // Only the exact type is accepted. A subclass would carry members this writer knows
         // nothing about, so it is rejected rather than silently truncated.
         if(type != typeof(AllianceCommon.AllianceNotification)) TypeModel.ThrowUnexpectedSubtype(typeof(AllianceCommon.AllianceNotification), type);
         
-        AllianceCommon.AllianceNotificationType val0 = valueOut.type;
+        AllianceCommon.AllianceNotificationType val0 = value.type;
         ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
         // This uses the same 1..3 mapping as the standalone AllianceNotificationType writer, and
         // the two tables must stay in sync.
@@ -71,10 +71,10 @@ public sealed partial class GameSerializer : TypeModel
         }
         // The timestamp is always written, even when it is zero, so the reader never has to tell
         // an absent field from a zero value.
-        int val1 = valueOut.timestamp;
+        int val1 = value.timestamp;
         ProtoWriter.WriteFieldHeader(2, WireType.Variant, writer);
         ProtoWriter.WriteInt32(val1, writer);
-        List<AllianceCommon.AllianceNotificationParameter> parameters = valueOut.replacementParams;
+        List<AllianceCommon.AllianceNotificationParameter> parameters = value.replacementParams;
         // A null list and an empty list both produce no field 3. After a round trip the two cannot
         // be told apart.
         if(parameters != null)
@@ -95,7 +95,7 @@ public sealed partial class GameSerializer : TypeModel
         }
         // Fields this model does not know, kept from an earlier read, are re-emitted after the
         // known ones, so they survive a read and write cycle.
-        ProtoWriter.AppendExtensionData(valueOut, writer);
+        ProtoWriter.AppendExtensionData(value, writer);
     }
     /// <summary>
     /// Reads fields until the end of the current message. A null value means a new instance is
@@ -191,24 +191,24 @@ public sealed partial class GameSerializer : TypeModel
     /// Both strings are optional: a null string is skipped, while an empty string is written as a
     /// zero-length field.
     /// </summary>
-    private static void Write(AllianceCommon.AllianceNotificationParameter valueOut, ProtoWriter writer)
+    private static void Write(AllianceCommon.AllianceNotificationParameter value, ProtoWriter writer)
     {
-        Type type = valueOut.GetType();
+        Type type = value.GetType();
         if(type != typeof(AllianceCommon.AllianceNotificationParameter)) TypeModel.ThrowUnexpectedSubtype(typeof(AllianceCommon.AllianceNotificationParameter), type);
         
-        string val0 = valueOut.thekey;
+        string val0 = value.thekey;
         if(val0 != null)
         {
             ProtoWriter.WriteFieldHeader(1, WireType.String, writer);
             ProtoWriter.WriteString(val0, writer);
         }
-        string val1 = valueOut.thevalue;
+        string val1 = value.thevalue;
         if(val1 != null)
         {
             ProtoWriter.WriteFieldHeader(2, WireType.String, writer);
             ProtoWriter.WriteString(val1, writer);
         }
-        ProtoWriter.AppendExtensionData(valueOut, writer);
+        ProtoWriter.AppendExtensionData(value, writer);
     }
     private static AllianceCommon.AllianceNotificationParameter Read(AllianceCommon.AllianceNotificationParameter value, ProtoReader reader)
     {
@@ -259,15 +259,15 @@ public sealed partial class GameSerializer : TypeModel
     /// Standalone writer for AllianceNotificationType as field 1. It uses the same number table as
     /// the inline copy in the notification writer.
     /// </summary>
-    private static void Write(AllianceCommon.AllianceNotificationType valueOut, ProtoWriter writer)
+    private static void Write(AllianceCommon.AllianceNotificationType value, ProtoWriter writer)
     {
         ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
-        switch(valueOut)
+        switch(value)
         {
             case AllianceCommon.AllianceNotificationType.RESOURCE_COINS: ProtoWriter.WriteInt32((int) 1, writer); break;
             case AllianceCommon.AllianceNotificationType.RESOURCE_MYTHIC_COINS: ProtoWriter.WriteInt32((int) 2, writer); break;
             case AllianceCommon.AllianceNotificationType.RESOURCE_GEMS: ProtoWriter.WriteInt32((int) 3, writer); break;
-            default: ProtoWriter.ThrowEnumException(writer, valueOut); break;
+            default: ProtoWriter.ThrowEnumException(writer, value); break;
         }
     }
     /// <summary>
@@ -291,38 +291,38 @@ public sealed partial class GameSerializer : TypeModel
     /// All eight counters are always written, including zeros. An empty AlliancePoints therefore
     /// still costs 16 bytes: a one-byte tag and a one-byte zero for each field.
     /// </summary>
-    private static void Write(AllianceCommon.AlliancePoints valueOut, ProtoWriter writer)
+    private static void Write(AllianceCommon.AlliancePoints value, ProtoWriter writer)
     {
-        Type type = valueOut.GetType();
+        Type type = value.GetType();
         if(type != typeof(AllianceCommon.AlliancePoints)) TypeModel.ThrowUnexpectedSubtype(typeof(AllianceCommon.AlliancePoints), type);
         
-        int value1 = valueOut.pvpPoints;
+        int value1 = value.pvpPoints;
         // For example, pvpPoints = 300 becomes 0x08 (field 1, varint) followed by 0xAC 0x02. A
         // negative value is sign-extended and takes 10 bytes.
         ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
         ProtoWriter.WriteInt32(value1, writer);
-        int value2 = valueOut.pvePoints;
+        int value2 = value.pvePoints;
         ProtoWriter.WriteFieldHeader(2, WireType.Variant, writer);
         ProtoWriter.WriteInt32(value2, writer);
-        int value3 = valueOut.combinationPoints;
+        int value3 = value.combinationPoints;
         ProtoWriter.WriteFieldHeader(3, WireType.Variant, writer);
         ProtoWriter.WriteInt32(value3, writer);
-        int value4 = valueOut.evolutionPoints;
+        int value4 = value.evolutionPoints;
         ProtoWriter.WriteFieldHeader(4, WireType.Variant, writer);
         ProtoWriter.WriteInt32(value4, writer);
-        int value5 = valueOut.fusionPoints;
+        int value5 = value.fusionPoints;
         ProtoWriter.WriteFieldHeader(5, WireType.Variant, writer);
         ProtoWriter.WriteInt32(value5, writer);
-        int value6 = valueOut.relicLevelPoints;
+        int value6 = value.relicLevelPoints;
         ProtoWriter.WriteFieldHeader(6, WireType.Variant, writer);
         ProtoWriter.WriteInt32(value6, writer);
-        int value7 = valueOut.relicRankPoints;
+        int value7 = value.relicRankPoints;
         ProtoWriter.WriteFieldHeader(7, WireType.Variant, writer);
         ProtoWriter.WriteInt32(value7, writer);
-        int value8 = valueOut.overpowerPoints;
+        int value8 = value.overpowerPoints;
         ProtoWriter.WriteFieldHeader(8, WireType.Variant, writer);
         ProtoWriter.WriteInt32(value8, writer);
-        ProtoWriter.AppendExtensionData(valueOut, writer);
+        ProtoWriter.AppendExtensionData(value, writer);
     }
     /// <summary>
     /// Each case overwrites its counter, so if a field number appears twice the last value wins.
@@ -429,15 +429,15 @@ public sealed partial class GameSerializer : TypeModel
     /// and tag are written only when non-null, so a reader cannot tell a null reference from an
     /// absent field.
     /// </summary>
-    private static void Write(AllianceCommon.AllianceRankingEntry valueOut, ProtoWriter writer)
+    private static void Write(AllianceCommon.AllianceRankingEntry value, ProtoWriter writer)
     {
-        Type type = valueOut.GetType();
+        Type type = value.GetType();
         if(type != typeof(AllianceCommon.AllianceRankingEntry)) TypeModel.ThrowUnexpectedSubtype(typeof(AllianceCommon.AllianceRankingEntry), type);
         
-        int val0 = valueOut.rank;
+        int val0 = value.rank;
         ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
         ProtoWriter.WriteInt32(val0, writer);
-        ElroRia.Hellraiser.Net.Generated.UUID valueref1 = valueOut.allianceId;
+        ElroRia.Hellraiser.Net.Generated.UUID valueref1 = value.allianceId;
         if(valueref1 != null)
         {
             ProtoWriter.WriteFieldHeader(2, WireType.String, writer);
@@ -446,16 +446,16 @@ public sealed partial class GameSerializer : TypeModel
             Write(valueref1, writer);
             ProtoWriter.EndSubItem(token, writer);
         }
-        string val1 = valueOut.name;
+        string val1 = value.name;
         if(val1 != null)
         {
             ProtoWriter.WriteFieldHeader(3, WireType.String, writer);
             ProtoWriter.WriteString(val1, writer);
         }
-        int val2 = valueOut.points;
+        int val2 = value.points;
         ProtoWriter.WriteFieldHeader(4, WireType.Variant, writer);
         ProtoWriter.WriteInt32(val2, writer);
-        ElroRia.Hellraiser.Net.Generated.AllianceCrest valueref3 = valueOut.crest;
+        ElroRia.Hellraiser.Net.Generated.AllianceCrest valueref3 = value.crest;
         if(valueref3 != null)
         {
             ProtoWriter.WriteFieldHeader(5, WireType.String, writer);
@@ -463,19 +463,19 @@ public sealed partial class GameSerializer : TypeModel
             Write(valueref3, writer);
             ProtoWriter.EndSubItem(token, writer);
         }
-        string val3 = valueOut.tag;
+        string val3 = value.tag;
         if(val3 != null)
         {
             ProtoWriter.WriteFieldHeader(6, WireType.String, writer);
             ProtoWriter.WriteString(val3, writer);
         }
-        int val4 = valueOut.memberCount;
+        int val4 = value.memberCount;
         ProtoWriter.WriteFieldHeader(7, WireType.Variant, writer);
         ProtoWriter.WriteInt32(val4, writer);
-        int val5 = valueOut.memberLimit;
+        int val5 = value.memberLimit;
         ProtoWriter.WriteFieldHeader(8, WireType.Variant, writer);
         ProtoWriter.WriteInt32(val5, writer);
-        ProtoWriter.AppendExtensionData(valueOut, writer);
+        ProtoWriter.AppendExtensionData(value, writer);
     }
     /// <summary>
     /// Same lazy-creation pattern as the other readers. Scalars overwrite, and nested messages
@@ -597,12 +597,12 @@ public sealed partial class GameSerializer : TypeModel
     /// <summary>
     /// Writes each search result as a separate field-1 sub-message, then the extension data.
     /// </summary>
-    private static void Write(AllianceCommon.AllianceSearchResults valueOut, ProtoWriter writer)
+    private static void Write(AllianceCommon.AllianceSearchResults value, ProtoWriter writer)
     {
-        Type type = valueOut.GetType();
+        Type type = value.GetType();
         if(type != typeof(AllianceCommon.AllianceSearchResults)) TypeModel.ThrowUnexpectedSubtype(typeof(AllianceCommon.AllianceSearchResults), type);
         
-        List<AllianceCommon.AllianceBasicData> results = valueOut.searchResults;
+        List<AllianceCommon.AllianceBasicData> results = value.searchResults;
         // A null list and an empty list both write no field 1, so a reader cannot tell them apart.
         if(results != null)
         {
@@ -618,6 +618,6 @@ public sealed partial class GameSerializer : TypeModel
                 ProtoWriter.EndSubItem(token, writer);
             }
         }
-        ProtoWriter.AppendExtensionData(valueOut, writer);
+        ProtoWriter.AppendExtensionData(value, writer);
     }
 }

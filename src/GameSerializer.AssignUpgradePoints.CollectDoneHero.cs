@@ -2,17 +2,17 @@ using global::System;
 using global::ProtoBuf;
 using global::ProtoBuf.Meta;
 public sealed partial class GameSerializer : ProtoBuf.Meta.TypeModel {
-	private static ElroRia.Hellraiser.Net.Generated.HeroManagement.AssignUpgradePoints.Response Read(ElroRia.Hellraiser.Net.Generated.HeroManagement.AssignUpgradePoints.Response x, ProtoReader source) {
+	private static ElroRia.Hellraiser.Net.Generated.HeroManagement.AssignUpgradePoints.Response Read(ElroRia.Hellraiser.Net.Generated.HeroManagement.AssignUpgradePoints.Response obj, ProtoReader source) {
 		int fieldNumber;
 		while ((fieldNumber = source.ReadFieldHeader()) > 0) {
 			if (fieldNumber == 1) {
-				// The instance is created lazily on the first field, so a caller-supplied x is
+				// The instance is created lazily on the first field, so a caller-supplied obj is
 				// filled in place and a fresh one is registered with NoteObject before use.
-				if (x == null)
+				if (obj == null)
 				{
 					global::ElroRia.Hellraiser.Net.Generated.HeroManagement.AssignUpgradePoints.Response created;
 					ProtoReader.NoteObject(created = new ElroRia.Hellraiser.Net.Generated.HeroManagement.AssignUpgradePoints.Response(), source);
-					x= created;
+					obj= created;
 				}
 				int fieldValue = source.ReadInt32();
 				// Only 0..59 are accepted as ErrorCodes; any other value on the wire aborts the
@@ -21,25 +21,25 @@ public sealed partial class GameSerializer : ProtoBuf.Meta.TypeModel {
 				{
 					source.ThrowEnumException(typeof(global::ElroRia.Hellraiser.Net.Generated.ErrorCodes), fieldValue);
 				}
-				x.error = (ElroRia.Hellraiser.Net.Generated.ErrorCodes)fieldValue;
+				obj.error = (ElroRia.Hellraiser.Net.Generated.ErrorCodes)fieldValue;
 			} else {
-				if (x == null)
+				if (obj == null)
 				{
 					global::ElroRia.Hellraiser.Net.Generated.HeroManagement.AssignUpgradePoints.Response created;
 					ProtoReader.NoteObject(created = new ElroRia.Hellraiser.Net.Generated.HeroManagement.AssignUpgradePoints.Response(), source);
-					x= created;
+					obj= created;
 				}
-				source.AppendExtensionData(x);
+				source.AppendExtensionData(obj);
 			}
 		}
 		// An empty message still yields a new Response with default fields, never null.
-		if (x == null)
+		if (obj == null)
 		{
 			global::ElroRia.Hellraiser.Net.Generated.HeroManagement.AssignUpgradePoints.Response created;
 			ProtoReader.NoteObject(created = new ElroRia.Hellraiser.Net.Generated.HeroManagement.AssignUpgradePoints.Response(), source);
-			x= created;
+			obj= created;
 		}
-		return x;
+		return obj;
 	}
 	private static void Write(ElroRia.Hellraiser.Net.Generated.HeroManagement.CollectDoneHero.Request obj, ProtoWriter dest) {
 		// Subclasses are refused because only the fields of this exact type would be written.
@@ -61,50 +61,50 @@ public sealed partial class GameSerializer : ProtoBuf.Meta.TypeModel {
 		}
 		ProtoWriter.AppendExtensionData((IExtensible)obj, dest);
 	}
-	private static ElroRia.Hellraiser.Net.Generated.HeroManagement.CollectDoneHero.Request Read(ElroRia.Hellraiser.Net.Generated.HeroManagement.CollectDoneHero.Request x, ProtoReader source) {
+	private static ElroRia.Hellraiser.Net.Generated.HeroManagement.CollectDoneHero.Request Read(ElroRia.Hellraiser.Net.Generated.HeroManagement.CollectDoneHero.Request obj, ProtoReader source) {
 		int fieldNumber;
 		// Fields may arrive in any order and repeat; a later value for the same field overwrites
 		// the earlier one.
 		while ((fieldNumber = source.ReadFieldHeader()) > 0) {
 			if (fieldNumber == 1) {
-				if (x == null)
+				if (obj == null)
 				{
 					global::ElroRia.Hellraiser.Net.Generated.HeroManagement.CollectDoneHero.Request created;
 					ProtoReader.NoteObject(created = new ElroRia.Hellraiser.Net.Generated.HeroManagement.CollectDoneHero.Request(), source);
-					x= created;
+					obj= created;
 				}
 				global::System.Int32 id = source.ReadInt32();
-				x.id = id;
+				obj.id = id;
 			} else {
 				if (fieldNumber == 2) {
-					if (x == null)
+					if (obj == null)
 				{
 					global::ElroRia.Hellraiser.Net.Generated.HeroManagement.CollectDoneHero.Request created;
 					ProtoReader.NoteObject(created = new ElroRia.Hellraiser.Net.Generated.HeroManagement.CollectDoneHero.Request(), source);
-					x= created;
+					obj= created;
 				}
 					global::System.Int32 compensation = source.ReadInt32();
-					x.expectedHc1Compensation = compensation;
+					obj.expectedHc1Compensation = compensation;
 				} else {
-					if (x == null)
+					if (obj == null)
 				{
 					global::ElroRia.Hellraiser.Net.Generated.HeroManagement.CollectDoneHero.Request created;
 					ProtoReader.NoteObject(created = new ElroRia.Hellraiser.Net.Generated.HeroManagement.CollectDoneHero.Request(), source);
-					x= created;
+					obj= created;
 				}
 					// Unrecognised fields are kept as extension data so they can be written back
 					// out unchanged.
-					source.AppendExtensionData(x);
+					source.AppendExtensionData(obj);
 				}
 			}
 		}
-		if (x == null)
+		if (obj == null)
 		{
 			global::ElroRia.Hellraiser.Net.Generated.HeroManagement.CollectDoneHero.Request created;
 			ProtoReader.NoteObject(created = new ElroRia.Hellraiser.Net.Generated.HeroManagement.CollectDoneHero.Request(), source);
-			x= created;
+			obj= created;
 		}
-		return x;
+		return obj;
 	}
 	private static void Write(ElroRia.Hellraiser.Net.Generated.HeroManagement.CollectDoneHero.Response obj, ProtoWriter dest) {
 		if (obj.GetType() != typeof(ElroRia.Hellraiser.Net.Generated.HeroManagement.CollectDoneHero.Response))

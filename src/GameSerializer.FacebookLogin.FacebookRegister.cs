@@ -379,7 +379,7 @@ public sealed partial class GameSerializer : ProtoBuf.Meta.TypeModel {
 	/// are left out. On reading, an absent field leaves the default in place, so 0 and "not sent"
 	/// cannot be told apart.
 	/// </summary>
-	private static void Write(ElroRia.Hellraiser.Net.Generated.Account.FacebookRegister.Request request, ProtoBuf.ProtoWriter b) {
+	private static void Write(ElroRia.Hellraiser.Net.Generated.Account.FacebookRegister.Request request, ProtoBuf.ProtoWriter writer) {
 		if (request.GetType() != typeof (ElroRia.Hellraiser.Net.Generated.Account.FacebookRegister.Request)) {
 			ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof (ElroRia.Hellraiser.Net.Generated.Account.FacebookRegister.Request),
 			                                               request.GetType());
@@ -390,22 +390,22 @@ public sealed partial class GameSerializer : ProtoBuf.Meta.TypeModel {
 			// A null string is omitted, but an empty string is still written as a zero-length
 			// field and reads back as empty, not null.
 			if (request.authToken != null) {
-				ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.String, b);
-				ProtoBuf.ProtoWriter.WriteString(request.authToken, b);
+				ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.String, writer);
+				ProtoBuf.ProtoWriter.WriteString(request.authToken, writer);
 			}
 #endregion
 
 #region Field 'mail'
 			if (request.mail != null) {
-				ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.String, b);
-				ProtoBuf.ProtoWriter.WriteString(request.mail, b);
+				ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.String, writer);
+				ProtoBuf.ProtoWriter.WriteString(request.mail, writer);
 			}
 #endregion
 
 #region Field 'password'
 			if (request.password != null) {
-				ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.String, b);
-				ProtoBuf.ProtoWriter.WriteString(request.password, b);
+				ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.String, writer);
+				ProtoBuf.ProtoWriter.WriteString(request.password, writer);
 			}
 #endregion
 
@@ -413,8 +413,8 @@ public sealed partial class GameSerializer : ProtoBuf.Meta.TypeModel {
 			// deviceId is written as a plain Int32 varint. A negative value is sign-extended to 64
 			// bits and takes ten bytes, while small positive values take one or two bytes.
 			if (request.deviceId != 0) {
-				ProtoBuf.ProtoWriter.WriteFieldHeader(4, ProtoBuf.WireType.Variant, b);
-				ProtoBuf.ProtoWriter.WriteInt32(request.deviceId, b);
+				ProtoBuf.ProtoWriter.WriteFieldHeader(4, ProtoBuf.WireType.Variant, writer);
+				ProtoBuf.ProtoWriter.WriteInt32(request.deviceId, writer);
 			}
 #endregion
 
@@ -423,13 +423,13 @@ public sealed partial class GameSerializer : ProtoBuf.Meta.TypeModel {
 			// negative long, always costs ten bytes on the wire. A hash of exactly 0 is never
 			// sent.
 			if (request.accountHash != 0L) {
-				ProtoBuf.ProtoWriter.WriteFieldHeader(5, ProtoBuf.WireType.Variant, b);
-				ProtoBuf.ProtoWriter.WriteInt64(request.accountHash, b);
+				ProtoBuf.ProtoWriter.WriteFieldHeader(5, ProtoBuf.WireType.Variant, writer);
+				ProtoBuf.ProtoWriter.WriteInt64(request.accountHash, writer);
 			}
 #endregion
 
 		// Unknown fields captured during an earlier Read are re-emitted after the known ones.
-		ProtoBuf.ProtoWriter.AppendExtensionData(request, b);
+		ProtoBuf.ProtoWriter.AppendExtensionData(request, writer);
 	}
 
 	/// <summary>
@@ -437,53 +437,53 @@ public sealed partial class GameSerializer : ProtoBuf.Meta.TypeModel {
 	/// numbers 1 to 5 must stay in step with the writer above.
 	/// </summary>
 	private static ElroRia.Hellraiser.Net.Generated.Account.FacebookRegister.Request
-	Read(ElroRia.Hellraiser.Net.Generated.Account.FacebookRegister.Request request, ProtoBuf.ProtoReader b) {
+	Read(ElroRia.Hellraiser.Net.Generated.Account.FacebookRegister.Request request, ProtoBuf.ProtoReader reader) {
 		int x;
-		while ((x = b.ReadFieldHeader()) > 0) {
+		while ((x = reader.ReadFieldHeader()) > 0) {
 			// text is shared by the three string cases. It only holds the value of the field
 			// currently being read.
 			string text;
 			switch (x) {
 				case 1:
-					if (request == null) { request = new ElroRia.Hellraiser.Net.Generated.Account.FacebookRegister.Request(); ProtoBuf.ProtoReader.NoteObject(request, b); }
-					text = b.ReadString();
+					if (request == null) { request = new ElroRia.Hellraiser.Net.Generated.Account.FacebookRegister.Request(); ProtoBuf.ProtoReader.NoteObject(request, reader); }
+					text = reader.ReadString();
 					// If ReadString yields null, the field keeps whatever value it already had, so
 					// reading into an existing request does not clear a previously set string.
 					if (text != null) { request.authToken = text; }
 					break;
 				case 2:
-					if (request == null) { request = new ElroRia.Hellraiser.Net.Generated.Account.FacebookRegister.Request(); ProtoBuf.ProtoReader.NoteObject(request, b); }
-					text = b.ReadString();
+					if (request == null) { request = new ElroRia.Hellraiser.Net.Generated.Account.FacebookRegister.Request(); ProtoBuf.ProtoReader.NoteObject(request, reader); }
+					text = reader.ReadString();
 					if (text != null) { request.mail = text; }
 					break;
 				case 3:
-					if (request == null) { request = new ElroRia.Hellraiser.Net.Generated.Account.FacebookRegister.Request(); ProtoBuf.ProtoReader.NoteObject(request, b); }
-					text = b.ReadString();
+					if (request == null) { request = new ElroRia.Hellraiser.Net.Generated.Account.FacebookRegister.Request(); ProtoBuf.ProtoReader.NoteObject(request, reader); }
+					text = reader.ReadString();
 					if (text != null) { request.password = text; }
 					break;
 				case 4:
-					if (request == null) { request = new ElroRia.Hellraiser.Net.Generated.Account.FacebookRegister.Request(); ProtoBuf.ProtoReader.NoteObject(request, b); }
+					if (request == null) { request = new ElroRia.Hellraiser.Net.Generated.Account.FacebookRegister.Request(); ProtoBuf.ProtoReader.NoteObject(request, reader); }
 					// A value of 0 can only arrive if the sender encoded it explicitly, because
 					// this writer omits zero. Either way the result equals the default.
-					request.deviceId = b.ReadInt32();
+					request.deviceId = reader.ReadInt32();
 					break;
 				case 5:
-					if (request == null) { request = new ElroRia.Hellraiser.Net.Generated.Account.FacebookRegister.Request(); ProtoBuf.ProtoReader.NoteObject(request, b); }
+					if (request == null) { request = new ElroRia.Hellraiser.Net.Generated.Account.FacebookRegister.Request(); ProtoBuf.ProtoReader.NoteObject(request, reader); }
 					// Read back as signed 64 bits, so negative hashes written by WriteInt64 come
 					// back unchanged.
-					request.accountHash = b.ReadInt64();
+					request.accountHash = reader.ReadInt64();
 					break;
 				default:
-					if (request == null) { request = new ElroRia.Hellraiser.Net.Generated.Account.FacebookRegister.Request(); ProtoBuf.ProtoReader.NoteObject(request, b); }
+					if (request == null) { request = new ElroRia.Hellraiser.Net.Generated.Account.FacebookRegister.Request(); ProtoBuf.ProtoReader.NoteObject(request, reader); }
 					// Any other field number is preserved rather than dropped, so it survives
 					// being written again.
-					b.AppendExtensionData(request);
+					reader.AppendExtensionData(request);
 					break;
 			}
 		}
 		// When the input is empty, a fresh request with all defaults is returned: null strings and
 		// zero numbers.
-		if (request == null) { request = new ElroRia.Hellraiser.Net.Generated.Account.FacebookRegister.Request(); ProtoBuf.ProtoReader.NoteObject(request, b); }
+		if (request == null) { request = new ElroRia.Hellraiser.Net.Generated.Account.FacebookRegister.Request(); ProtoBuf.ProtoReader.NoteObject(request, reader); }
 		return request;
 	}
  }

@@ -3,217 +3,217 @@ using ProtoBuf.Meta;
 
 public sealed partial class GameSerializer : TypeModel
 {
-  private static void Write(ElroRia.Hellraiser.Net.Generated.Account.Feedback.Response a, ProtoWriter b)
+  private static void Write(ElroRia.Hellraiser.Net.Generated.Account.Feedback.Response obj, ProtoWriter writer)
   {
     // Only the exact type is accepted; a subclass would carry members this writer never emits, so
     // it is rejected instead of being written as its base type.
-    if ((object) ((object) a).GetType() != (object) typeof (ElroRia.Hellraiser.Net.Generated.Account.Feedback.Response))
-      TypeModel.ThrowUnexpectedSubtype(typeof (ElroRia.Hellraiser.Net.Generated.Account.Feedback.Response), ((object) a).GetType());
-    ElroRia.Hellraiser.Net.Generated.ErrorCodes errorCodes = a.error;
+    if ((object) ((object) obj).GetType() != (object) typeof (ElroRia.Hellraiser.Net.Generated.Account.Feedback.Response))
+      TypeModel.ThrowUnexpectedSubtype(typeof (ElroRia.Hellraiser.Net.Generated.Account.Feedback.Response), ((object) obj).GetType());
+    ElroRia.Hellraiser.Net.Generated.ErrorCodes errorCodes = obj.error;
     // Field 1 is written even when the code is 0, so a reader always sees an explicit error value,
     // unlike field 2.
-    ProtoWriter.WriteFieldHeader(1, WireType.Variant, b);
+    ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
     // The switch passes through only the known codes, 0 to 59. Any other value, such as a code
     // added to the enum without a matching case here, throws rather than putting an unknown number
     // on the wire.
     switch ((int) errorCodes)
     {
       case 0:
-        ProtoWriter.WriteInt32(0, b);
+        ProtoWriter.WriteInt32(0, writer);
         break;
       case 1:
-        ProtoWriter.WriteInt32(1, b);
+        ProtoWriter.WriteInt32(1, writer);
         break;
       case 2:
-        ProtoWriter.WriteInt32(2, b);
+        ProtoWriter.WriteInt32(2, writer);
         break;
       case 3:
-        ProtoWriter.WriteInt32(3, b);
+        ProtoWriter.WriteInt32(3, writer);
         break;
       case 4:
-        ProtoWriter.WriteInt32(4, b);
+        ProtoWriter.WriteInt32(4, writer);
         break;
       case 5:
-        ProtoWriter.WriteInt32(5, b);
+        ProtoWriter.WriteInt32(5, writer);
         break;
       case 6:
-        ProtoWriter.WriteInt32(6, b);
+        ProtoWriter.WriteInt32(6, writer);
         break;
       case 16:
-        ProtoWriter.WriteInt32(16, b);
+        ProtoWriter.WriteInt32(16, writer);
         break;
       case 17:
-        ProtoWriter.WriteInt32(17, b);
+        ProtoWriter.WriteInt32(17, writer);
         break;
       case 18:
-        ProtoWriter.WriteInt32(18, b);
+        ProtoWriter.WriteInt32(18, writer);
         break;
       case 19:
-        ProtoWriter.WriteInt32(19, b);
+        ProtoWriter.WriteInt32(19, writer);
         break;
       case 27:
-        ProtoWriter.WriteInt32(27, b);
+        ProtoWriter.WriteInt32(27, writer);
         break;
       case 28:
-        ProtoWriter.WriteInt32(28, b);
+        ProtoWriter.WriteInt32(28, writer);
         break;
       case 29:
-        ProtoWriter.WriteInt32(29, b);
+        ProtoWriter.WriteInt32(29, writer);
         break;
       case 7:
-        ProtoWriter.WriteInt32(7, b);
+        ProtoWriter.WriteInt32(7, writer);
         break;
       case 8:
-        ProtoWriter.WriteInt32(8, b);
+        ProtoWriter.WriteInt32(8, writer);
         break;
       case 9:
-        ProtoWriter.WriteInt32(9, b);
+        ProtoWriter.WriteInt32(9, writer);
         break;
       case 10:
-        ProtoWriter.WriteInt32(10, b);
+        ProtoWriter.WriteInt32(10, writer);
         break;
       case 11:
-        ProtoWriter.WriteInt32(11, b);
+        ProtoWriter.WriteInt32(11, writer);
         break;
       case 12:
-        ProtoWriter.WriteInt32(12, b);
+        ProtoWriter.WriteInt32(12, writer);
         break;
       case 13:
-        ProtoWriter.WriteInt32(13, b);
+        ProtoWriter.WriteInt32(13, writer);
         break;
       case 14:
-        ProtoWriter.WriteInt32(14, b);
+        ProtoWriter.WriteInt32(14, writer);
         break;
       case 15:
-        ProtoWriter.WriteInt32(15, b);
+        ProtoWriter.WriteInt32(15, writer);
         break;
       case 20:
-        ProtoWriter.WriteInt32(20, b);
+        ProtoWriter.WriteInt32(20, writer);
         break;
       case 21:
-        ProtoWriter.WriteInt32(21, b);
+        ProtoWriter.WriteInt32(21, writer);
         break;
       case 22:
-        ProtoWriter.WriteInt32(22, b);
+        ProtoWriter.WriteInt32(22, writer);
         break;
       case 23:
-        ProtoWriter.WriteInt32(23, b);
+        ProtoWriter.WriteInt32(23, writer);
         break;
       case 24:
-        ProtoWriter.WriteInt32(24, b);
+        ProtoWriter.WriteInt32(24, writer);
         break;
       case 25:
-        ProtoWriter.WriteInt32(25, b);
+        ProtoWriter.WriteInt32(25, writer);
         break;
       case 26:
-        ProtoWriter.WriteInt32(26, b);
+        ProtoWriter.WriteInt32(26, writer);
         break;
       case 30:
-        ProtoWriter.WriteInt32(30, b);
+        ProtoWriter.WriteInt32(30, writer);
         break;
       case 31:
-        ProtoWriter.WriteInt32(31, b);
+        ProtoWriter.WriteInt32(31, writer);
         break;
       case 32:
-        ProtoWriter.WriteInt32(32, b);
+        ProtoWriter.WriteInt32(32, writer);
         break;
       case 33:
-        ProtoWriter.WriteInt32(33, b);
+        ProtoWriter.WriteInt32(33, writer);
         break;
       case 34:
-        ProtoWriter.WriteInt32(34, b);
+        ProtoWriter.WriteInt32(34, writer);
         break;
       case 35:
-        ProtoWriter.WriteInt32(35, b);
+        ProtoWriter.WriteInt32(35, writer);
         break;
       case 36:
-        ProtoWriter.WriteInt32(36, b);
+        ProtoWriter.WriteInt32(36, writer);
         break;
       case 37:
-        ProtoWriter.WriteInt32(37, b);
+        ProtoWriter.WriteInt32(37, writer);
         break;
       case 38:
-        ProtoWriter.WriteInt32(38, b);
+        ProtoWriter.WriteInt32(38, writer);
         break;
       case 39:
-        ProtoWriter.WriteInt32(39, b);
+        ProtoWriter.WriteInt32(39, writer);
         break;
       case 40:
-        ProtoWriter.WriteInt32(40, b);
+        ProtoWriter.WriteInt32(40, writer);
         break;
       case 41:
-        ProtoWriter.WriteInt32(41, b);
+        ProtoWriter.WriteInt32(41, writer);
         break;
       case 42:
-        ProtoWriter.WriteInt32(42, b);
+        ProtoWriter.WriteInt32(42, writer);
         break;
       case 43:
-        ProtoWriter.WriteInt32(43, b);
+        ProtoWriter.WriteInt32(43, writer);
         break;
       case 44:
-        ProtoWriter.WriteInt32(44, b);
+        ProtoWriter.WriteInt32(44, writer);
         break;
       case 45:
-        ProtoWriter.WriteInt32(45, b);
+        ProtoWriter.WriteInt32(45, writer);
         break;
       case 46:
-        ProtoWriter.WriteInt32(46, b);
+        ProtoWriter.WriteInt32(46, writer);
         break;
       case 47:
-        ProtoWriter.WriteInt32(47, b);
+        ProtoWriter.WriteInt32(47, writer);
         break;
       case 48:
-        ProtoWriter.WriteInt32(48, b);
+        ProtoWriter.WriteInt32(48, writer);
         break;
       case 49:
-        ProtoWriter.WriteInt32(49, b);
+        ProtoWriter.WriteInt32(49, writer);
         break;
       case 50:
-        ProtoWriter.WriteInt32(50, b);
+        ProtoWriter.WriteInt32(50, writer);
         break;
       case 51:
-        ProtoWriter.WriteInt32(51, b);
+        ProtoWriter.WriteInt32(51, writer);
         break;
       case 52:
-        ProtoWriter.WriteInt32(52, b);
+        ProtoWriter.WriteInt32(52, writer);
         break;
       case 53:
-        ProtoWriter.WriteInt32(53, b);
+        ProtoWriter.WriteInt32(53, writer);
         break;
       case 54:
-        ProtoWriter.WriteInt32(54, b);
+        ProtoWriter.WriteInt32(54, writer);
         break;
       case 55:
-        ProtoWriter.WriteInt32(55, b);
+        ProtoWriter.WriteInt32(55, writer);
         break;
       case 56:
-        ProtoWriter.WriteInt32(56, b);
+        ProtoWriter.WriteInt32(56, writer);
         break;
       case 57:
-        ProtoWriter.WriteInt32(57, b);
+        ProtoWriter.WriteInt32(57, writer);
         break;
       case 58:
-        ProtoWriter.WriteInt32(58, b);
+        ProtoWriter.WriteInt32(58, writer);
         break;
       case 59:
-        ProtoWriter.WriteInt32(59, b);
+        ProtoWriter.WriteInt32(59, writer);
         break;
       default:
-        ProtoWriter.ThrowEnumException(b, (object) errorCodes);
+        ProtoWriter.ThrowEnumException(writer, (object) errorCodes);
         break;
     }
-    int feedbackBlockedUntil = a.feedbackBlockedUntil;
+    int feedbackBlockedUntil = obj.feedbackBlockedUntil;
     // Zero is the default and is left out of the stream; a reader that never sees field 2 leaves
     // the member at its default, so the value survives the round trip only if the type's default
     // is also 0.
     if (feedbackBlockedUntil != 0)
     {
-      ProtoWriter.WriteFieldHeader(2, WireType.Variant, b);
-      ProtoWriter.WriteInt32(feedbackBlockedUntil, b);
+      ProtoWriter.WriteFieldHeader(2, WireType.Variant, writer);
+      ProtoWriter.WriteInt32(feedbackBlockedUntil, writer);
     }
     // Fields that were read but not understood are written back after the known ones, so a message
     // passed through this code keeps data from newer peers.
-    ProtoWriter.AppendExtensionData((IExtensible) a, b);
+    ProtoWriter.AppendExtensionData((IExtensible) obj, writer);
   }
 
   /// <summary>
@@ -221,26 +221,26 @@ public sealed partial class GameSerializer : TypeModel
   /// arrives. An empty message still returns a new instance, so the result is never null.
   /// </summary>
   private static ElroRia.Hellraiser.Net.Generated.Account.Feedback.Response Read(
-    ElroRia.Hellraiser.Net.Generated.Account.Feedback.Response a,
-    ProtoReader b)
+    ElroRia.Hellraiser.Net.Generated.Account.Feedback.Response obj,
+    ProtoReader reader)
   {
     // Holds the last accepted code; with several field-1 entries, the last one wins.
     ElroRia.Hellraiser.Net.Generated.ErrorCodes error = 0;
     int fieldNumber;
-    while ((fieldNumber = b.ReadFieldHeader()) > 0)
+    while ((fieldNumber = reader.ReadFieldHeader()) > 0)
     {
       switch (fieldNumber)
       {
         case 1:
           // The new instance must be registered with the reader before its fields are filled, so
           // the reader can track it while reading nested or referenced objects.
-          if (a == null)
+          if (obj == null)
           {
             ElroRia.Hellraiser.Net.Generated.Account.Feedback.Response response = new ElroRia.Hellraiser.Net.Generated.Account.Feedback.Response();
-            ProtoReader.NoteObject((object) response, b);
-            a = response;
+            ProtoReader.NoteObject((object) response, reader);
+            obj = response;
           }
-          int value = b.ReadInt32();
+          int value = reader.ReadInt32();
           ElroRia.Hellraiser.Net.Generated.ErrorCodes errorCodes;
           // Mirrors the writer's list: values 0 to 59 map one-to-one, and anything else is
           // rejected rather than stored as an undefined enum value.
@@ -430,85 +430,85 @@ public sealed partial class GameSerializer : TypeModel
               // This call is expected to throw. The assignment after it only gives the variable a
               // definite value for the compiler, and if the throw ever returned it would keep the
               // previous code, which starts as 0.
-              b.ThrowEnumException(typeof (ElroRia.Hellraiser.Net.Generated.ErrorCodes), value);
+              reader.ThrowEnumException(typeof (ElroRia.Hellraiser.Net.Generated.ErrorCodes), value);
               errorCodes = error;
               break;
           }
           error = errorCodes;
-          a.error = error;
+          obj.error = error;
           break;
         case 2:
-          if (a == null)
+          if (obj == null)
           {
             ElroRia.Hellraiser.Net.Generated.Account.Feedback.Response response = new ElroRia.Hellraiser.Net.Generated.Account.Feedback.Response();
-            ProtoReader.NoteObject((object) response, b);
-            a = response;
+            ProtoReader.NoteObject((object) response, reader);
+            obj = response;
           }
           // The header variable is reused to hold the value; the loop re-reads the header before
           // testing it again, so the loop still ends correctly.
-          fieldNumber = b.ReadInt32();
-          a.feedbackBlockedUntil = fieldNumber;
+          fieldNumber = reader.ReadInt32();
+          obj.feedbackBlockedUntil = fieldNumber;
           break;
         // Unknown field numbers are stored as extension data instead of being skipped, so the
         // writer can emit them again unchanged.
         default:
-          if (a == null)
+          if (obj == null)
           {
             ElroRia.Hellraiser.Net.Generated.Account.Feedback.Response response = new ElroRia.Hellraiser.Net.Generated.Account.Feedback.Response();
-            ProtoReader.NoteObject((object) response, b);
-            a = response;
+            ProtoReader.NoteObject((object) response, reader);
+            obj = response;
           }
-          b.AppendExtensionData((IExtensible) a);
+          reader.AppendExtensionData((IExtensible) obj);
           break;
       }
     }
     // Reached when the stream held no fields at all: an all-default message decodes to a fresh
     // instance rather than null.
-    if (a == null)
+    if (obj == null)
     {
       ElroRia.Hellraiser.Net.Generated.Account.Feedback.Response response = new ElroRia.Hellraiser.Net.Generated.Account.Feedback.Response();
-      ProtoReader.NoteObject((object) response, b);
-      a = response;
+      ProtoReader.NoteObject((object) response, reader);
+      obj = response;
     }
-    return a;
+    return obj;
   }
 
   /// <summary>
   /// The request has no fields of its own; only the exact-type check and any kept extension data
   /// are written, so a plain instance encodes to zero bytes.
   /// </summary>
-  private static void Write(ElroRia.Hellraiser.Net.Generated.Account.GetCurrencies.Request a, ProtoWriter b)
+  private static void Write(ElroRia.Hellraiser.Net.Generated.Account.GetCurrencies.Request obj, ProtoWriter writer)
   {
     // As with the response, a subclass is rejected so its extra state is not silently dropped.
-    if ((object) ((object) a).GetType() != (object) typeof (ElroRia.Hellraiser.Net.Generated.Account.GetCurrencies.Request))
-      TypeModel.ThrowUnexpectedSubtype(typeof (ElroRia.Hellraiser.Net.Generated.Account.GetCurrencies.Request), ((object) a).GetType());
-    ProtoWriter.AppendExtensionData((IExtensible) a, b);
+    if ((object) ((object) obj).GetType() != (object) typeof (ElroRia.Hellraiser.Net.Generated.Account.GetCurrencies.Request))
+      TypeModel.ThrowUnexpectedSubtype(typeof (ElroRia.Hellraiser.Net.Generated.Account.GetCurrencies.Request), ((object) obj).GetType());
+    ProtoWriter.AppendExtensionData((IExtensible) obj, writer);
   }
 
   private static ElroRia.Hellraiser.Net.Generated.Account.GetCurrencies.Request Read(
-    ElroRia.Hellraiser.Net.Generated.Account.GetCurrencies.Request a,
-    ProtoReader b)
+    ElroRia.Hellraiser.Net.Generated.Account.GetCurrencies.Request obj,
+    ProtoReader reader)
   {
     int fieldNumber;
     // Every field is unknown to this type and is kept verbatim in the extension data, so a request
     // from a newer peer is passed through whole.
-    while ((fieldNumber = b.ReadFieldHeader()) > 0)
+    while ((fieldNumber = reader.ReadFieldHeader()) > 0)
     {
-      if (a == null)
+      if (obj == null)
       {
         ElroRia.Hellraiser.Net.Generated.Account.GetCurrencies.Request request = new ElroRia.Hellraiser.Net.Generated.Account.GetCurrencies.Request();
-        ProtoReader.NoteObject((object) request, b);
-        a = request;
+        ProtoReader.NoteObject((object) request, reader);
+        obj = request;
       }
-      b.AppendExtensionData((IExtensible) a);
+      reader.AppendExtensionData((IExtensible) obj);
     }
     // An empty stream, the normal case for this request, still yields a new registered instance.
-    if (a == null)
+    if (obj == null)
     {
       ElroRia.Hellraiser.Net.Generated.Account.GetCurrencies.Request request = new ElroRia.Hellraiser.Net.Generated.Account.GetCurrencies.Request();
-      ProtoReader.NoteObject((object) request, b);
-      a = request;
+      ProtoReader.NoteObject((object) request, reader);
+      obj = request;
     }
-    return a;
+    return obj;
   }
 }

@@ -144,12 +144,12 @@ public sealed partial class GameSerializer : TypeModel
     /// <summary>
     /// Writes only preserved unknown fields; the request defines no fields of its own.
     /// </summary>
-    private static void Write(Generated.Alliance.GetMyAllianceInfo.Request value, ProtoWriter specific)
+    private static void Write(Generated.Alliance.GetMyAllianceInfo.Request value, ProtoWriter writer)
     {
         // Only the exact type may be written. A subclass would carry members this writer does not
         // emit, so it is rejected rather than truncated.
         if (value.GetType() != typeof(Generated.Alliance.GetMyAllianceInfo.Request)) TypeModel.ThrowUnexpectedSubtype(typeof(Generated.Alliance.GetMyAllianceInfo.Request), value.GetType());
-        ProtoWriter.AppendExtensionData(value, specific);
+        ProtoWriter.AppendExtensionData(value, writer);
     }
     private static Generated.Alliance.GetMyAllianceInfo.Request Read(Generated.Alliance.GetMyAllianceInfo.Request value, ProtoReader source)
     {
@@ -172,7 +172,7 @@ public sealed partial class GameSerializer : TypeModel
         }
         return value;
     }
-    private static void Write(Generated.Alliance.GetMyAllianceInfo.Response value, ProtoWriter specific)
+    private static void Write(Generated.Alliance.GetMyAllianceInfo.Response value, ProtoWriter writer)
     {
         // Rejects subclasses, as in the request writer, so no derived members are silently
         // dropped.
@@ -180,80 +180,80 @@ public sealed partial class GameSerializer : TypeModel
         Generated.ErrorCodes _error = value.error;
         // The error code is always written, even when it is 0, unlike roleId and status below.
         // Receivers therefore always see field 1.
-        ProtoWriter.WriteFieldHeader(1, WireType.Variant, specific);
+        ProtoWriter.WriteFieldHeader(1, WireType.Variant, writer);
         // Mirrors the accepted set in the Read switch. A value outside it throws before any bytes
         // of the value are written, though the field header has already gone out.
         switch(_error)
         {
-            case (Generated.ErrorCodes)0: ProtoWriter.WriteInt32((int)0, specific); break;
-            case (Generated.ErrorCodes)1: ProtoWriter.WriteInt32((int)1, specific); break;
-            case (Generated.ErrorCodes)2: ProtoWriter.WriteInt32((int)2, specific); break;
-            case (Generated.ErrorCodes)3: ProtoWriter.WriteInt32((int)3, specific); break;
-            case (Generated.ErrorCodes)4: ProtoWriter.WriteInt32((int)4, specific); break;
-            case (Generated.ErrorCodes)5: ProtoWriter.WriteInt32((int)5, specific); break;
-            case (Generated.ErrorCodes)6: ProtoWriter.WriteInt32((int)6, specific); break;
-            case (Generated.ErrorCodes)16: ProtoWriter.WriteInt32((int)16, specific); break;
-            case (Generated.ErrorCodes)17: ProtoWriter.WriteInt32((int)17, specific); break;
-            case (Generated.ErrorCodes)18: ProtoWriter.WriteInt32((int)18, specific); break;
-            case (Generated.ErrorCodes)19: ProtoWriter.WriteInt32((int)19, specific); break;
-            case (Generated.ErrorCodes)27: ProtoWriter.WriteInt32((int)27, specific); break;
-            case (Generated.ErrorCodes)28: ProtoWriter.WriteInt32((int)28, specific); break;
-            case (Generated.ErrorCodes)29: ProtoWriter.WriteInt32((int)29, specific); break;
-            case (Generated.ErrorCodes)7: ProtoWriter.WriteInt32((int)7, specific); break;
-            case (Generated.ErrorCodes)8: ProtoWriter.WriteInt32((int)8, specific); break;
-            case (Generated.ErrorCodes)9: ProtoWriter.WriteInt32((int)9, specific); break;
-            case (Generated.ErrorCodes)10: ProtoWriter.WriteInt32((int)10, specific); break;
-            case (Generated.ErrorCodes)11: ProtoWriter.WriteInt32((int)11, specific); break;
-            case (Generated.ErrorCodes)12: ProtoWriter.WriteInt32((int)12, specific); break;
-            case (Generated.ErrorCodes)13: ProtoWriter.WriteInt32((int)13, specific); break;
-            case (Generated.ErrorCodes)14: ProtoWriter.WriteInt32((int)14, specific); break;
-            case (Generated.ErrorCodes)15: ProtoWriter.WriteInt32((int)15, specific); break;
-            case (Generated.ErrorCodes)20: ProtoWriter.WriteInt32((int)20, specific); break;
-            case (Generated.ErrorCodes)23: ProtoWriter.WriteInt32((int)23, specific); break;
-            case (Generated.ErrorCodes)21: ProtoWriter.WriteInt32((int)21, specific); break;
-            case (Generated.ErrorCodes)22: ProtoWriter.WriteInt32((int)22, specific); break;
-            case (Generated.ErrorCodes)24: ProtoWriter.WriteInt32((int)24, specific); break;
-            case (Generated.ErrorCodes)25: ProtoWriter.WriteInt32((int)25, specific); break;
-            case (Generated.ErrorCodes)26: ProtoWriter.WriteInt32((int)26, specific); break;
-            case (Generated.ErrorCodes)30: ProtoWriter.WriteInt32((int)30, specific); break;
-            case (Generated.ErrorCodes)31: ProtoWriter.WriteInt32((int)31, specific); break;
-            case (Generated.ErrorCodes)32: ProtoWriter.WriteInt32((int)32, specific); break;
-            case (Generated.ErrorCodes)33: ProtoWriter.WriteInt32((int)33, specific); break;
-            case (Generated.ErrorCodes)34: ProtoWriter.WriteInt32((int)34, specific); break;
-            case (Generated.ErrorCodes)35: ProtoWriter.WriteInt32((int)35, specific); break;
-            case (Generated.ErrorCodes)36: ProtoWriter.WriteInt32((int)36, specific); break;
-            case (Generated.ErrorCodes)37: ProtoWriter.WriteInt32((int)37, specific); break;
-            case (Generated.ErrorCodes)38: ProtoWriter.WriteInt32((int)38, specific); break;
-            case (Generated.ErrorCodes)39: ProtoWriter.WriteInt32((int)39, specific); break;
-            case (Generated.ErrorCodes)40: ProtoWriter.WriteInt32((int)40, specific); break;
-            case (Generated.ErrorCodes)41: ProtoWriter.WriteInt32((int)41, specific); break;
-            case (Generated.ErrorCodes)42: ProtoWriter.WriteInt32((int)42, specific); break;
-            case (Generated.ErrorCodes)43: ProtoWriter.WriteInt32((int)43, specific); break;
-            case (Generated.ErrorCodes)44: ProtoWriter.WriteInt32((int)44, specific); break;
-            case (Generated.ErrorCodes)45: ProtoWriter.WriteInt32((int)45, specific); break;
-            case (Generated.ErrorCodes)46: ProtoWriter.WriteInt32((int)46, specific); break;
-            case (Generated.ErrorCodes)47: ProtoWriter.WriteInt32((int)47, specific); break;
-            case (Generated.ErrorCodes)48: ProtoWriter.WriteInt32((int)48, specific); break;
-            case (Generated.ErrorCodes)49: ProtoWriter.WriteInt32((int)49, specific); break;
-            case (Generated.ErrorCodes)50: ProtoWriter.WriteInt32((int)50, specific); break;
-            case (Generated.ErrorCodes)51: ProtoWriter.WriteInt32((int)51, specific); break;
-            case (Generated.ErrorCodes)52: ProtoWriter.WriteInt32((int)52, specific); break;
-            case (Generated.ErrorCodes)53: ProtoWriter.WriteInt32((int)53, specific); break;
-            case (Generated.ErrorCodes)54: ProtoWriter.WriteInt32((int)54, specific); break;
-            case (Generated.ErrorCodes)55: ProtoWriter.WriteInt32((int)55, specific); break;
-            case (Generated.ErrorCodes)56: ProtoWriter.WriteInt32((int)56, specific); break;
-            case (Generated.ErrorCodes)57: ProtoWriter.WriteInt32((int)57, specific); break;
-            case (Generated.ErrorCodes)58: ProtoWriter.WriteInt32((int)58, specific); break;
-            case (Generated.ErrorCodes)59: ProtoWriter.WriteInt32((int)59, specific); break;
-            default: ProtoWriter.ThrowEnumException(specific, _error); break;
+            case (Generated.ErrorCodes)0: ProtoWriter.WriteInt32((int)0, writer); break;
+            case (Generated.ErrorCodes)1: ProtoWriter.WriteInt32((int)1, writer); break;
+            case (Generated.ErrorCodes)2: ProtoWriter.WriteInt32((int)2, writer); break;
+            case (Generated.ErrorCodes)3: ProtoWriter.WriteInt32((int)3, writer); break;
+            case (Generated.ErrorCodes)4: ProtoWriter.WriteInt32((int)4, writer); break;
+            case (Generated.ErrorCodes)5: ProtoWriter.WriteInt32((int)5, writer); break;
+            case (Generated.ErrorCodes)6: ProtoWriter.WriteInt32((int)6, writer); break;
+            case (Generated.ErrorCodes)16: ProtoWriter.WriteInt32((int)16, writer); break;
+            case (Generated.ErrorCodes)17: ProtoWriter.WriteInt32((int)17, writer); break;
+            case (Generated.ErrorCodes)18: ProtoWriter.WriteInt32((int)18, writer); break;
+            case (Generated.ErrorCodes)19: ProtoWriter.WriteInt32((int)19, writer); break;
+            case (Generated.ErrorCodes)27: ProtoWriter.WriteInt32((int)27, writer); break;
+            case (Generated.ErrorCodes)28: ProtoWriter.WriteInt32((int)28, writer); break;
+            case (Generated.ErrorCodes)29: ProtoWriter.WriteInt32((int)29, writer); break;
+            case (Generated.ErrorCodes)7: ProtoWriter.WriteInt32((int)7, writer); break;
+            case (Generated.ErrorCodes)8: ProtoWriter.WriteInt32((int)8, writer); break;
+            case (Generated.ErrorCodes)9: ProtoWriter.WriteInt32((int)9, writer); break;
+            case (Generated.ErrorCodes)10: ProtoWriter.WriteInt32((int)10, writer); break;
+            case (Generated.ErrorCodes)11: ProtoWriter.WriteInt32((int)11, writer); break;
+            case (Generated.ErrorCodes)12: ProtoWriter.WriteInt32((int)12, writer); break;
+            case (Generated.ErrorCodes)13: ProtoWriter.WriteInt32((int)13, writer); break;
+            case (Generated.ErrorCodes)14: ProtoWriter.WriteInt32((int)14, writer); break;
+            case (Generated.ErrorCodes)15: ProtoWriter.WriteInt32((int)15, writer); break;
+            case (Generated.ErrorCodes)20: ProtoWriter.WriteInt32((int)20, writer); break;
+            case (Generated.ErrorCodes)23: ProtoWriter.WriteInt32((int)23, writer); break;
+            case (Generated.ErrorCodes)21: ProtoWriter.WriteInt32((int)21, writer); break;
+            case (Generated.ErrorCodes)22: ProtoWriter.WriteInt32((int)22, writer); break;
+            case (Generated.ErrorCodes)24: ProtoWriter.WriteInt32((int)24, writer); break;
+            case (Generated.ErrorCodes)25: ProtoWriter.WriteInt32((int)25, writer); break;
+            case (Generated.ErrorCodes)26: ProtoWriter.WriteInt32((int)26, writer); break;
+            case (Generated.ErrorCodes)30: ProtoWriter.WriteInt32((int)30, writer); break;
+            case (Generated.ErrorCodes)31: ProtoWriter.WriteInt32((int)31, writer); break;
+            case (Generated.ErrorCodes)32: ProtoWriter.WriteInt32((int)32, writer); break;
+            case (Generated.ErrorCodes)33: ProtoWriter.WriteInt32((int)33, writer); break;
+            case (Generated.ErrorCodes)34: ProtoWriter.WriteInt32((int)34, writer); break;
+            case (Generated.ErrorCodes)35: ProtoWriter.WriteInt32((int)35, writer); break;
+            case (Generated.ErrorCodes)36: ProtoWriter.WriteInt32((int)36, writer); break;
+            case (Generated.ErrorCodes)37: ProtoWriter.WriteInt32((int)37, writer); break;
+            case (Generated.ErrorCodes)38: ProtoWriter.WriteInt32((int)38, writer); break;
+            case (Generated.ErrorCodes)39: ProtoWriter.WriteInt32((int)39, writer); break;
+            case (Generated.ErrorCodes)40: ProtoWriter.WriteInt32((int)40, writer); break;
+            case (Generated.ErrorCodes)41: ProtoWriter.WriteInt32((int)41, writer); break;
+            case (Generated.ErrorCodes)42: ProtoWriter.WriteInt32((int)42, writer); break;
+            case (Generated.ErrorCodes)43: ProtoWriter.WriteInt32((int)43, writer); break;
+            case (Generated.ErrorCodes)44: ProtoWriter.WriteInt32((int)44, writer); break;
+            case (Generated.ErrorCodes)45: ProtoWriter.WriteInt32((int)45, writer); break;
+            case (Generated.ErrorCodes)46: ProtoWriter.WriteInt32((int)46, writer); break;
+            case (Generated.ErrorCodes)47: ProtoWriter.WriteInt32((int)47, writer); break;
+            case (Generated.ErrorCodes)48: ProtoWriter.WriteInt32((int)48, writer); break;
+            case (Generated.ErrorCodes)49: ProtoWriter.WriteInt32((int)49, writer); break;
+            case (Generated.ErrorCodes)50: ProtoWriter.WriteInt32((int)50, writer); break;
+            case (Generated.ErrorCodes)51: ProtoWriter.WriteInt32((int)51, writer); break;
+            case (Generated.ErrorCodes)52: ProtoWriter.WriteInt32((int)52, writer); break;
+            case (Generated.ErrorCodes)53: ProtoWriter.WriteInt32((int)53, writer); break;
+            case (Generated.ErrorCodes)54: ProtoWriter.WriteInt32((int)54, writer); break;
+            case (Generated.ErrorCodes)55: ProtoWriter.WriteInt32((int)55, writer); break;
+            case (Generated.ErrorCodes)56: ProtoWriter.WriteInt32((int)56, writer); break;
+            case (Generated.ErrorCodes)57: ProtoWriter.WriteInt32((int)57, writer); break;
+            case (Generated.ErrorCodes)58: ProtoWriter.WriteInt32((int)58, writer); break;
+            case (Generated.ErrorCodes)59: ProtoWriter.WriteInt32((int)59, writer); break;
+            default: ProtoWriter.ThrowEnumException(writer, _error); break;
         }
         // A roleId of 0 is omitted from the wire, so a reader has to treat a missing field 2 as 0
         // to round-trip.
         int _roleId = value.roleId;
         if (_roleId != default(int))
         {
-            ProtoWriter.WriteFieldHeader(2, WireType.Variant, specific);
-            ProtoWriter.WriteInt32(_roleId, specific);
+            ProtoWriter.WriteFieldHeader(2, WireType.Variant, writer);
+            ProtoWriter.WriteInt32(_roleId, writer);
         }
         Generated.AllianceCommon.AllianceMemberStatus _status = value.status;
         // Status 1 is treated as the default and omitted. For example, status 2 is written as
@@ -261,13 +261,13 @@ public sealed partial class GameSerializer : TypeModel
         // absent field 3 to 1.
         if (_status != (Generated.AllianceCommon.AllianceMemberStatus)1)
         {
-            ProtoWriter.WriteFieldHeader(3, WireType.Variant, specific);
+            ProtoWriter.WriteFieldHeader(3, WireType.Variant, writer);
             switch(_status)
             {
-                case (Generated.AllianceCommon.AllianceMemberStatus)1: ProtoWriter.WriteInt32((int)1, specific); break;
-                case (Generated.AllianceCommon.AllianceMemberStatus)2: ProtoWriter.WriteInt32((int)2, specific); break;
-                case (Generated.AllianceCommon.AllianceMemberStatus)3: ProtoWriter.WriteInt32((int)3, specific); break;
-                default: ProtoWriter.ThrowEnumException(specific, _status); break;
+                case (Generated.AllianceCommon.AllianceMemberStatus)1: ProtoWriter.WriteInt32((int)1, writer); break;
+                case (Generated.AllianceCommon.AllianceMemberStatus)2: ProtoWriter.WriteInt32((int)2, writer); break;
+                case (Generated.AllianceCommon.AllianceMemberStatus)3: ProtoWriter.WriteInt32((int)3, writer); break;
+                default: ProtoWriter.ThrowEnumException(writer, _status); break;
             }
         }
         Generated.AllianceCommon.AllianceBasicData _allianceInfo = value.allianceInfo;
@@ -275,24 +275,24 @@ public sealed partial class GameSerializer : TypeModel
         // length-delimited nested message.
         if (_allianceInfo != null)
         {
-            ProtoWriter.WriteFieldHeader(4, WireType.String, specific);
+            ProtoWriter.WriteFieldHeader(4, WireType.String, writer);
             // The token from StartSubItem must be passed to the matching EndSubItem. It lets the
             // writer fill in the length prefix of the nested message.
-            SubItemToken token1 = ProtoWriter.StartSubItem(_allianceInfo, specific);
-            Write(_allianceInfo, specific);
-            ProtoWriter.EndSubItem(token1, specific);
+            SubItemToken token1 = ProtoWriter.StartSubItem(_allianceInfo, writer);
+            Write(_allianceInfo, writer);
+            ProtoWriter.EndSubItem(token1, writer);
         }
         Generated.AllianceCommon.AllianceMemberResults _allianceMembers = value.allianceMembers;
         // A null member list is omitted, while an empty one is still written as a field-5 message
         // with no contents.
         if (_allianceMembers != null)
         {
-            ProtoWriter.WriteFieldHeader(5, WireType.String, specific);
-            SubItemToken token2 = ProtoWriter.StartSubItem(_allianceMembers, specific);
-            Write(_allianceMembers, specific);
-            ProtoWriter.EndSubItem(token2, specific);
+            ProtoWriter.WriteFieldHeader(5, WireType.String, writer);
+            SubItemToken token2 = ProtoWriter.StartSubItem(_allianceMembers, writer);
+            Write(_allianceMembers, writer);
+            ProtoWriter.EndSubItem(token2, writer);
         }
         // Preserved unknown fields go last, after fields 1 to 5 are written in ascending order.
-        ProtoWriter.AppendExtensionData(value, specific);
+        ProtoWriter.AppendExtensionData(value, writer);
     }
 }

@@ -9,17 +9,17 @@ using GetMyRanking = global::ElroRia.Hellraiser.Net.Generated.Pvp.GetMyRanking;
 public sealed partial class GameSerializer : TypeModel
 {
 	/// <summary>
-	/// Reads a GetCurrentPvPStatus response from the stream into a, or into a new instance when a
+	/// Reads a GetCurrentPvPStatus response from the stream into obj, or into a new instance when obj
 	/// is null, and returns it. An empty message still yields a new instance with default field
 	/// values.
 	/// </summary>
-	private static GetCurrentPvPStatus.Response Read(GetCurrentPvPStatus.Response a, ProtoReader b)
+	private static GetCurrentPvPStatus.Response Read(GetCurrentPvPStatus.Response obj, ProtoReader reader)
 	{
-		// Holds the last decoded error. It is only copied into a.error once a known code has been
+		// Holds the last decoded error. It is only copied into obj.error once a known code has been
 		// matched in field 1.
 		ErrorCodes errorCodes = default(ErrorCodes);
 		int num;
-		while ((num = b.ReadFieldHeader()) > 0)
+		while ((num = reader.ReadFieldHeader()) > 0)
 		{
 			switch (num)
 			{
@@ -27,12 +27,12 @@ public sealed partial class GameSerializer : TypeModel
 			{
 				// The instance is created lazily on the first field, and NoteObject registers it
 				// with the reader before any nested read takes place.
-				if (a == null)
+				if (obj == null)
 				{
-					a = new GetCurrentPvPStatus.Response();
-					ProtoReader.NoteObject(a, b);
+					obj = new GetCurrentPvPStatus.Response();
+					ProtoReader.NoteObject(obj, reader);
 				}
-				int n = b.ReadInt32();
+				int n = reader.ReadInt32();
 				// The cases are keyed by wire number and are not in numeric order, so 7 to 15 and
 				// 20 to 26 sit after 27 to 29. Check the number, not its position, when editing.
 				switch (n)
@@ -221,194 +221,194 @@ public sealed partial class GameSerializer : TypeModel
 					// Any wire value without a case here is rejected instead of being stored as an
 					// unnamed enum value, so adding a member to ErrorCodes needs a matching case
 					// in this switch.
-					b.ThrowEnumException(typeof(ErrorCodes), n);
+					reader.ThrowEnumException(typeof(ErrorCodes), n);
 					break;
 				}
-				a.error = errorCodes;
+				obj.error = errorCodes;
 				break;
 			}
 			case 2:
 			{
-				if (a == null)
+				if (obj == null)
 				{
-					a = new GetCurrentPvPStatus.Response();
-					ProtoReader.NoteObject(a, b);
+					obj = new GetCurrentPvPStatus.Response();
+					ProtoReader.NoteObject(obj, reader);
 				}
-				int subRankId = b.ReadInt32();
-				a.subRankId = subRankId;
+				int subRankId = reader.ReadInt32();
+				obj.subRankId = subRankId;
 				break;
 			}
 			case 3:
 			{
-				if (a == null)
+				if (obj == null)
 				{
-					a = new GetCurrentPvPStatus.Response();
-					ProtoReader.NoteObject(a, b);
+					obj = new GetCurrentPvPStatus.Response();
+					ProtoReader.NoteObject(obj, reader);
 				}
-				int pvpRank = b.ReadInt32();
-				a.pvpRank = pvpRank;
+				int pvpRank = reader.ReadInt32();
+				obj.pvpRank = pvpRank;
 				break;
 			}
 			case 4:
 			{
-				if (a == null)
+				if (obj == null)
 				{
-					a = new GetCurrentPvPStatus.Response();
-					ProtoReader.NoteObject(a, b);
+					obj = new GetCurrentPvPStatus.Response();
+					ProtoReader.NoteObject(obj, reader);
 				}
-				int pvpRankChange = b.ReadInt32();
-				a.pvpRankChange = pvpRankChange;
+				int pvpRankChange = reader.ReadInt32();
+				obj.pvpRankChange = pvpRankChange;
 				break;
 			}
 			case 5:
 			{
-				if (a == null)
+				if (obj == null)
 				{
-					a = new GetCurrentPvPStatus.Response();
-					ProtoReader.NoteObject(a, b);
+					obj = new GetCurrentPvPStatus.Response();
+					ProtoReader.NoteObject(obj, reader);
 				}
-				int pvpRankingELO = b.ReadInt32();
-				a.pvpRankingELO = pvpRankingELO;
+				int pvpRankingELO = reader.ReadInt32();
+				obj.pvpRankingELO = pvpRankingELO;
 				break;
 			}
 			case 6:
 			{
-				if (a == null)
+				if (obj == null)
 				{
-					a = new GetCurrentPvPStatus.Response();
-					ProtoReader.NoteObject(a, b);
+					obj = new GetCurrentPvPStatus.Response();
+					ProtoReader.NoteObject(obj, reader);
 				}
 				// Passing the existing formation lets a repeated field 6 merge into the same
 				// object rather than replace it.
-				HeroFormation heroFormation = a.curentFormation;
+				HeroFormation heroFormation = obj.curentFormation;
 				// The sub-item token bounds the nested read, so EndSubItem must be called with
 				// that same token to return the reader to this message's level.
-				SubItemToken token2 = ProtoReader.StartSubItem(b);
-				HeroFormation heroFormation2 = Read(heroFormation, b);
-				ProtoReader.EndSubItem(token2, b);
+				SubItemToken token2 = ProtoReader.StartSubItem(reader);
+				HeroFormation heroFormation2 = Read(heroFormation, reader);
+				ProtoReader.EndSubItem(token2, reader);
 				HeroFormation heroFormation3 = heroFormation2;
 				// A null result leaves the current formation as it was.
 				if (heroFormation3 != null)
 				{
-					a.curentFormation = heroFormation3;
+					obj.curentFormation = heroFormation3;
 				}
 				break;
 			}
 			case 7:
 			{
-				if (a == null)
+				if (obj == null)
 				{
-					a = new GetCurrentPvPStatus.Response();
-					ProtoReader.NoteObject(a, b);
+					obj = new GetCurrentPvPStatus.Response();
+					ProtoReader.NoteObject(obj, reader);
 				}
 				// Fields 7 to 11 are durations in seconds read as signed 32-bit values, and no
 				// range check is made here.
-				int seasonTimeLeftS = b.ReadInt32();
-				a.seasonTimeLeftS = seasonTimeLeftS;
+				int seasonTimeLeftS = reader.ReadInt32();
+				obj.seasonTimeLeftS = seasonTimeLeftS;
 				break;
 			}
 			case 8:
 			{
-				if (a == null)
+				if (obj == null)
 				{
-					a = new GetCurrentPvPStatus.Response();
-					ProtoReader.NoteObject(a, b);
+					obj = new GetCurrentPvPStatus.Response();
+					ProtoReader.NoteObject(obj, reader);
 				}
-				int seasonTotalTimeS = b.ReadInt32();
-				a.seasonTotalTimeS = seasonTotalTimeS;
+				int seasonTotalTimeS = reader.ReadInt32();
+				obj.seasonTotalTimeS = seasonTotalTimeS;
 				break;
 			}
 			case 9:
 			{
-				if (a == null)
+				if (obj == null)
 				{
-					a = new GetCurrentPvPStatus.Response();
-					ProtoReader.NoteObject(a, b);
+					obj = new GetCurrentPvPStatus.Response();
+					ProtoReader.NoteObject(obj, reader);
 				}
-				int dailyResetTimeLeftS = b.ReadInt32();
-				a.dailyResetTimeLeftS = dailyResetTimeLeftS;
+				int dailyResetTimeLeftS = reader.ReadInt32();
+				obj.dailyResetTimeLeftS = dailyResetTimeLeftS;
 				break;
 			}
 			case 10:
 			{
-				if (a == null)
+				if (obj == null)
 				{
-					a = new GetCurrentPvPStatus.Response();
-					ProtoReader.NoteObject(a, b);
+					obj = new GetCurrentPvPStatus.Response();
+					ProtoReader.NoteObject(obj, reader);
 				}
-				int preseasonTotalTimeS = b.ReadInt32();
-				a.preseasonTotalTimeS = preseasonTotalTimeS;
+				int preseasonTotalTimeS = reader.ReadInt32();
+				obj.preseasonTotalTimeS = preseasonTotalTimeS;
 				break;
 			}
 			case 11:
 			{
-				if (a == null)
+				if (obj == null)
 				{
-					a = new GetCurrentPvPStatus.Response();
-					ProtoReader.NoteObject(a, b);
+					obj = new GetCurrentPvPStatus.Response();
+					ProtoReader.NoteObject(obj, reader);
 				}
-				int preseasonTimeLeftS = b.ReadInt32();
-				a.preseasonTimeLeftS = preseasonTimeLeftS;
+				int preseasonTimeLeftS = reader.ReadInt32();
+				obj.preseasonTimeLeftS = preseasonTimeLeftS;
 				break;
 			}
-			// Unknown field numbers are kept as extension data on a, so a newer server's fields
+			// Unknown field numbers are kept as extension data on obj, so a newer server's fields
 			// pass through instead of failing the read.
 			default:
-				if (a == null)
+				if (obj == null)
 				{
-					a = new GetCurrentPvPStatus.Response();
-					ProtoReader.NoteObject(a, b);
+					obj = new GetCurrentPvPStatus.Response();
+					ProtoReader.NoteObject(obj, reader);
 				}
-				b.AppendExtensionData(a);
+				reader.AppendExtensionData(obj);
 				break;
 			}
 		}
 		// Reached when the stream holds no fields at all, so the caller always receives an
 		// instance.
-		if (a == null)
+		if (obj == null)
 		{
-			a = new GetCurrentPvPStatus.Response();
-			ProtoReader.NoteObject(a, b);
+			obj = new GetCurrentPvPStatus.Response();
+			ProtoReader.NoteObject(obj, reader);
 		}
-		return a;
+		return obj;
 	}
 
 	/// <summary>
 	/// Writes a GetMyRanking request. The request has no declared fields, so only its preserved
 	/// extension data goes on the wire.
 	/// </summary>
-	private static void Write(GetMyRanking.Request a, ProtoWriter b)
+	private static void Write(GetMyRanking.Request obj, ProtoWriter writer)
 	{
 		// Only the exact type is accepted. A subclass would have members this writer does not know
 		// about, so it throws instead of writing them silently.
-		if (a.GetType() != typeof(GetMyRanking.Request))
+		if (obj.GetType() != typeof(GetMyRanking.Request))
 		{
-			TypeModel.ThrowUnexpectedSubtype(typeof(GetMyRanking.Request), a.GetType());
+			TypeModel.ThrowUnexpectedSubtype(typeof(GetMyRanking.Request), obj.GetType());
 		}
-		ProtoWriter.AppendExtensionData(a, b);
+		ProtoWriter.AppendExtensionData(obj, writer);
 	}
 
 	/// <summary>
 	/// Every field of this request is unknown to the model, so each one read is kept as extension
 	/// data. A later Write sends those same fields back out.
 	/// </summary>
-	private static GetMyRanking.Request Read(GetMyRanking.Request a, ProtoReader b)
+	private static GetMyRanking.Request Read(GetMyRanking.Request obj, ProtoReader reader)
 	{
 		int num;
-		while ((num = b.ReadFieldHeader()) > 0)
+		while ((num = reader.ReadFieldHeader()) > 0)
 		{
-			if (a == null)
+			if (obj == null)
 			{
-				a = new GetMyRanking.Request();
-				ProtoReader.NoteObject(a, b);
+				obj = new GetMyRanking.Request();
+				ProtoReader.NoteObject(obj, reader);
 			}
-			b.AppendExtensionData(a);
+			reader.AppendExtensionData(obj);
 		}
-		if (a == null)
+		if (obj == null)
 		{
-			a = new GetMyRanking.Request();
-			ProtoReader.NoteObject(a, b);
+			obj = new GetMyRanking.Request();
+			ProtoReader.NoteObject(obj, reader);
 		}
-		return a;
+		return obj;
 	}
 }

@@ -17,112 +17,112 @@ public sealed partial class GameSerializer : TypeModel
 	/// even when zero, so a reader always sees an explicit error code and explicit timers. Fields 3
 	/// and 5 are written only when present.
 	/// </summary>
-	private static void Write(ElroRia.Hellraiser.Net.Generated.Pvp.GetPvpOpponents.Response a, global::ProtoBuf.ProtoWriter b)
+	private static void Write(ElroRia.Hellraiser.Net.Generated.Pvp.GetPvpOpponents.Response obj, global::ProtoBuf.ProtoWriter writer)
 	{
 		switch(true)
 		{
 			// Only the exact Response type may be written here. A derived instance is rejected,
 			// because this method would silently drop any fields the subtype adds.
-			case true when a.GetType() != typeof(ElroRia.Hellraiser.Net.Generated.Pvp.GetPvpOpponents.Response): ThrowUnexpectedSubtype(typeof(ElroRia.Hellraiser.Net.Generated.Pvp.GetPvpOpponents.Response), a.GetType()); break;
+			case true when obj.GetType() != typeof(ElroRia.Hellraiser.Net.Generated.Pvp.GetPvpOpponents.Response): ThrowUnexpectedSubtype(typeof(ElroRia.Hellraiser.Net.Generated.Pvp.GetPvpOpponents.Response), obj.GetType()); break;
 		}
-		ElroRia.Hellraiser.Net.Generated.ErrorCodes mbiElroRiaHellraiserNetGeneratedPvpGetPvpOpponentsResponseError = a.error;
-		global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, b);
+		ElroRia.Hellraiser.Net.Generated.ErrorCodes mbiElroRiaHellraiserNetGeneratedPvpGetPvpOpponentsResponseError = obj.error;
+		global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
 		// The wire numbers are fixed by this table, not by the enum's underlying values, so
 		// renumbering an enum member does not change what goes on the wire. The cases are not in
 		// numeric order; for example AlreadyRegistered writes 7, while InternalHeroError writes
 		// 16.
 		switch((ElroRia.Hellraiser.Net.Generated.ErrorCodes)mbiElroRiaHellraiserNetGeneratedPvpGetPvpOpponentsResponseError)
 		{
-			case ElroRia.Hellraiser.Net.Generated.ErrorCodes.Ok: global::ProtoBuf.ProtoWriter.WriteInt32((int)0, b); break;
-			case ElroRia.Hellraiser.Net.Generated.ErrorCodes.BadPackage: global::ProtoBuf.ProtoWriter.WriteInt32((int)1, b); break;
-			case ElroRia.Hellraiser.Net.Generated.ErrorCodes.BAD_ARGUMENT: global::ProtoBuf.ProtoWriter.WriteInt32((int)2, b); break;
-			case ElroRia.Hellraiser.Net.Generated.ErrorCodes.ERR_REQUEST_INVALID: global::ProtoBuf.ProtoWriter.WriteInt32((int)3, b); break;
-			case ElroRia.Hellraiser.Net.Generated.ErrorCodes.TableNotFound: global::ProtoBuf.ProtoWriter.WriteInt32((int)4, b); break;
-			case ElroRia.Hellraiser.Net.Generated.ErrorCodes.NotAuthorized: global::ProtoBuf.ProtoWriter.WriteInt32((int)5, b); break;
-			case ElroRia.Hellraiser.Net.Generated.ErrorCodes.ServerUnavailable: global::ProtoBuf.ProtoWriter.WriteInt32((int)6, b); break;
+			case ElroRia.Hellraiser.Net.Generated.ErrorCodes.Ok: global::ProtoBuf.ProtoWriter.WriteInt32((int)0, writer); break;
+			case ElroRia.Hellraiser.Net.Generated.ErrorCodes.BadPackage: global::ProtoBuf.ProtoWriter.WriteInt32((int)1, writer); break;
+			case ElroRia.Hellraiser.Net.Generated.ErrorCodes.BAD_ARGUMENT: global::ProtoBuf.ProtoWriter.WriteInt32((int)2, writer); break;
+			case ElroRia.Hellraiser.Net.Generated.ErrorCodes.ERR_REQUEST_INVALID: global::ProtoBuf.ProtoWriter.WriteInt32((int)3, writer); break;
+			case ElroRia.Hellraiser.Net.Generated.ErrorCodes.TableNotFound: global::ProtoBuf.ProtoWriter.WriteInt32((int)4, writer); break;
+			case ElroRia.Hellraiser.Net.Generated.ErrorCodes.NotAuthorized: global::ProtoBuf.ProtoWriter.WriteInt32((int)5, writer); break;
+			case ElroRia.Hellraiser.Net.Generated.ErrorCodes.ServerUnavailable: global::ProtoBuf.ProtoWriter.WriteInt32((int)6, writer); break;
 			// InternalHeroError through InvalidPlayerName map to 16 to 19 and 27 to 29. They sit
 			// between the 0 to 6 block and the 7 to 15 block, so a new code must take a number
 			// that no case here uses.
-			case ElroRia.Hellraiser.Net.Generated.ErrorCodes.InternalHeroError: global::ProtoBuf.ProtoWriter.WriteInt32((int)16, b); break;
-			case ElroRia.Hellraiser.Net.Generated.ErrorCodes.InternalItemError: global::ProtoBuf.ProtoWriter.WriteInt32((int)17, b); break;
-			case ElroRia.Hellraiser.Net.Generated.ErrorCodes.InternalPvpError: global::ProtoBuf.ProtoWriter.WriteInt32((int)18, b); break;
-			case ElroRia.Hellraiser.Net.Generated.ErrorCodes.InternalBattleError: global::ProtoBuf.ProtoWriter.WriteInt32((int)19, b); break;
-			case ElroRia.Hellraiser.Net.Generated.ErrorCodes.InvalidPlayerId: global::ProtoBuf.ProtoWriter.WriteInt32((int)27, b); break;
-			case ElroRia.Hellraiser.Net.Generated.ErrorCodes.InternalBuildingError: global::ProtoBuf.ProtoWriter.WriteInt32((int)28, b); break;
-			case ElroRia.Hellraiser.Net.Generated.ErrorCodes.InvalidPlayerName: global::ProtoBuf.ProtoWriter.WriteInt32((int)29, b); break;
-			case ElroRia.Hellraiser.Net.Generated.ErrorCodes.AlreadyRegistered: global::ProtoBuf.ProtoWriter.WriteInt32((int)7, b); break;
-			case ElroRia.Hellraiser.Net.Generated.ErrorCodes.InvalidSessionId: global::ProtoBuf.ProtoWriter.WriteInt32((int)8, b); break;
-			case ElroRia.Hellraiser.Net.Generated.ErrorCodes.NotRegistered: global::ProtoBuf.ProtoWriter.WriteInt32((int)9, b); break;
-			case ElroRia.Hellraiser.Net.Generated.ErrorCodes.SessionTimedOut: global::ProtoBuf.ProtoWriter.WriteInt32((int)10, b); break;
-			case ElroRia.Hellraiser.Net.Generated.ErrorCodes.LoginGeneralError: global::ProtoBuf.ProtoWriter.WriteInt32((int)11, b); break;
-			case ElroRia.Hellraiser.Net.Generated.ErrorCodes.ServerOverloaded: global::ProtoBuf.ProtoWriter.WriteInt32((int)12, b); break;
-			case ElroRia.Hellraiser.Net.Generated.ErrorCodes.ServerUpdating: global::ProtoBuf.ProtoWriter.WriteInt32((int)13, b); break;
-			case ElroRia.Hellraiser.Net.Generated.ErrorCodes.ServerConnectionProblem: global::ProtoBuf.ProtoWriter.WriteInt32((int)14, b); break;
-			case ElroRia.Hellraiser.Net.Generated.ErrorCodes.ArchiveSessionMissing: global::ProtoBuf.ProtoWriter.WriteInt32((int)15, b); break;
-			case ElroRia.Hellraiser.Net.Generated.ErrorCodes.TooManySessions: global::ProtoBuf.ProtoWriter.WriteInt32((int)20, b); break;
-			case ElroRia.Hellraiser.Net.Generated.ErrorCodes.SessionNotPersistedYet: global::ProtoBuf.ProtoWriter.WriteInt32((int)23, b); break;
-			case ElroRia.Hellraiser.Net.Generated.ErrorCodes.CheatDetected: global::ProtoBuf.ProtoWriter.WriteInt32((int)21, b); break;
-			case ElroRia.Hellraiser.Net.Generated.ErrorCodes.CheatBlocked: global::ProtoBuf.ProtoWriter.WriteInt32((int)22, b); break;
-			case ElroRia.Hellraiser.Net.Generated.ErrorCodes.LoginBlocked: global::ProtoBuf.ProtoWriter.WriteInt32((int)24, b); break;
-			case ElroRia.Hellraiser.Net.Generated.ErrorCodes.WrongVersion_25: global::ProtoBuf.ProtoWriter.WriteInt32((int)25, b); break;
-			case ElroRia.Hellraiser.Net.Generated.ErrorCodes.NotEnoughRights: global::ProtoBuf.ProtoWriter.WriteInt32((int)26, b); break;
-			case ElroRia.Hellraiser.Net.Generated.ErrorCodes.NameRejectedByFilter: global::ProtoBuf.ProtoWriter.WriteInt32((int)30, b); break;
-			case ElroRia.Hellraiser.Net.Generated.ErrorCodes.NameAlreadyInUse: global::ProtoBuf.ProtoWriter.WriteInt32((int)31, b); break;
-			case ElroRia.Hellraiser.Net.Generated.ErrorCodes.InviteCodeNotFound: global::ProtoBuf.ProtoWriter.WriteInt32((int)32, b); break;
-			case ElroRia.Hellraiser.Net.Generated.ErrorCodes.InviteCodeAlreadyRedeemed: global::ProtoBuf.ProtoWriter.WriteInt32((int)33, b); break;
-			case ElroRia.Hellraiser.Net.Generated.ErrorCodes.InviteCodeExpired: global::ProtoBuf.ProtoWriter.WriteInt32((int)34, b); break;
-			case ElroRia.Hellraiser.Net.Generated.ErrorCodes.SpawnLocationNotFound: global::ProtoBuf.ProtoWriter.WriteInt32((int)35, b); break;
-			case ElroRia.Hellraiser.Net.Generated.ErrorCodes.SpawnLocationTaken: global::ProtoBuf.ProtoWriter.WriteInt32((int)36, b); break;
-			case ElroRia.Hellraiser.Net.Generated.ErrorCodes.MapAlreadyExists: global::ProtoBuf.ProtoWriter.WriteInt32((int)37, b); break;
-			case ElroRia.Hellraiser.Net.Generated.ErrorCodes.InvalidMap_38: global::ProtoBuf.ProtoWriter.WriteInt32((int)38, b); break;
-			case ElroRia.Hellraiser.Net.Generated.ErrorCodes.AccountAlreadyExists: global::ProtoBuf.ProtoWriter.WriteInt32((int)39, b); break;
-			case ElroRia.Hellraiser.Net.Generated.ErrorCodes.ObtainableNotFound: global::ProtoBuf.ProtoWriter.WriteInt32((int)40, b); break;
-			case ElroRia.Hellraiser.Net.Generated.ErrorCodes.ObtainableSystemError: global::ProtoBuf.ProtoWriter.WriteInt32((int)41, b); break;
-			case ElroRia.Hellraiser.Net.Generated.ErrorCodes.InternalShopError: global::ProtoBuf.ProtoWriter.WriteInt32((int)42, b); break;
-			case ElroRia.Hellraiser.Net.Generated.ErrorCodes.InternalPaymentError: global::ProtoBuf.ProtoWriter.WriteInt32((int)43, b); break;
-			case ElroRia.Hellraiser.Net.Generated.ErrorCodes.StoreProductNotFound: global::ProtoBuf.ProtoWriter.WriteInt32((int)44, b); break;
-			case ElroRia.Hellraiser.Net.Generated.ErrorCodes.VipLevelTooLow: global::ProtoBuf.ProtoWriter.WriteInt32((int)45, b); break;
-			case ElroRia.Hellraiser.Net.Generated.ErrorCodes.HeroDescriptionItemNotFound: global::ProtoBuf.ProtoWriter.WriteInt32((int)46, b); break;
-			case ElroRia.Hellraiser.Net.Generated.ErrorCodes.HeroDefinitionItemNotFound: global::ProtoBuf.ProtoWriter.WriteInt32((int)47, b); break;
-			case ElroRia.Hellraiser.Net.Generated.ErrorCodes.BackendException: global::ProtoBuf.ProtoWriter.WriteInt32((int)48, b); break;
-			case ElroRia.Hellraiser.Net.Generated.ErrorCodes.CustormerHasCreditcard: global::ProtoBuf.ProtoWriter.WriteInt32((int)49, b); break;
-			case ElroRia.Hellraiser.Net.Generated.ErrorCodes.OptimisticLockingFailure: global::ProtoBuf.ProtoWriter.WriteInt32((int)50, b); break;
-			case ElroRia.Hellraiser.Net.Generated.ErrorCodes.ApplicationUpdateRequired: global::ProtoBuf.ProtoWriter.WriteInt32((int)51, b); break;
-			case ElroRia.Hellraiser.Net.Generated.ErrorCodes.TooManyVotes: global::ProtoBuf.ProtoWriter.WriteInt32((int)52, b); break;
-			case ElroRia.Hellraiser.Net.Generated.ErrorCodes.SnoozingVoteNotSupported: global::ProtoBuf.ProtoWriter.WriteInt32((int)53, b); break;
-			case ElroRia.Hellraiser.Net.Generated.ErrorCodes.GiftCodeEmpty: global::ProtoBuf.ProtoWriter.WriteInt32((int)54, b); break;
-			case ElroRia.Hellraiser.Net.Generated.ErrorCodes.GiftCodeAlreadyRedeemed: global::ProtoBuf.ProtoWriter.WriteInt32((int)55, b); break;
-			case ElroRia.Hellraiser.Net.Generated.ErrorCodes.GiftCodeExpired: global::ProtoBuf.ProtoWriter.WriteInt32((int)56, b); break;
-			case ElroRia.Hellraiser.Net.Generated.ErrorCodes.GiftCodeNotFound: global::ProtoBuf.ProtoWriter.WriteInt32((int)57, b); break;
-			case ElroRia.Hellraiser.Net.Generated.ErrorCodes.GiftCodeSegmentMismatch: global::ProtoBuf.ProtoWriter.WriteInt32((int)58, b); break;
-			case ElroRia.Hellraiser.Net.Generated.ErrorCodes.GiftCodeRejected: global::ProtoBuf.ProtoWriter.WriteInt32((int)59, b); break;
+			case ElroRia.Hellraiser.Net.Generated.ErrorCodes.InternalHeroError: global::ProtoBuf.ProtoWriter.WriteInt32((int)16, writer); break;
+			case ElroRia.Hellraiser.Net.Generated.ErrorCodes.InternalItemError: global::ProtoBuf.ProtoWriter.WriteInt32((int)17, writer); break;
+			case ElroRia.Hellraiser.Net.Generated.ErrorCodes.InternalPvpError: global::ProtoBuf.ProtoWriter.WriteInt32((int)18, writer); break;
+			case ElroRia.Hellraiser.Net.Generated.ErrorCodes.InternalBattleError: global::ProtoBuf.ProtoWriter.WriteInt32((int)19, writer); break;
+			case ElroRia.Hellraiser.Net.Generated.ErrorCodes.InvalidPlayerId: global::ProtoBuf.ProtoWriter.WriteInt32((int)27, writer); break;
+			case ElroRia.Hellraiser.Net.Generated.ErrorCodes.InternalBuildingError: global::ProtoBuf.ProtoWriter.WriteInt32((int)28, writer); break;
+			case ElroRia.Hellraiser.Net.Generated.ErrorCodes.InvalidPlayerName: global::ProtoBuf.ProtoWriter.WriteInt32((int)29, writer); break;
+			case ElroRia.Hellraiser.Net.Generated.ErrorCodes.AlreadyRegistered: global::ProtoBuf.ProtoWriter.WriteInt32((int)7, writer); break;
+			case ElroRia.Hellraiser.Net.Generated.ErrorCodes.InvalidSessionId: global::ProtoBuf.ProtoWriter.WriteInt32((int)8, writer); break;
+			case ElroRia.Hellraiser.Net.Generated.ErrorCodes.NotRegistered: global::ProtoBuf.ProtoWriter.WriteInt32((int)9, writer); break;
+			case ElroRia.Hellraiser.Net.Generated.ErrorCodes.SessionTimedOut: global::ProtoBuf.ProtoWriter.WriteInt32((int)10, writer); break;
+			case ElroRia.Hellraiser.Net.Generated.ErrorCodes.LoginGeneralError: global::ProtoBuf.ProtoWriter.WriteInt32((int)11, writer); break;
+			case ElroRia.Hellraiser.Net.Generated.ErrorCodes.ServerOverloaded: global::ProtoBuf.ProtoWriter.WriteInt32((int)12, writer); break;
+			case ElroRia.Hellraiser.Net.Generated.ErrorCodes.ServerUpdating: global::ProtoBuf.ProtoWriter.WriteInt32((int)13, writer); break;
+			case ElroRia.Hellraiser.Net.Generated.ErrorCodes.ServerConnectionProblem: global::ProtoBuf.ProtoWriter.WriteInt32((int)14, writer); break;
+			case ElroRia.Hellraiser.Net.Generated.ErrorCodes.ArchiveSessionMissing: global::ProtoBuf.ProtoWriter.WriteInt32((int)15, writer); break;
+			case ElroRia.Hellraiser.Net.Generated.ErrorCodes.TooManySessions: global::ProtoBuf.ProtoWriter.WriteInt32((int)20, writer); break;
+			case ElroRia.Hellraiser.Net.Generated.ErrorCodes.SessionNotPersistedYet: global::ProtoBuf.ProtoWriter.WriteInt32((int)23, writer); break;
+			case ElroRia.Hellraiser.Net.Generated.ErrorCodes.CheatDetected: global::ProtoBuf.ProtoWriter.WriteInt32((int)21, writer); break;
+			case ElroRia.Hellraiser.Net.Generated.ErrorCodes.CheatBlocked: global::ProtoBuf.ProtoWriter.WriteInt32((int)22, writer); break;
+			case ElroRia.Hellraiser.Net.Generated.ErrorCodes.LoginBlocked: global::ProtoBuf.ProtoWriter.WriteInt32((int)24, writer); break;
+			case ElroRia.Hellraiser.Net.Generated.ErrorCodes.WrongVersion_25: global::ProtoBuf.ProtoWriter.WriteInt32((int)25, writer); break;
+			case ElroRia.Hellraiser.Net.Generated.ErrorCodes.NotEnoughRights: global::ProtoBuf.ProtoWriter.WriteInt32((int)26, writer); break;
+			case ElroRia.Hellraiser.Net.Generated.ErrorCodes.NameRejectedByFilter: global::ProtoBuf.ProtoWriter.WriteInt32((int)30, writer); break;
+			case ElroRia.Hellraiser.Net.Generated.ErrorCodes.NameAlreadyInUse: global::ProtoBuf.ProtoWriter.WriteInt32((int)31, writer); break;
+			case ElroRia.Hellraiser.Net.Generated.ErrorCodes.InviteCodeNotFound: global::ProtoBuf.ProtoWriter.WriteInt32((int)32, writer); break;
+			case ElroRia.Hellraiser.Net.Generated.ErrorCodes.InviteCodeAlreadyRedeemed: global::ProtoBuf.ProtoWriter.WriteInt32((int)33, writer); break;
+			case ElroRia.Hellraiser.Net.Generated.ErrorCodes.InviteCodeExpired: global::ProtoBuf.ProtoWriter.WriteInt32((int)34, writer); break;
+			case ElroRia.Hellraiser.Net.Generated.ErrorCodes.SpawnLocationNotFound: global::ProtoBuf.ProtoWriter.WriteInt32((int)35, writer); break;
+			case ElroRia.Hellraiser.Net.Generated.ErrorCodes.SpawnLocationTaken: global::ProtoBuf.ProtoWriter.WriteInt32((int)36, writer); break;
+			case ElroRia.Hellraiser.Net.Generated.ErrorCodes.MapAlreadyExists: global::ProtoBuf.ProtoWriter.WriteInt32((int)37, writer); break;
+			case ElroRia.Hellraiser.Net.Generated.ErrorCodes.InvalidMap_38: global::ProtoBuf.ProtoWriter.WriteInt32((int)38, writer); break;
+			case ElroRia.Hellraiser.Net.Generated.ErrorCodes.AccountAlreadyExists: global::ProtoBuf.ProtoWriter.WriteInt32((int)39, writer); break;
+			case ElroRia.Hellraiser.Net.Generated.ErrorCodes.ObtainableNotFound: global::ProtoBuf.ProtoWriter.WriteInt32((int)40, writer); break;
+			case ElroRia.Hellraiser.Net.Generated.ErrorCodes.ObtainableSystemError: global::ProtoBuf.ProtoWriter.WriteInt32((int)41, writer); break;
+			case ElroRia.Hellraiser.Net.Generated.ErrorCodes.InternalShopError: global::ProtoBuf.ProtoWriter.WriteInt32((int)42, writer); break;
+			case ElroRia.Hellraiser.Net.Generated.ErrorCodes.InternalPaymentError: global::ProtoBuf.ProtoWriter.WriteInt32((int)43, writer); break;
+			case ElroRia.Hellraiser.Net.Generated.ErrorCodes.StoreProductNotFound: global::ProtoBuf.ProtoWriter.WriteInt32((int)44, writer); break;
+			case ElroRia.Hellraiser.Net.Generated.ErrorCodes.VipLevelTooLow: global::ProtoBuf.ProtoWriter.WriteInt32((int)45, writer); break;
+			case ElroRia.Hellraiser.Net.Generated.ErrorCodes.HeroDescriptionItemNotFound: global::ProtoBuf.ProtoWriter.WriteInt32((int)46, writer); break;
+			case ElroRia.Hellraiser.Net.Generated.ErrorCodes.HeroDefinitionItemNotFound: global::ProtoBuf.ProtoWriter.WriteInt32((int)47, writer); break;
+			case ElroRia.Hellraiser.Net.Generated.ErrorCodes.BackendException: global::ProtoBuf.ProtoWriter.WriteInt32((int)48, writer); break;
+			case ElroRia.Hellraiser.Net.Generated.ErrorCodes.CustormerHasCreditcard: global::ProtoBuf.ProtoWriter.WriteInt32((int)49, writer); break;
+			case ElroRia.Hellraiser.Net.Generated.ErrorCodes.OptimisticLockingFailure: global::ProtoBuf.ProtoWriter.WriteInt32((int)50, writer); break;
+			case ElroRia.Hellraiser.Net.Generated.ErrorCodes.ApplicationUpdateRequired: global::ProtoBuf.ProtoWriter.WriteInt32((int)51, writer); break;
+			case ElroRia.Hellraiser.Net.Generated.ErrorCodes.TooManyVotes: global::ProtoBuf.ProtoWriter.WriteInt32((int)52, writer); break;
+			case ElroRia.Hellraiser.Net.Generated.ErrorCodes.SnoozingVoteNotSupported: global::ProtoBuf.ProtoWriter.WriteInt32((int)53, writer); break;
+			case ElroRia.Hellraiser.Net.Generated.ErrorCodes.GiftCodeEmpty: global::ProtoBuf.ProtoWriter.WriteInt32((int)54, writer); break;
+			case ElroRia.Hellraiser.Net.Generated.ErrorCodes.GiftCodeAlreadyRedeemed: global::ProtoBuf.ProtoWriter.WriteInt32((int)55, writer); break;
+			case ElroRia.Hellraiser.Net.Generated.ErrorCodes.GiftCodeExpired: global::ProtoBuf.ProtoWriter.WriteInt32((int)56, writer); break;
+			case ElroRia.Hellraiser.Net.Generated.ErrorCodes.GiftCodeNotFound: global::ProtoBuf.ProtoWriter.WriteInt32((int)57, writer); break;
+			case ElroRia.Hellraiser.Net.Generated.ErrorCodes.GiftCodeSegmentMismatch: global::ProtoBuf.ProtoWriter.WriteInt32((int)58, writer); break;
+			case ElroRia.Hellraiser.Net.Generated.ErrorCodes.GiftCodeRejected: global::ProtoBuf.ProtoWriter.WriteInt32((int)59, writer); break;
 			// A value with no case here, such as an int cast to ErrorCodes, fails the whole write
 			// instead of sending a number that the reading side would also reject.
-			default: global::ProtoBuf.ProtoWriter.ThrowEnumException(b, mbiElroRiaHellraiserNetGeneratedPvpGetPvpOpponentsResponseError); break;
+			default: global::ProtoBuf.ProtoWriter.ThrowEnumException(writer, mbiElroRiaHellraiserNetGeneratedPvpGetPvpOpponentsResponseError); break;
 		}
-		int mbiElroRiaHellraiserNetGeneratedPvpGetPvpOpponentsResponseTierRefreshTimeLeftS = a.tierRefreshTimeLeftS;
-		global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, b);
-		global::ProtoBuf.ProtoWriter.WriteInt32(mbiElroRiaHellraiserNetGeneratedPvpGetPvpOpponentsResponseTierRefreshTimeLeftS, b);
+		int mbiElroRiaHellraiserNetGeneratedPvpGetPvpOpponentsResponseTierRefreshTimeLeftS = obj.tierRefreshTimeLeftS;
+		global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, writer);
+		global::ProtoBuf.ProtoWriter.WriteInt32(mbiElroRiaHellraiserNetGeneratedPvpGetPvpOpponentsResponseTierRefreshTimeLeftS, writer);
 		{
-			ElroRia.Hellraiser.Net.Generated.ObtainedProducts mbiElroRiaHellraiserNetGeneratedPvpGetPvpOpponentsResponseTierObtainedProducts = a.tierObtainedProducts;
+			ElroRia.Hellraiser.Net.Generated.ObtainedProducts mbiElroRiaHellraiserNetGeneratedPvpGetPvpOpponentsResponseTierObtainedProducts = obj.tierObtainedProducts;
 			if(mbiElroRiaHellraiserNetGeneratedPvpGetPvpOpponentsResponseTierObtainedProducts != null)
 			{
 				// A null tierObtainedProducts writes nothing at all. After a round trip the field
 				// stays null rather than becoming an empty object.
-				global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.String, b);
+				global::ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.String, writer);
 				// The sub-message is length-prefixed. The token returned by StartSubItem must be
 				// passed to the matching EndSubItem, so that the length covers exactly the nested
 				// Write.
-				global::ProtoBuf.SubItemToken mbiToken0 = global::ProtoBuf.ProtoWriter.StartSubItem(mbiElroRiaHellraiserNetGeneratedPvpGetPvpOpponentsResponseTierObtainedProducts, b);
-				Write(mbiElroRiaHellraiserNetGeneratedPvpGetPvpOpponentsResponseTierObtainedProducts, b);
-				global::ProtoBuf.ProtoWriter.EndSubItem(mbiToken0, b);
+				global::ProtoBuf.SubItemToken mbiToken0 = global::ProtoBuf.ProtoWriter.StartSubItem(mbiElroRiaHellraiserNetGeneratedPvpGetPvpOpponentsResponseTierObtainedProducts, writer);
+				Write(mbiElroRiaHellraiserNetGeneratedPvpGetPvpOpponentsResponseTierObtainedProducts, writer);
+				global::ProtoBuf.ProtoWriter.EndSubItem(mbiToken0, writer);
 			}
 		}
-		int mbiElroRiaHellraiserNetGeneratedPvpGetPvpOpponentsResponseTierID = a.tierID;
-		global::ProtoBuf.ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.Variant, b);
-		global::ProtoBuf.ProtoWriter.WriteInt32(mbiElroRiaHellraiserNetGeneratedPvpGetPvpOpponentsResponseTierID, b);
+		int mbiElroRiaHellraiserNetGeneratedPvpGetPvpOpponentsResponseTierID = obj.tierID;
+		global::ProtoBuf.ProtoWriter.WriteFieldHeader(4, global::ProtoBuf.WireType.Variant, writer);
+		global::ProtoBuf.ProtoWriter.WriteInt32(mbiElroRiaHellraiserNetGeneratedPvpGetPvpOpponentsResponseTierID, writer);
 		{
-			List<ElroRia.Hellraiser.Net.Generated.PvpCommon.PvpOpponent> mbiElroRiaHellraiserNetGeneratedPvpGetPvpOpponentsResponsePvpOpponents = a.pvpOpponents;
+			List<ElroRia.Hellraiser.Net.Generated.PvpCommon.PvpOpponent> mbiElroRiaHellraiserNetGeneratedPvpGetPvpOpponentsResponsePvpOpponents = obj.pvpOpponents;
 			// A null list and an empty list both write nothing. A reader therefore gets null back
 			// in either case, unless it is merging into an object that already has a list.
 			if(mbiElroRiaHellraiserNetGeneratedPvpGetPvpOpponentsResponsePvpOpponents != null)
@@ -132,41 +132,41 @@ public sealed partial class GameSerializer : TypeModel
 				{
 					// Each opponent is a separate field 5 entry, one length-prefixed sub-message
 					// per item, not a packed block. List order is kept on the wire.
-					global::ProtoBuf.ProtoWriter.WriteFieldHeader(5, global::ProtoBuf.WireType.String, b);
-					global::ProtoBuf.SubItemToken mbiToken0 = global::ProtoBuf.ProtoWriter.StartSubItem(mbiItem, b);
+					global::ProtoBuf.ProtoWriter.WriteFieldHeader(5, global::ProtoBuf.WireType.String, writer);
+					global::ProtoBuf.SubItemToken mbiToken0 = global::ProtoBuf.ProtoWriter.StartSubItem(mbiItem, writer);
 					// A null item in the list reaches the nested Write and StartSubItem as null.
 					// Callers should keep the list free of nulls.
-					Write(mbiItem, b);
-					global::ProtoBuf.ProtoWriter.EndSubItem(mbiToken0, b);
+					Write(mbiItem, writer);
+					global::ProtoBuf.ProtoWriter.EndSubItem(mbiToken0, writer);
 				}
 			}
 		}
-		int mbiElroRiaHellraiserNetGeneratedPvpGetPvpOpponentsResponseRefreshCost = a.refreshCost;
-		global::ProtoBuf.ProtoWriter.WriteFieldHeader(6, global::ProtoBuf.WireType.Variant, b);
-		global::ProtoBuf.ProtoWriter.WriteInt32(mbiElroRiaHellraiserNetGeneratedPvpGetPvpOpponentsResponseRefreshCost, b);
-		int mbiElroRiaHellraiserNetGeneratedPvpGetPvpOpponentsResponseDailyTierResetTimeLeftS = a.dailyTierResetTimeLeftS;
-		global::ProtoBuf.ProtoWriter.WriteFieldHeader(7, global::ProtoBuf.WireType.Variant, b);
-		global::ProtoBuf.ProtoWriter.WriteInt32(mbiElroRiaHellraiserNetGeneratedPvpGetPvpOpponentsResponseDailyTierResetTimeLeftS, b);
-		int mbiElroRiaHellraiserNetGeneratedPvpGetPvpOpponentsResponsePlayerPvPRanking = a.playerPvPRanking;
-		global::ProtoBuf.ProtoWriter.WriteFieldHeader(8, global::ProtoBuf.WireType.Variant, b);
-		global::ProtoBuf.ProtoWriter.WriteInt32(mbiElroRiaHellraiserNetGeneratedPvpGetPvpOpponentsResponsePlayerPvPRanking, b);
+		int mbiElroRiaHellraiserNetGeneratedPvpGetPvpOpponentsResponseRefreshCost = obj.refreshCost;
+		global::ProtoBuf.ProtoWriter.WriteFieldHeader(6, global::ProtoBuf.WireType.Variant, writer);
+		global::ProtoBuf.ProtoWriter.WriteInt32(mbiElroRiaHellraiserNetGeneratedPvpGetPvpOpponentsResponseRefreshCost, writer);
+		int mbiElroRiaHellraiserNetGeneratedPvpGetPvpOpponentsResponseDailyTierResetTimeLeftS = obj.dailyTierResetTimeLeftS;
+		global::ProtoBuf.ProtoWriter.WriteFieldHeader(7, global::ProtoBuf.WireType.Variant, writer);
+		global::ProtoBuf.ProtoWriter.WriteInt32(mbiElroRiaHellraiserNetGeneratedPvpGetPvpOpponentsResponseDailyTierResetTimeLeftS, writer);
+		int mbiElroRiaHellraiserNetGeneratedPvpGetPvpOpponentsResponsePlayerPvPRanking = obj.playerPvPRanking;
+		global::ProtoBuf.ProtoWriter.WriteFieldHeader(8, global::ProtoBuf.WireType.Variant, writer);
+		global::ProtoBuf.ProtoWriter.WriteInt32(mbiElroRiaHellraiserNetGeneratedPvpGetPvpOpponentsResponsePlayerPvPRanking, writer);
 		// Unknown fields captured during Read are written back after field 8. This keeps data from
 		// a newer schema across a read and write round trip.
-		global::ProtoBuf.ProtoWriter.AppendExtensionData(a, b);
+		global::ProtoBuf.ProtoWriter.AppendExtensionData(obj, writer);
 	}
 
 	/// <summary>
-	/// Deserializes a Response from the current message, merging into a if it is given, or creating
+	/// Deserializes a Response from the current message, merging into obj if it is given, or creating
 	/// a new one otherwise. Fields may arrive in any order and more than once. For a scalar, the
 	/// last value read wins, and opponents are appended to any existing list. An empty message
 	/// still returns a new, default Response, never null.
 	/// </summary>
-	private static ElroRia.Hellraiser.Net.Generated.Pvp.GetPvpOpponents.Response Read(ElroRia.Hellraiser.Net.Generated.Pvp.GetPvpOpponents.Response a, global::ProtoBuf.ProtoReader b)
+	private static ElroRia.Hellraiser.Net.Generated.Pvp.GetPvpOpponents.Response Read(ElroRia.Hellraiser.Net.Generated.Pvp.GetPvpOpponents.Response obj, global::ProtoBuf.ProtoReader reader)
 	{
 		int fieldNumber;
 
 		// ReadFieldHeader returns 0 at the end of the message or sub-message, which ends the loop.
-		while((fieldNumber = b.ReadFieldHeader()) > 0)
+		while((fieldNumber = reader.ReadFieldHeader()) > 0)
 		{
 			switch(fieldNumber)
 			{
@@ -175,10 +175,10 @@ public sealed partial class GameSerializer : TypeModel
 					// The instance is created lazily on the first field, and in every case, so
 					// that merging into a caller's object works. NoteObject registers the new
 					// object with the reader before any of its fields are read.
-					if(a == null) { ElroRia.Hellraiser.Net.Generated.Pvp.GetPvpOpponents.Response tmp = new ElroRia.Hellraiser.Net.Generated.Pvp.GetPvpOpponents.Response(); global::ProtoBuf.ProtoReader.NoteObject(tmp, b); a = tmp; }
+					if(obj == null) { ElroRia.Hellraiser.Net.Generated.Pvp.GetPvpOpponents.Response tmp = new ElroRia.Hellraiser.Net.Generated.Pvp.GetPvpOpponents.Response(); global::ProtoBuf.ProtoReader.NoteObject(tmp, reader); obj = tmp; }
 					ElroRia.Hellraiser.Net.Generated.ErrorCodes tmgiElroRiaHellraiserNetGeneratedPvpGetPvpOpponentsResponseError = default(ElroRia.Hellraiser.Net.Generated.ErrorCodes);
 					// An error code is read as a plain int. Only values listed below are accepted.
-					int gEnumValue = b.ReadInt32();
+					int gEnumValue = reader.ReadInt32();
 					switch(gEnumValue)
 					{
 						// Each case compares against the enum's own underlying value, while Write
@@ -246,55 +246,55 @@ public sealed partial class GameSerializer : TypeModel
 						case (int)ElroRia.Hellraiser.Net.Generated.ErrorCodes.GiftCodeRejected: tmgiElroRiaHellraiserNetGeneratedPvpGetPvpOpponentsResponseError = ElroRia.Hellraiser.Net.Generated.ErrorCodes.GiftCodeRejected; break;
 						// An unknown error code, such as one added on the server after this table,
 						// makes the whole read fail rather than storing an unnamed value.
-						default: b.ThrowEnumException(typeof(ElroRia.Hellraiser.Net.Generated.ErrorCodes), gEnumValue); break;
+						default: reader.ThrowEnumException(typeof(ElroRia.Hellraiser.Net.Generated.ErrorCodes), gEnumValue); break;
 					}
-					a.error = tmgiElroRiaHellraiserNetGeneratedPvpGetPvpOpponentsResponseError;
+					obj.error = tmgiElroRiaHellraiserNetGeneratedPvpGetPvpOpponentsResponseError;
 					continue;
 				}
 				case 2:
 				{
-					if(a == null) { ElroRia.Hellraiser.Net.Generated.Pvp.GetPvpOpponents.Response tmp = new ElroRia.Hellraiser.Net.Generated.Pvp.GetPvpOpponents.Response(); global::ProtoBuf.ProtoReader.NoteObject(tmp, b); a = tmp; }
-					int tmpElroRiaHellraiserNetGeneratedPvpGetPvpOpponentsResponseTierRefreshTimeLeftS = b.ReadInt32();
-					a.tierRefreshTimeLeftS = tmpElroRiaHellraiserNetGeneratedPvpGetPvpOpponentsResponseTierRefreshTimeLeftS;
+					if(obj == null) { ElroRia.Hellraiser.Net.Generated.Pvp.GetPvpOpponents.Response tmp = new ElroRia.Hellraiser.Net.Generated.Pvp.GetPvpOpponents.Response(); global::ProtoBuf.ProtoReader.NoteObject(tmp, reader); obj = tmp; }
+					int tmpElroRiaHellraiserNetGeneratedPvpGetPvpOpponentsResponseTierRefreshTimeLeftS = reader.ReadInt32();
+					obj.tierRefreshTimeLeftS = tmpElroRiaHellraiserNetGeneratedPvpGetPvpOpponentsResponseTierRefreshTimeLeftS;
 					continue;
 				}
 				case 3:
 				{
-					if(a == null) { ElroRia.Hellraiser.Net.Generated.Pvp.GetPvpOpponents.Response tmp = new ElroRia.Hellraiser.Net.Generated.Pvp.GetPvpOpponents.Response(); global::ProtoBuf.ProtoReader.NoteObject(tmp, b); a = tmp; }
+					if(obj == null) { ElroRia.Hellraiser.Net.Generated.Pvp.GetPvpOpponents.Response tmp = new ElroRia.Hellraiser.Net.Generated.Pvp.GetPvpOpponents.Response(); global::ProtoBuf.ProtoReader.NoteObject(tmp, reader); obj = tmp; }
 					// The existing tierObtainedProducts is passed to the nested Read so it is
 					// merged into. A second field 3 in the same message updates the same object
 					// rather than replacing it.
-					ElroRia.Hellraiser.Net.Generated.ObtainedProducts tmgiElroRiaHellraiserNetGeneratedPvpGetPvpOpponentsResponseTierObtainedProducts = a.tierObtainedProducts;
+					ElroRia.Hellraiser.Net.Generated.ObtainedProducts tmgiElroRiaHellraiserNetGeneratedPvpGetPvpOpponentsResponseTierObtainedProducts = obj.tierObtainedProducts;
 					// StartSubItem limits the nested Read to the length prefix of this field.
 					// EndSubItem then checks that the nested Read consumed exactly that many
 					// bytes.
-					global::ProtoBuf.SubItemToken mbiToken0 = global::ProtoBuf.ProtoReader.StartSubItem(b);
-					ElroRia.Hellraiser.Net.Generated.ObtainedProducts nextValue = Read(tmgiElroRiaHellraiserNetGeneratedPvpGetPvpOpponentsResponseTierObtainedProducts, b);
-					global::ProtoBuf.ProtoReader.EndSubItem(mbiToken0, b);
+					global::ProtoBuf.SubItemToken mbiToken0 = global::ProtoBuf.ProtoReader.StartSubItem(reader);
+					ElroRia.Hellraiser.Net.Generated.ObtainedProducts nextValue = Read(tmgiElroRiaHellraiserNetGeneratedPvpGetPvpOpponentsResponseTierObtainedProducts, reader);
+					global::ProtoBuf.ProtoReader.EndSubItem(mbiToken0, reader);
 					tmgiElroRiaHellraiserNetGeneratedPvpGetPvpOpponentsResponseTierObtainedProducts = nextValue;
 					// This guard keeps the earlier value if the nested Read returns null. The Read
 					// overloads shown here never return null, so in practice this is a plain
 					// assignment.
 					if(tmgiElroRiaHellraiserNetGeneratedPvpGetPvpOpponentsResponseTierObtainedProducts != null)
 					{
-						a.tierObtainedProducts = tmgiElroRiaHellraiserNetGeneratedPvpGetPvpOpponentsResponseTierObtainedProducts;
+						obj.tierObtainedProducts = tmgiElroRiaHellraiserNetGeneratedPvpGetPvpOpponentsResponseTierObtainedProducts;
 					}
 					continue;
 				}
 				case 4:
 				{
-					if(a == null) { ElroRia.Hellraiser.Net.Generated.Pvp.GetPvpOpponents.Response tmp = new ElroRia.Hellraiser.Net.Generated.Pvp.GetPvpOpponents.Response(); global::ProtoBuf.ProtoReader.NoteObject(tmp, b); a = tmp; }
-					int tmpElroRiaHellraiserNetGeneratedPvpGetPvpOpponentsResponseTierID = b.ReadInt32();
-					a.tierID = tmpElroRiaHellraiserNetGeneratedPvpGetPvpOpponentsResponseTierID;
+					if(obj == null) { ElroRia.Hellraiser.Net.Generated.Pvp.GetPvpOpponents.Response tmp = new ElroRia.Hellraiser.Net.Generated.Pvp.GetPvpOpponents.Response(); global::ProtoBuf.ProtoReader.NoteObject(tmp, reader); obj = tmp; }
+					int tmpElroRiaHellraiserNetGeneratedPvpGetPvpOpponentsResponseTierID = reader.ReadInt32();
+					obj.tierID = tmpElroRiaHellraiserNetGeneratedPvpGetPvpOpponentsResponseTierID;
 					continue;
 				}
 				case 5:
 				{
-					if(a == null) { ElroRia.Hellraiser.Net.Generated.Pvp.GetPvpOpponents.Response tmp = new ElroRia.Hellraiser.Net.Generated.Pvp.GetPvpOpponents.Response(); global::ProtoBuf.ProtoReader.NoteObject(tmp, b); a = tmp; }
+					if(obj == null) { ElroRia.Hellraiser.Net.Generated.Pvp.GetPvpOpponents.Response tmp = new ElroRia.Hellraiser.Net.Generated.Pvp.GetPvpOpponents.Response(); global::ProtoBuf.ProtoReader.NoteObject(tmp, reader); obj = tmp; }
 					// If an existing list is present, decoded opponents are appended to it and not
 					// cleared first. Reading into an object that already holds opponents therefore
 					// keeps the old ones.
-					List<ElroRia.Hellraiser.Net.Generated.PvpCommon.PvpOpponent> tmgiElroRiaHellraiserNetGeneratedPvpGetPvpOpponentsResponsePvpOpponents = a.pvpOpponents;
+					List<ElroRia.Hellraiser.Net.Generated.PvpCommon.PvpOpponent> tmgiElroRiaHellraiserNetGeneratedPvpGetPvpOpponentsResponsePvpOpponents = obj.pvpOpponents;
 					if(tmgiElroRiaHellraiserNetGeneratedPvpGetPvpOpponentsResponsePvpOpponents == null)
 					{
 						// A new list is created only locally here. Nothing in the code shown
@@ -306,48 +306,48 @@ public sealed partial class GameSerializer : TypeModel
 						// The field number is captured so that the loop below keeps consuming
 						// back-to-back field 5 entries. A different field number ends the batch
 						// and returns control to the outer switch.
-						int vmElroRiaHellraiserNetGeneratedPvpGetPvpOpponentsResponsePvpOpponentsFieldNumber = b.FieldNumber;
+						int vmElroRiaHellraiserNetGeneratedPvpGetPvpOpponentsResponsePvpOpponentsFieldNumber = reader.FieldNumber;
 						do
 						{
 							List<ElroRia.Hellraiser.Net.Generated.PvpCommon.PvpOpponent> tmpElroRiaHellraiserNetGeneratedPvpGetPvpOpponentsResponsePvpOpponentsCoNtAiNeR = tmgiElroRiaHellraiserNetGeneratedPvpGetPvpOpponentsResponsePvpOpponents;
-							global::ProtoBuf.SubItemToken mbiToken0 = global::ProtoBuf.ProtoReader.StartSubItem(b);
+							global::ProtoBuf.SubItemToken mbiToken0 = global::ProtoBuf.ProtoReader.StartSubItem(reader);
 							// Each opponent is read into a fresh instance by passing null, so
 							// entries never share an object.
-							ElroRia.Hellraiser.Net.Generated.PvpCommon.PvpOpponent tmgiElroRiaHellraiserNetGeneratedPvpGetPvpOpponentsResponsePvpOpponentsNeXtLoCal = Read((ElroRia.Hellraiser.Net.Generated.PvpCommon.PvpOpponent)null, b);
-							global::ProtoBuf.ProtoReader.EndSubItem(mbiToken0, b);
+							ElroRia.Hellraiser.Net.Generated.PvpCommon.PvpOpponent tmgiElroRiaHellraiserNetGeneratedPvpGetPvpOpponentsResponsePvpOpponentsNeXtLoCal = Read((ElroRia.Hellraiser.Net.Generated.PvpCommon.PvpOpponent)null, reader);
+							global::ProtoBuf.ProtoReader.EndSubItem(mbiToken0, reader);
 							tmpElroRiaHellraiserNetGeneratedPvpGetPvpOpponentsResponsePvpOpponentsCoNtAiNeR.Add(tmgiElroRiaHellraiserNetGeneratedPvpGetPvpOpponentsResponsePvpOpponentsNeXtLoCal);
-						} while(b.TryReadFieldHeader(vmElroRiaHellraiserNetGeneratedPvpGetPvpOpponentsResponsePvpOpponentsFieldNumber));
+						} while(reader.TryReadFieldHeader(vmElroRiaHellraiserNetGeneratedPvpGetPvpOpponentsResponsePvpOpponentsFieldNumber));
 					}
 					continue;
 				}
 				case 6:
 				{
-					if(a == null) { ElroRia.Hellraiser.Net.Generated.Pvp.GetPvpOpponents.Response tmp = new ElroRia.Hellraiser.Net.Generated.Pvp.GetPvpOpponents.Response(); global::ProtoBuf.ProtoReader.NoteObject(tmp, b); a = tmp; }
-					int tmpElroRiaHellraiserNetGeneratedPvpGetPvpOpponentsResponseRefreshCost = b.ReadInt32();
-					a.refreshCost = tmpElroRiaHellraiserNetGeneratedPvpGetPvpOpponentsResponseRefreshCost;
+					if(obj == null) { ElroRia.Hellraiser.Net.Generated.Pvp.GetPvpOpponents.Response tmp = new ElroRia.Hellraiser.Net.Generated.Pvp.GetPvpOpponents.Response(); global::ProtoBuf.ProtoReader.NoteObject(tmp, reader); obj = tmp; }
+					int tmpElroRiaHellraiserNetGeneratedPvpGetPvpOpponentsResponseRefreshCost = reader.ReadInt32();
+					obj.refreshCost = tmpElroRiaHellraiserNetGeneratedPvpGetPvpOpponentsResponseRefreshCost;
 					continue;
 				}
 				case 7:
 				{
-					if(a == null) { ElroRia.Hellraiser.Net.Generated.Pvp.GetPvpOpponents.Response tmp = new ElroRia.Hellraiser.Net.Generated.Pvp.GetPvpOpponents.Response(); global::ProtoBuf.ProtoReader.NoteObject(tmp, b); a = tmp; }
-					int tmpElroRiaHellraiserNetGeneratedPvpGetPvpOpponentsResponseDailyTierResetTimeLeftS = b.ReadInt32();
-					a.dailyTierResetTimeLeftS = tmpElroRiaHellraiserNetGeneratedPvpGetPvpOpponentsResponseDailyTierResetTimeLeftS;
+					if(obj == null) { ElroRia.Hellraiser.Net.Generated.Pvp.GetPvpOpponents.Response tmp = new ElroRia.Hellraiser.Net.Generated.Pvp.GetPvpOpponents.Response(); global::ProtoBuf.ProtoReader.NoteObject(tmp, reader); obj = tmp; }
+					int tmpElroRiaHellraiserNetGeneratedPvpGetPvpOpponentsResponseDailyTierResetTimeLeftS = reader.ReadInt32();
+					obj.dailyTierResetTimeLeftS = tmpElroRiaHellraiserNetGeneratedPvpGetPvpOpponentsResponseDailyTierResetTimeLeftS;
 					continue;
 				}
 				case 8:
 				{
-					if(a == null) { ElroRia.Hellraiser.Net.Generated.Pvp.GetPvpOpponents.Response tmp = new ElroRia.Hellraiser.Net.Generated.Pvp.GetPvpOpponents.Response(); global::ProtoBuf.ProtoReader.NoteObject(tmp, b); a = tmp; }
-					int tmpElroRiaHellraiserNetGeneratedPvpGetPvpOpponentsResponsePlayerPvPRanking = b.ReadInt32();
-					a.playerPvPRanking = tmpElroRiaHellraiserNetGeneratedPvpGetPvpOpponentsResponsePlayerPvPRanking;
+					if(obj == null) { ElroRia.Hellraiser.Net.Generated.Pvp.GetPvpOpponents.Response tmp = new ElroRia.Hellraiser.Net.Generated.Pvp.GetPvpOpponents.Response(); global::ProtoBuf.ProtoReader.NoteObject(tmp, reader); obj = tmp; }
+					int tmpElroRiaHellraiserNetGeneratedPvpGetPvpOpponentsResponsePlayerPvPRanking = reader.ReadInt32();
+					obj.playerPvPRanking = tmpElroRiaHellraiserNetGeneratedPvpGetPvpOpponentsResponsePlayerPvPRanking;
 					continue;
 				}
 				default:
 				{
-					if(a == null) { ElroRia.Hellraiser.Net.Generated.Pvp.GetPvpOpponents.Response tmp = new ElroRia.Hellraiser.Net.Generated.Pvp.GetPvpOpponents.Response(); global::ProtoBuf.ProtoReader.NoteObject(tmp, b); a = tmp; }
+					if(obj == null) { ElroRia.Hellraiser.Net.Generated.Pvp.GetPvpOpponents.Response tmp = new ElroRia.Hellraiser.Net.Generated.Pvp.GetPvpOpponents.Response(); global::ProtoBuf.ProtoReader.NoteObject(tmp, reader); obj = tmp; }
 					// An unrecognised field number is kept as extension data rather than skipped.
 					// Write appends it back unchanged, which lets an older client pass newer
 					// fields through.
-					b.AppendExtensionData(a);
+					reader.AppendExtensionData(obj);
 					break;
 				}
 			}
@@ -355,7 +355,7 @@ public sealed partial class GameSerializer : TypeModel
 
 		// An empty input, or one made only of the end marker, still returns a registered default
 		// instance. Callers can rely on a non-null result.
-		if(a == null) { ElroRia.Hellraiser.Net.Generated.Pvp.GetPvpOpponents.Response tmp = new ElroRia.Hellraiser.Net.Generated.Pvp.GetPvpOpponents.Response(); global::ProtoBuf.ProtoReader.NoteObject(tmp, b); a = tmp; }
-		return a;
+		if(obj == null) { ElroRia.Hellraiser.Net.Generated.Pvp.GetPvpOpponents.Response tmp = new ElroRia.Hellraiser.Net.Generated.Pvp.GetPvpOpponents.Response(); global::ProtoBuf.ProtoReader.NoteObject(tmp, reader); obj = tmp; }
+		return obj;
 	}
 }

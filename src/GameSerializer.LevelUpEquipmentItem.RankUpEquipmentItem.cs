@@ -9,366 +9,366 @@ public sealed partial class GameSerializer : TypeModel
     /// skipped when it is 0, and field 3 is skipped when it is null. Fields that are not written
     /// read back as their defaults.
     /// </summary>
-    private static void Write(ElroRia.Hellraiser.Net.Generated.Equipment.LevelUpEquipmentItem.Response a, ProtoBuf.ProtoWriter b)
+    private static void Write(ElroRia.Hellraiser.Net.Generated.Equipment.LevelUpEquipmentItem.Response obj, ProtoBuf.ProtoWriter writer)
     {
         // Only the exact type is accepted. A subclass would have members this writer knows nothing
         // about, so it is rejected instead of being partly written.
-        if (a.GetType() != typeof(ElroRia.Hellraiser.Net.Generated.Equipment.LevelUpEquipmentItem.Response))
+        if (obj.GetType() != typeof(ElroRia.Hellraiser.Net.Generated.Equipment.LevelUpEquipmentItem.Response))
         {
-            TypeModel.ThrowUnexpectedSubtype(typeof(ElroRia.Hellraiser.Net.Generated.Equipment.LevelUpEquipmentItem.Response), a.GetType());
+            TypeModel.ThrowUnexpectedSubtype(typeof(ElroRia.Hellraiser.Net.Generated.Equipment.LevelUpEquipmentItem.Response), obj.GetType());
         }
-        ElroRia.Hellraiser.Net.Generated.ErrorCodes error = a.error;
+        ElroRia.Hellraiser.Net.Generated.ErrorCodes error = obj.error;
         // The header is written before the value is validated. An undefined code still throws in
         // the default branch, so no value is emitted for it.
-        ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, b);
+        ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, writer);
         // The cases are not in numeric order and some numbers are absent from the sequence. Each
         // listed value is written as its own number, and any other value throws.
         switch (error)
         {
             case (ElroRia.Hellraiser.Net.Generated.ErrorCodes)0:
                 {
-                    ProtoBuf.ProtoWriter.WriteInt32(0, b);
+                    ProtoBuf.ProtoWriter.WriteInt32(0, writer);
                     break;
                 }
             case (ElroRia.Hellraiser.Net.Generated.ErrorCodes)1:
                 {
-                    ProtoBuf.ProtoWriter.WriteInt32(1, b);
+                    ProtoBuf.ProtoWriter.WriteInt32(1, writer);
                     break;
                 }
             case (ElroRia.Hellraiser.Net.Generated.ErrorCodes)2:
                 {
-                    ProtoBuf.ProtoWriter.WriteInt32(2, b);
+                    ProtoBuf.ProtoWriter.WriteInt32(2, writer);
                     break;
                 }
             case (ElroRia.Hellraiser.Net.Generated.ErrorCodes)3:
                 {
-                    ProtoBuf.ProtoWriter.WriteInt32(3, b);
+                    ProtoBuf.ProtoWriter.WriteInt32(3, writer);
                     break;
                 }
             case (ElroRia.Hellraiser.Net.Generated.ErrorCodes)4:
                 {
-                    ProtoBuf.ProtoWriter.WriteInt32(4, b);
+                    ProtoBuf.ProtoWriter.WriteInt32(4, writer);
                     break;
                 }
             case (ElroRia.Hellraiser.Net.Generated.ErrorCodes)5:
                 {
-                    ProtoBuf.ProtoWriter.WriteInt32(5, b);
+                    ProtoBuf.ProtoWriter.WriteInt32(5, writer);
                     break;
                 }
             case (ElroRia.Hellraiser.Net.Generated.ErrorCodes)6:
                 {
-                    ProtoBuf.ProtoWriter.WriteInt32(6, b);
+                    ProtoBuf.ProtoWriter.WriteInt32(6, writer);
                     break;
                 }
             case (ElroRia.Hellraiser.Net.Generated.ErrorCodes)16:
                 {
-                    ProtoBuf.ProtoWriter.WriteInt32(16, b);
+                    ProtoBuf.ProtoWriter.WriteInt32(16, writer);
                     break;
                 }
             case (ElroRia.Hellraiser.Net.Generated.ErrorCodes)17:
                 {
-                    ProtoBuf.ProtoWriter.WriteInt32(17, b);
+                    ProtoBuf.ProtoWriter.WriteInt32(17, writer);
                     break;
                 }
             case (ElroRia.Hellraiser.Net.Generated.ErrorCodes)18:
                 {
-                    ProtoBuf.ProtoWriter.WriteInt32(18, b);
+                    ProtoBuf.ProtoWriter.WriteInt32(18, writer);
                     break;
                 }
             case (ElroRia.Hellraiser.Net.Generated.ErrorCodes)19:
                 {
-                    ProtoBuf.ProtoWriter.WriteInt32(19, b);
+                    ProtoBuf.ProtoWriter.WriteInt32(19, writer);
                     break;
                 }
             case (ElroRia.Hellraiser.Net.Generated.ErrorCodes)27:
                 {
-                    ProtoBuf.ProtoWriter.WriteInt32(27, b);
+                    ProtoBuf.ProtoWriter.WriteInt32(27, writer);
                     break;
                 }
             case (ElroRia.Hellraiser.Net.Generated.ErrorCodes)28:
                 {
-                    ProtoBuf.ProtoWriter.WriteInt32(28, b);
+                    ProtoBuf.ProtoWriter.WriteInt32(28, writer);
                     break;
                 }
             case (ElroRia.Hellraiser.Net.Generated.ErrorCodes)29:
                 {
-                    ProtoBuf.ProtoWriter.WriteInt32(29, b);
+                    ProtoBuf.ProtoWriter.WriteInt32(29, writer);
                     break;
                 }
             case (ElroRia.Hellraiser.Net.Generated.ErrorCodes)7:
                 {
-                    ProtoBuf.ProtoWriter.WriteInt32(7, b);
+                    ProtoBuf.ProtoWriter.WriteInt32(7, writer);
                     break;
                 }
             case (ElroRia.Hellraiser.Net.Generated.ErrorCodes)8:
                 {
-                    ProtoBuf.ProtoWriter.WriteInt32(8, b);
+                    ProtoBuf.ProtoWriter.WriteInt32(8, writer);
                     break;
                 }
             case (ElroRia.Hellraiser.Net.Generated.ErrorCodes)9:
                 {
-                    ProtoBuf.ProtoWriter.WriteInt32(9, b);
+                    ProtoBuf.ProtoWriter.WriteInt32(9, writer);
                     break;
                 }
             case (ElroRia.Hellraiser.Net.Generated.ErrorCodes)10:
                 {
-                    ProtoBuf.ProtoWriter.WriteInt32(10, b);
+                    ProtoBuf.ProtoWriter.WriteInt32(10, writer);
                     break;
                 }
             case (ElroRia.Hellraiser.Net.Generated.ErrorCodes)11:
                 {
-                    ProtoBuf.ProtoWriter.WriteInt32(11, b);
+                    ProtoBuf.ProtoWriter.WriteInt32(11, writer);
                     break;
                 }
             case (ElroRia.Hellraiser.Net.Generated.ErrorCodes)12:
                 {
-                    ProtoBuf.ProtoWriter.WriteInt32(12, b);
+                    ProtoBuf.ProtoWriter.WriteInt32(12, writer);
                     break;
                 }
             case (ElroRia.Hellraiser.Net.Generated.ErrorCodes)13:
                 {
-                    ProtoBuf.ProtoWriter.WriteInt32(13, b);
+                    ProtoBuf.ProtoWriter.WriteInt32(13, writer);
                     break;
                 }
             case (ElroRia.Hellraiser.Net.Generated.ErrorCodes)14:
                 {
-                    ProtoBuf.ProtoWriter.WriteInt32(14, b);
+                    ProtoBuf.ProtoWriter.WriteInt32(14, writer);
                     break;
                 }
             case (ElroRia.Hellraiser.Net.Generated.ErrorCodes)15:
                 {
-                    ProtoBuf.ProtoWriter.WriteInt32(15, b);
+                    ProtoBuf.ProtoWriter.WriteInt32(15, writer);
                     break;
                 }
             case (ElroRia.Hellraiser.Net.Generated.ErrorCodes)20:
                 {
-                    ProtoBuf.ProtoWriter.WriteInt32(20, b);
+                    ProtoBuf.ProtoWriter.WriteInt32(20, writer);
                     break;
                 }
             case (ElroRia.Hellraiser.Net.Generated.ErrorCodes)23:
                 {
-                    ProtoBuf.ProtoWriter.WriteInt32(23, b);
+                    ProtoBuf.ProtoWriter.WriteInt32(23, writer);
                     break;
                 }
             case (ElroRia.Hellraiser.Net.Generated.ErrorCodes)21:
                 {
-                    ProtoBuf.ProtoWriter.WriteInt32(21, b);
+                    ProtoBuf.ProtoWriter.WriteInt32(21, writer);
                     break;
                 }
             case (ElroRia.Hellraiser.Net.Generated.ErrorCodes)22:
                 {
-                    ProtoBuf.ProtoWriter.WriteInt32(22, b);
+                    ProtoBuf.ProtoWriter.WriteInt32(22, writer);
                     break;
                 }
             case (ElroRia.Hellraiser.Net.Generated.ErrorCodes)24:
                 {
-                    ProtoBuf.ProtoWriter.WriteInt32(24, b);
+                    ProtoBuf.ProtoWriter.WriteInt32(24, writer);
                     break;
                 }
             case (ElroRia.Hellraiser.Net.Generated.ErrorCodes)25:
                 {
-                    ProtoBuf.ProtoWriter.WriteInt32(25, b);
+                    ProtoBuf.ProtoWriter.WriteInt32(25, writer);
                     break;
                 }
             case (ElroRia.Hellraiser.Net.Generated.ErrorCodes)26:
                 {
-                    ProtoBuf.ProtoWriter.WriteInt32(26, b);
+                    ProtoBuf.ProtoWriter.WriteInt32(26, writer);
                     break;
                 }
             case (ElroRia.Hellraiser.Net.Generated.ErrorCodes)30:
                 {
-                    ProtoBuf.ProtoWriter.WriteInt32(30, b);
+                    ProtoBuf.ProtoWriter.WriteInt32(30, writer);
                     break;
                 }
             case (ElroRia.Hellraiser.Net.Generated.ErrorCodes)31:
                 {
-                    ProtoBuf.ProtoWriter.WriteInt32(31, b);
+                    ProtoBuf.ProtoWriter.WriteInt32(31, writer);
                     break;
                 }
             case (ElroRia.Hellraiser.Net.Generated.ErrorCodes)32:
                 {
-                    ProtoBuf.ProtoWriter.WriteInt32(32, b);
+                    ProtoBuf.ProtoWriter.WriteInt32(32, writer);
                     break;
                 }
             case (ElroRia.Hellraiser.Net.Generated.ErrorCodes)33:
                 {
-                    ProtoBuf.ProtoWriter.WriteInt32(33, b);
+                    ProtoBuf.ProtoWriter.WriteInt32(33, writer);
                     break;
                 }
             case (ElroRia.Hellraiser.Net.Generated.ErrorCodes)34:
                 {
-                    ProtoBuf.ProtoWriter.WriteInt32(34, b);
+                    ProtoBuf.ProtoWriter.WriteInt32(34, writer);
                     break;
                 }
             case (ElroRia.Hellraiser.Net.Generated.ErrorCodes)35:
                 {
-                    ProtoBuf.ProtoWriter.WriteInt32(35, b);
+                    ProtoBuf.ProtoWriter.WriteInt32(35, writer);
                     break;
                 }
             case (ElroRia.Hellraiser.Net.Generated.ErrorCodes)36:
                 {
-                    ProtoBuf.ProtoWriter.WriteInt32(36, b);
+                    ProtoBuf.ProtoWriter.WriteInt32(36, writer);
                     break;
                 }
             case (ElroRia.Hellraiser.Net.Generated.ErrorCodes)37:
                 {
-                    ProtoBuf.ProtoWriter.WriteInt32(37, b);
+                    ProtoBuf.ProtoWriter.WriteInt32(37, writer);
                     break;
                 }
             case (ElroRia.Hellraiser.Net.Generated.ErrorCodes)38:
                 {
-                    ProtoBuf.ProtoWriter.WriteInt32(38, b);
+                    ProtoBuf.ProtoWriter.WriteInt32(38, writer);
                     break;
                 }
             case (ElroRia.Hellraiser.Net.Generated.ErrorCodes)39:
                 {
-                    ProtoBuf.ProtoWriter.WriteInt32(39, b);
+                    ProtoBuf.ProtoWriter.WriteInt32(39, writer);
                     break;
                 }
             case (ElroRia.Hellraiser.Net.Generated.ErrorCodes)40:
                 {
-                    ProtoBuf.ProtoWriter.WriteInt32(40, b);
+                    ProtoBuf.ProtoWriter.WriteInt32(40, writer);
                     break;
                 }
             case (ElroRia.Hellraiser.Net.Generated.ErrorCodes)41:
                 {
-                    ProtoBuf.ProtoWriter.WriteInt32(41, b);
+                    ProtoBuf.ProtoWriter.WriteInt32(41, writer);
                     break;
                 }
             case (ElroRia.Hellraiser.Net.Generated.ErrorCodes)42:
                 {
-                    ProtoBuf.ProtoWriter.WriteInt32(42, b);
+                    ProtoBuf.ProtoWriter.WriteInt32(42, writer);
                     break;
                 }
             case (ElroRia.Hellraiser.Net.Generated.ErrorCodes)43:
                 {
-                    ProtoBuf.ProtoWriter.WriteInt32(43, b);
+                    ProtoBuf.ProtoWriter.WriteInt32(43, writer);
                     break;
                 }
             case (ElroRia.Hellraiser.Net.Generated.ErrorCodes)44:
                 {
-                    ProtoBuf.ProtoWriter.WriteInt32(44, b);
+                    ProtoBuf.ProtoWriter.WriteInt32(44, writer);
                     break;
                 }
             case (ElroRia.Hellraiser.Net.Generated.ErrorCodes)45:
                 {
-                    ProtoBuf.ProtoWriter.WriteInt32(45, b);
+                    ProtoBuf.ProtoWriter.WriteInt32(45, writer);
                     break;
                 }
             case (ElroRia.Hellraiser.Net.Generated.ErrorCodes)46:
                 {
-                    ProtoBuf.ProtoWriter.WriteInt32(46, b);
+                    ProtoBuf.ProtoWriter.WriteInt32(46, writer);
                     break;
                 }
             case (ElroRia.Hellraiser.Net.Generated.ErrorCodes)47:
                 {
-                    ProtoBuf.ProtoWriter.WriteInt32(47, b);
+                    ProtoBuf.ProtoWriter.WriteInt32(47, writer);
                     break;
                 }
             case (ElroRia.Hellraiser.Net.Generated.ErrorCodes)48:
                 {
-                    ProtoBuf.ProtoWriter.WriteInt32(48, b);
+                    ProtoBuf.ProtoWriter.WriteInt32(48, writer);
                     break;
                 }
             case (ElroRia.Hellraiser.Net.Generated.ErrorCodes)49:
                 {
-                    ProtoBuf.ProtoWriter.WriteInt32(49, b);
+                    ProtoBuf.ProtoWriter.WriteInt32(49, writer);
                     break;
                 }
             case (ElroRia.Hellraiser.Net.Generated.ErrorCodes)50:
                 {
-                    ProtoBuf.ProtoWriter.WriteInt32(50, b);
+                    ProtoBuf.ProtoWriter.WriteInt32(50, writer);
                     break;
                 }
             case (ElroRia.Hellraiser.Net.Generated.ErrorCodes)51:
                 {
-                    ProtoBuf.ProtoWriter.WriteInt32(51, b);
+                    ProtoBuf.ProtoWriter.WriteInt32(51, writer);
                     break;
                 }
             case (ElroRia.Hellraiser.Net.Generated.ErrorCodes)52:
                 {
-                    ProtoBuf.ProtoWriter.WriteInt32(52, b);
+                    ProtoBuf.ProtoWriter.WriteInt32(52, writer);
                     break;
                 }
             case (ElroRia.Hellraiser.Net.Generated.ErrorCodes)53:
                 {
-                    ProtoBuf.ProtoWriter.WriteInt32(53, b);
+                    ProtoBuf.ProtoWriter.WriteInt32(53, writer);
                     break;
                 }
             case (ElroRia.Hellraiser.Net.Generated.ErrorCodes)54:
                 {
-                    ProtoBuf.ProtoWriter.WriteInt32(54, b);
+                    ProtoBuf.ProtoWriter.WriteInt32(54, writer);
                     break;
                 }
             case (ElroRia.Hellraiser.Net.Generated.ErrorCodes)55:
                 {
-                    ProtoBuf.ProtoWriter.WriteInt32(55, b);
+                    ProtoBuf.ProtoWriter.WriteInt32(55, writer);
                     break;
                 }
             case (ElroRia.Hellraiser.Net.Generated.ErrorCodes)56:
                 {
-                    ProtoBuf.ProtoWriter.WriteInt32(56, b);
+                    ProtoBuf.ProtoWriter.WriteInt32(56, writer);
                     break;
                 }
             case (ElroRia.Hellraiser.Net.Generated.ErrorCodes)57:
                 {
-                    ProtoBuf.ProtoWriter.WriteInt32(57, b);
+                    ProtoBuf.ProtoWriter.WriteInt32(57, writer);
                     break;
                 }
             case (ElroRia.Hellraiser.Net.Generated.ErrorCodes)58:
                 {
-                    ProtoBuf.ProtoWriter.WriteInt32(58, b);
+                    ProtoBuf.ProtoWriter.WriteInt32(58, writer);
                     break;
                 }
             case (ElroRia.Hellraiser.Net.Generated.ErrorCodes)59:
                 {
-                    ProtoBuf.ProtoWriter.WriteInt32(59, b);
+                    ProtoBuf.ProtoWriter.WriteInt32(59, writer);
                     break;
                 }
             default:
                 {
                     // An ErrorCodes value outside the listed set cannot be sent. The listed set
                     // must match the one accepted in Read.
-                    ProtoBuf.ProtoWriter.ThrowEnumException(b, error);
+                    ProtoBuf.ProtoWriter.ThrowEnumException(writer, error);
                     break;
                 }
         }
-        int newLevel = a.newLevel;
+        int newLevel = obj.newLevel;
         // A zero level is omitted from the wire. The reader leaves newLevel at 0 when field 2 is
         // missing, so the round trip still gives 0.
         if (newLevel != 0)
         {
-            ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, b);
-            ProtoBuf.ProtoWriter.WriteInt32(newLevel, b);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, writer);
+            ProtoBuf.ProtoWriter.WriteInt32(newLevel, writer);
         }
-        ElroRia.Hellraiser.Net.Generated.ObtainedProducts obtainedProducts = a.obtainedProducts;
+        ElroRia.Hellraiser.Net.Generated.ObtainedProducts obtainedProducts = obj.obtainedProducts;
         if (obtainedProducts != null)
         {
             // The nested message is length-delimited. StartSubItem reserves the length, and
             // EndSubItem fills it in once the nested Write has finished.
-            ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.String, b);
-            ProtoBuf.SubItemToken token = ProtoBuf.ProtoWriter.StartSubItem(obtainedProducts, b);
-            Write(obtainedProducts, b);
-            ProtoBuf.ProtoWriter.EndSubItem(token, b);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.String, writer);
+            ProtoBuf.SubItemToken token = ProtoBuf.ProtoWriter.StartSubItem(obtainedProducts, writer);
+            Write(obtainedProducts, writer);
+            ProtoBuf.ProtoWriter.EndSubItem(token, writer);
         }
         // Unknown fields captured during a previous Read are re-emitted after the known fields.
-        ProtoBuf.ProtoWriter.AppendExtensionData(a, b);
+        ProtoBuf.ProtoWriter.AppendExtensionData(obj, writer);
     }
 
     /// <summary>
-    /// Deserialises a level-up response into a, or into a new instance when a is null. Returns the
+    /// Deserialises a level-up response into obj, or into a new instance when obj is null. Returns the
     /// populated object, never null.
     /// </summary>
-    private static ElroRia.Hellraiser.Net.Generated.Equipment.LevelUpEquipmentItem.Response Read(ElroRia.Hellraiser.Net.Generated.Equipment.LevelUpEquipmentItem.Response a, ProtoBuf.ProtoReader b)
+    private static ElroRia.Hellraiser.Net.Generated.Equipment.LevelUpEquipmentItem.Response Read(ElroRia.Hellraiser.Net.Generated.Equipment.LevelUpEquipmentItem.Response obj, ProtoBuf.ProtoReader reader)
     {
-        // The error is decoded into a local and only assigned to a.error once the value is known
+        // The error is decoded into a local and only assigned to obj.error once the value is known
         // to be a defined code. An unknown number throws before the response is touched.
         ElroRia.Hellraiser.Net.Generated.ErrorCodes error = default(ElroRia.Hellraiser.Net.Generated.ErrorCodes);
         int num;
         // Fields may arrive in any order and may repeat; the loop ends when ReadFieldHeader
         // returns zero, which marks the end of this message or sub-message. A repeated field
         // overwrites the earlier value, except field 3, which is merged into the existing object.
-        while ((num = b.ReadFieldHeader()) > 0)
+        while ((num = reader.ReadFieldHeader()) > 0)
         {
             switch (num)
             {
@@ -377,13 +377,13 @@ public sealed partial class GameSerializer : TypeModel
                         // The target is created lazily on the first field, and every branch
                         // repeats this check. NoteObject registers the new instance with the
                         // reader, which must happen before any nested read.
-                        if (a == null)
+                        if (obj == null)
                         {
                             ElroRia.Hellraiser.Net.Generated.Equipment.LevelUpEquipmentItem.Response val = new ElroRia.Hellraiser.Net.Generated.Equipment.LevelUpEquipmentItem.Response();
-                            ProtoBuf.ProtoReader.NoteObject(val, b);
-                            a = val;
+                            ProtoBuf.ProtoReader.NoteObject(val, reader);
+                            obj = val;
                         }
-                        int fieldNumber = b.ReadInt32();
+                        int fieldNumber = reader.ReadInt32();
                         // The same set of numbers is accepted here as in Write, so any value the
                         // writer emits can be read back. An error code added to ErrorCodes must be
                         // added to both switches, or messages that use it will fail to round-trip.
@@ -695,97 +695,97 @@ public sealed partial class GameSerializer : TypeModel
                                     // being stored as an undefined enum value. This rejects
                                     // messages from a peer whose ErrorCodes has more members than
                                     // this build.
-                                    b.ThrowEnumException(typeof(ElroRia.Hellraiser.Net.Generated.ErrorCodes), fieldNumber);
+                                    reader.ThrowEnumException(typeof(ElroRia.Hellraiser.Net.Generated.ErrorCodes), fieldNumber);
                                     break;
                                 }
                         }
-                        a.error = error;
+                        obj.error = error;
                         break;
                     }
                 case 2:
                     {
-                        if (a == null)
+                        if (obj == null)
                         {
                             ElroRia.Hellraiser.Net.Generated.Equipment.LevelUpEquipmentItem.Response val3 = new ElroRia.Hellraiser.Net.Generated.Equipment.LevelUpEquipmentItem.Response();
-                            ProtoBuf.ProtoReader.NoteObject(val3, b);
-                            a = val3;
+                            ProtoBuf.ProtoReader.NoteObject(val3, reader);
+                            obj = val3;
                         }
-                        int num2 = b.ReadInt32();
-                        a.newLevel = num2;
+                        int num2 = reader.ReadInt32();
+                        obj.newLevel = num2;
                         break;
                     }
                 case 3:
                     {
-                        if (a == null)
+                        if (obj == null)
                         {
                             ElroRia.Hellraiser.Net.Generated.Equipment.LevelUpEquipmentItem.Response val4 = new ElroRia.Hellraiser.Net.Generated.Equipment.LevelUpEquipmentItem.Response();
-                            ProtoBuf.ProtoReader.NoteObject(val4, b);
-                            a = val4;
+                            ProtoBuf.ProtoReader.NoteObject(val4, reader);
+                            obj = val4;
                         }
-                        ElroRia.Hellraiser.Net.Generated.ObtainedProducts obtainedProducts = a.obtainedProducts;
+                        ElroRia.Hellraiser.Net.Generated.ObtainedProducts obtainedProducts = obj.obtainedProducts;
                         // StartSubItem reads the length prefix and limits the nested Read to that
                         // many bytes. EndSubItem must follow so that reading resumes at the
                         // correct position in the outer message.
-                        ProtoBuf.SubItemToken token = ProtoBuf.ProtoReader.StartSubItem(b);
+                        ProtoBuf.SubItemToken token = ProtoBuf.ProtoReader.StartSubItem(reader);
                         // The existing obtainedProducts is passed in so that a repeated field 3
                         // merges into it instead of replacing it. If the field was never seen,
                         // null is passed and Read creates a new instance.
-                        ElroRia.Hellraiser.Net.Generated.ObtainedProducts val5 = Read(obtainedProducts, b);
-                        ProtoBuf.ProtoReader.EndSubItem(token, b);
+                        ElroRia.Hellraiser.Net.Generated.ObtainedProducts val5 = Read(obtainedProducts, reader);
+                        ProtoBuf.ProtoReader.EndSubItem(token, reader);
                         ElroRia.Hellraiser.Net.Generated.ObtainedProducts val6 = val5;
                         // The current value is replaced only when Read returns an object, so an
                         // existing obtainedProducts is never cleared by this step.
                         if (val6 != null)
                         {
-                            a.obtainedProducts = val6;
+                            obj.obtainedProducts = val6;
                         }
                         break;
                     }
                 default:
                     {
-                        if (a == null)
+                        if (obj == null)
                         {
                             ElroRia.Hellraiser.Net.Generated.Equipment.LevelUpEquipmentItem.Response val7 = new ElroRia.Hellraiser.Net.Generated.Equipment.LevelUpEquipmentItem.Response();
-                            ProtoBuf.ProtoReader.NoteObject(val7, b);
-                            a = val7;
+                            ProtoBuf.ProtoReader.NoteObject(val7, reader);
+                            obj = val7;
                         }
                         // Unknown field numbers are kept as extension data instead of being
                         // dropped, so they can be written out again by AppendExtensionData in
                         // Write.
-                        b.AppendExtensionData(a);
+                        reader.AppendExtensionData(obj);
                         break;
                     }
             }
         }
         // An empty payload never enters the loop. An instance is created here so that callers
         // always get a non-null response, with error at its default of 0 and newLevel at 0.
-        if (a == null)
+        if (obj == null)
         {
             ElroRia.Hellraiser.Net.Generated.Equipment.LevelUpEquipmentItem.Response val8 = new ElroRia.Hellraiser.Net.Generated.Equipment.LevelUpEquipmentItem.Response();
-            ProtoBuf.ProtoReader.NoteObject(val8, b);
-            a = val8;
+            ProtoBuf.ProtoReader.NoteObject(val8, reader);
+            obj = val8;
         }
-        return a;
+        return obj;
     }
 
     /// <summary>
     /// Serialises a rank-up request. equipmentItemId is always written, even when it is 0. Each
     /// sacrifice is written as its own field-2 entry. A compensation value of 0 is left out.
     /// </summary>
-    private static void Write(ElroRia.Hellraiser.Net.Generated.Equipment.RankUpEquipmentItem.Request a, ProtoBuf.ProtoWriter b)
+    private static void Write(ElroRia.Hellraiser.Net.Generated.Equipment.RankUpEquipmentItem.Request value, ProtoBuf.ProtoWriter writer)
     {
-        if (a.GetType() != typeof(ElroRia.Hellraiser.Net.Generated.Equipment.RankUpEquipmentItem.Request))
+        if (value.GetType() != typeof(ElroRia.Hellraiser.Net.Generated.Equipment.RankUpEquipmentItem.Request))
         {
-            TypeModel.ThrowUnexpectedSubtype(typeof(ElroRia.Hellraiser.Net.Generated.Equipment.RankUpEquipmentItem.Request), a.GetType());
+            TypeModel.ThrowUnexpectedSubtype(typeof(ElroRia.Hellraiser.Net.Generated.Equipment.RankUpEquipmentItem.Request), value.GetType());
         }
-        int equipmentItemId = a.equipmentItemId;
-        ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, b);
+        int equipmentItemId = value.equipmentItemId;
+        ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, writer);
         // WriteInt32 encodes a negative id as a ten-byte varint, while a small positive id such as
         // 7 takes a single byte.
-        ProtoBuf.ProtoWriter.WriteInt32(equipmentItemId, b);
+        ProtoBuf.ProtoWriter.WriteInt32(equipmentItemId, writer);
         // A null list and an empty list both produce no field-2 entries, so a reader cannot tell
         // the two apart.
-        List<ElroRia.Hellraiser.Net.Generated.EquipmentSacrifice> sacrifices = a.sacrifices;
+        List<ElroRia.Hellraiser.Net.Generated.EquipmentSacrifice> sacrifices = value.sacrifices;
         if (sacrifices != null)
         {
             List<ElroRia.Hellraiser.Net.Generated.EquipmentSacrifice> obj = sacrifices;
@@ -794,20 +794,20 @@ public sealed partial class GameSerializer : TypeModel
             // item; a packed encoding is not used.
             foreach (ElroRia.Hellraiser.Net.Generated.EquipmentSacrifice item in obj)
             {
-                ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.String, b);
-                ProtoBuf.SubItemToken token = ProtoBuf.ProtoWriter.StartSubItem(item, b);
-                Write(item, b);
-                ProtoBuf.ProtoWriter.EndSubItem(token, b);
+                ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.String, writer);
+                ProtoBuf.SubItemToken token = ProtoBuf.ProtoWriter.StartSubItem(item, writer);
+                Write(item, writer);
+                ProtoBuf.ProtoWriter.EndSubItem(token, writer);
             }
         }
-        int expectedHc1Compensation = a.expectedHc1Compensation;
+        int expectedHc1Compensation = value.expectedHc1Compensation;
         // Field 3 is written only when it is non-zero. For example, a value of 5 is written as
         // header 3 followed by the varint 5, while a value of 0 adds no bytes.
         if (expectedHc1Compensation != 0)
         {
-            ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Variant, b);
-            ProtoBuf.ProtoWriter.WriteInt32(expectedHc1Compensation, b);
+            ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Variant, writer);
+            ProtoBuf.ProtoWriter.WriteInt32(expectedHc1Compensation, writer);
         }
-        ProtoBuf.ProtoWriter.AppendExtensionData(a, b);
+        ProtoBuf.ProtoWriter.AppendExtensionData(value, writer);
     }
 }

@@ -1,14 +1,14 @@
 public sealed partial class GameSerializer : ProtoBuf.Meta.TypeModel
 {
-    private static void Write(ElroRia.Hellraiser.Net.Generated.Pvp.NewPvPDivisionNotification.Response model, ProtoBuf.ProtoWriter dest)
+    private static void Write(ElroRia.Hellraiser.Net.Generated.Pvp.NewPvPDivisionNotification.Response message, ProtoBuf.ProtoWriter dest)
     {
         // Only the exact Response type is accepted; a derived instance is rejected before any
         // bytes are written, so a subclass can never put a partial message on the wire.
-        if (model.GetType() != typeof(ElroRia.Hellraiser.Net.Generated.Pvp.NewPvPDivisionNotification.Response))
-            ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(ElroRia.Hellraiser.Net.Generated.Pvp.NewPvPDivisionNotification.Response), model.GetType());
+        if (message.GetType() != typeof(ElroRia.Hellraiser.Net.Generated.Pvp.NewPvPDivisionNotification.Response))
+            ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(ElroRia.Hellraiser.Net.Generated.Pvp.NewPvPDivisionNotification.Response), message.GetType());
 
         // write fields
-        ElroRia.Hellraiser.Net.Generated.ErrorCodes error = model.error;
+        ElroRia.Hellraiser.Net.Generated.ErrorCodes error = message.error;
         // Field 1 is always written, even when the code is UNKNOWN, so a reader always sees an
         // explicit result code rather than relying on the default.
         ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, dest);
@@ -213,7 +213,7 @@ public sealed partial class GameSerializer : ProtoBuf.Meta.TypeModel
 
         // Subdivisions are optional. When the value is null, the field is left out entirely rather
         // than written as an empty message.
-        ElroRia.Hellraiser.Net.Generated.PvpCommon.SubDivisionDefinition oldSubDivision = model.oldSubDivision;
+        ElroRia.Hellraiser.Net.Generated.PvpCommon.SubDivisionDefinition oldSubDivision = message.oldSubDivision;
         if (oldSubDivision != null)
         {
             // A nested message is length-delimited, so it uses WireType.String.
@@ -228,7 +228,7 @@ public sealed partial class GameSerializer : ProtoBuf.Meta.TypeModel
 
         // Field 3 follows the same pattern as field 2: it is skipped when null and otherwise
         // written length-prefixed.
-        ElroRia.Hellraiser.Net.Generated.PvpCommon.SubDivisionDefinition newSubDivision = model.newSubDivision;
+        ElroRia.Hellraiser.Net.Generated.PvpCommon.SubDivisionDefinition newSubDivision = message.newSubDivision;
         if (newSubDivision != null)
         {
             ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.String, dest);
@@ -238,17 +238,17 @@ public sealed partial class GameSerializer : ProtoBuf.Meta.TypeModel
         }
 
         // append any unexpected fields
-        ProtoBuf.ProtoWriter.AppendExtensionData(model, dest);
+        ProtoBuf.ProtoWriter.AppendExtensionData(message, dest);
     }
 
     /// <summary>
-    /// model may be null. It is created lazily on the first field, or at the end if the stream held
-    /// no fields, so the result is never null. When model is passed in, fields are merged into it
+    /// message may be null. It is created lazily on the first field, or at the end if the stream held
+    /// no fields, so the result is never null. When message is passed in, fields are merged into it
     /// instead of replacing it.
     /// </summary>
-    private static ElroRia.Hellraiser.Net.Generated.Pvp.NewPvPDivisionNotification.Response Read(ElroRia.Hellraiser.Net.Generated.Pvp.NewPvPDivisionNotification.Response model, ProtoBuf.ProtoReader source)
+    private static ElroRia.Hellraiser.Net.Generated.Pvp.NewPvPDivisionNotification.Response Read(ElroRia.Hellraiser.Net.Generated.Pvp.NewPvPDivisionNotification.Response message, ProtoBuf.ProtoReader source)
     {
-        // The value starts as the enum default. It is only assigned to model when field 1 is
+        // The value starts as the enum default. It is only assigned to message when field 1 is
         // actually present, so a message without field 1 leaves any existing error value
         // unchanged.
         ElroRia.Hellraiser.Net.Generated.ErrorCodes error = default(ElroRia.Hellraiser.Net.Generated.ErrorCodes);
@@ -260,13 +260,13 @@ public sealed partial class GameSerializer : ProtoBuf.Meta.TypeModel
             switch (fn)
             {
                 case 1:
-                    if (model == null)
+                    if (message == null)
                     {
                         ElroRia.Hellraiser.Net.Generated.Pvp.NewPvPDivisionNotification.Response created = new ElroRia.Hellraiser.Net.Generated.Pvp.NewPvPDivisionNotification.Response();
                         // NoteObject registers the new instance with the reader before it is
                         // filled, so that reference tracking sees it.
                         ProtoBuf.ProtoReader.NoteObject(created, source);
-                        model = created;
+                        message = created;
                     }
                     int rawError = source.ReadInt32();
                     // This switch is the inverse of the writer's switch. Every wire number it
@@ -463,20 +463,20 @@ public sealed partial class GameSerializer : ProtoBuf.Meta.TypeModel
 
                     // If field 1 appears more than once, each occurrence overwrites the last, so
                     // the final value wins.
-                    model.error = error;
+                    message.error = error;
                     break;
                 case 2:
-                    if (model == null)
+                    if (message == null)
                     {
                         ElroRia.Hellraiser.Net.Generated.Pvp.NewPvPDivisionNotification.Response created = new ElroRia.Hellraiser.Net.Generated.Pvp.NewPvPDivisionNotification.Response();
                         ProtoBuf.ProtoReader.NoteObject(created, source);
-                        model = created;
+                        message = created;
                     }
 
                     {
                         // The existing subdivision is passed in so that repeated occurrences of
                         // field 2 merge into one object instead of replacing it.
-                        ElroRia.Hellraiser.Net.Generated.PvpCommon.SubDivisionDefinition existingOld = model.oldSubDivision;
+                        ElroRia.Hellraiser.Net.Generated.PvpCommon.SubDivisionDefinition existingOld = message.oldSubDivision;
                         // StartSubItem limits reading to the nested message's length. EndSubItem
                         // then checks that the nested read consumed exactly that length.
                         ProtoBuf.SubItemToken token1 = ProtoBuf.ProtoReader.StartSubItem(source);
@@ -486,28 +486,28 @@ public sealed partial class GameSerializer : ProtoBuf.Meta.TypeModel
                         ElroRia.Hellraiser.Net.Generated.PvpCommon.SubDivisionDefinition oldSubDivision = readOld;
                         // The null check keeps a previously set subdivision in place. The nested
                         // Read returns a non-null object anyway, because it always creates one.
-                        if (oldSubDivision != null) model.oldSubDivision = oldSubDivision;
+                        if (oldSubDivision != null) message.oldSubDivision = oldSubDivision;
                     }
 
                     break;
                 case 3:
-                    if (model == null)
+                    if (message == null)
                     {
                         ElroRia.Hellraiser.Net.Generated.Pvp.NewPvPDivisionNotification.Response created = new ElroRia.Hellraiser.Net.Generated.Pvp.NewPvPDivisionNotification.Response();
                         ProtoBuf.ProtoReader.NoteObject(created, source);
-                        model = created;
+                        message = created;
                     }
 
                     {
                         // Field 3 merges into any existing newSubDivision in the same way that
                         // field 2 merges into oldSubDivision.
-                        ElroRia.Hellraiser.Net.Generated.PvpCommon.SubDivisionDefinition existingNew = model.newSubDivision;
+                        ElroRia.Hellraiser.Net.Generated.PvpCommon.SubDivisionDefinition existingNew = message.newSubDivision;
                         ProtoBuf.SubItemToken token2 = ProtoBuf.ProtoReader.StartSubItem(source);
                         ElroRia.Hellraiser.Net.Generated.PvpCommon.SubDivisionDefinition subDivisionDefinition2 = Read(existingNew, source);
                         ProtoBuf.ProtoReader.EndSubItem(token2, source);
                         ElroRia.Hellraiser.Net.Generated.PvpCommon.SubDivisionDefinition readNew = subDivisionDefinition2;
                         ElroRia.Hellraiser.Net.Generated.PvpCommon.SubDivisionDefinition newSubDivision = readNew;
-                        if (newSubDivision != null) model.newSubDivision = newSubDivision;
+                        if (newSubDivision != null) message.newSubDivision = newSubDivision;
                     }
 
                     break;
@@ -515,50 +515,50 @@ public sealed partial class GameSerializer : ProtoBuf.Meta.TypeModel
                 // they survive a read followed by a write. For example, a field 4 from a newer
                 // sender is re-emitted by AppendExtensionData during Write.
                 default:
-                    if (model == null)
+                    if (message == null)
                     {
                         ElroRia.Hellraiser.Net.Generated.Pvp.NewPvPDivisionNotification.Response created = new ElroRia.Hellraiser.Net.Generated.Pvp.NewPvPDivisionNotification.Response();
                         ProtoBuf.ProtoReader.NoteObject(created, source);
-                        model = created;
+                        message = created;
                     }
 
-                    source.AppendExtensionData(model);
+                    source.AppendExtensionData(message);
                     break;
             }
         }
 
         // An empty message, with no fields at all, still produces a fresh instance rather than
         // null.
-        if (model == null)
+        if (message == null)
         {
             ElroRia.Hellraiser.Net.Generated.Pvp.NewPvPDivisionNotification.Response created = new ElroRia.Hellraiser.Net.Generated.Pvp.NewPvPDivisionNotification.Response();
             ProtoBuf.ProtoReader.NoteObject(created, source);
-            model = created;
+            message = created;
         }
 
-        return model;
+        return message;
     }
 
     /// <summary>
     /// This Request declares no fields, so the only bytes written are any extension data captured
     /// when it was read.
     /// </summary>
-    private static void Write(ElroRia.Hellraiser.Net.Generated.Pvp.PvpSeasonEvent.Request model, ProtoBuf.ProtoWriter dest)
+    private static void Write(ElroRia.Hellraiser.Net.Generated.Pvp.PvpSeasonEvent.Request message, ProtoBuf.ProtoWriter dest)
     {
         // As with the Response writer, a subclass is rejected so that only the exact Request type
         // is serialized.
-        if (model.GetType() != typeof(ElroRia.Hellraiser.Net.Generated.Pvp.PvpSeasonEvent.Request))
-            ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(ElroRia.Hellraiser.Net.Generated.Pvp.PvpSeasonEvent.Request), model.GetType());
+        if (message.GetType() != typeof(ElroRia.Hellraiser.Net.Generated.Pvp.PvpSeasonEvent.Request))
+            ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(ElroRia.Hellraiser.Net.Generated.Pvp.PvpSeasonEvent.Request), message.GetType());
 
         // append any unexpected fields
-        ProtoBuf.ProtoWriter.AppendExtensionData(model, dest);
+        ProtoBuf.ProtoWriter.AppendExtensionData(message, dest);
     }
 
     /// <summary>
     /// Every field number is unknown to this type. All of them go to extension data, so the
     /// contents round-trip unchanged.
     /// </summary>
-    private static ElroRia.Hellraiser.Net.Generated.Pvp.PvpSeasonEvent.Request Read(ElroRia.Hellraiser.Net.Generated.Pvp.PvpSeasonEvent.Request model, ProtoBuf.ProtoReader source)
+    private static ElroRia.Hellraiser.Net.Generated.Pvp.PvpSeasonEvent.Request Read(ElroRia.Hellraiser.Net.Generated.Pvp.PvpSeasonEvent.Request message, ProtoBuf.ProtoReader source)
     {
         int fn;
         while ((fn = source.ReadFieldHeader()) > 0)
@@ -566,26 +566,26 @@ public sealed partial class GameSerializer : ProtoBuf.Meta.TypeModel
             switch (fn)
             {
                 default:
-                    if (model == null)
+                    if (message == null)
                     {
                         ElroRia.Hellraiser.Net.Generated.Pvp.PvpSeasonEvent.Request created = new ElroRia.Hellraiser.Net.Generated.Pvp.PvpSeasonEvent.Request();
                         ProtoBuf.ProtoReader.NoteObject(created, source);
-                        model = created;
+                        message = created;
                     }
 
-                    source.AppendExtensionData(model);
+                    source.AppendExtensionData(message);
                     break;
             }
         }
 
         // A zero-length message is valid for this type and still yields a non-null Request.
-        if (model == null)
+        if (message == null)
         {
             ElroRia.Hellraiser.Net.Generated.Pvp.PvpSeasonEvent.Request created = new ElroRia.Hellraiser.Net.Generated.Pvp.PvpSeasonEvent.Request();
             ProtoBuf.ProtoReader.NoteObject(created, source);
-            model = created;
+            message = created;
         }
 
-        return model;
+        return message;
     }
 }

@@ -11,7 +11,7 @@ using ProtoBuf.Meta;
         /// fields may arrive in any order or more than once; a later occurrence overwrites an
         /// earlier one.
         /// </summary>
-        static ElroRia.Hellraiser.Net.Generated.Property Read(ElroRia.Hellraiser.Net.Generated.Property x, ProtoReader source)
+        static ElroRia.Hellraiser.Net.Generated.Property Read(ElroRia.Hellraiser.Net.Generated.Property obj, ProtoReader source)
         {
             int num;
             // ReadFieldHeader returns 0 at the end of the message or group, which ends the loop.
@@ -21,33 +21,33 @@ using ProtoBuf.Meta;
                 switch(num)
                 {
                     case 1:
-                        if(x == null)
+                        if(obj == null)
                         {
                             global::ElroRia.Hellraiser.Net.Generated.Property newRef = new global::ElroRia.Hellraiser.Net.Generated.Property();
                             // The new instance is registered with the reader before any field is
                             // assigned, matching every other creation point in these readers.
                             ProtoReader.NoteObject(newRef, source);
-                            x = newRef;
+                            obj = newRef;
                         }
                         string key = source.ReadString();
                         // On null the key keeps its existing value, which matters when an existing
                         // instance is passed in.
                         if(key != null)
                         {
-                            x.key = key;
+                            obj.key = key;
                         }
                         break;
                     case 2:
-                        if(x == null)
+                        if(obj == null)
                         {
                             global::ElroRia.Hellraiser.Net.Generated.Property newRef = new global::ElroRia.Hellraiser.Net.Generated.Property();
                             ProtoReader.NoteObject(newRef, source);
-                            x = newRef;
+                            obj = newRef;
                         }
                         string value = source.ReadString();
                         if(value != null)
                         {
-                            x.value = value;
+                            obj.value = value;
                         }
                         break;
                     default:
@@ -57,32 +57,32 @@ using ProtoBuf.Meta;
 
                 if(!handled)
                 {
-                    if(x == null)
+                    if(obj == null)
                     {
                         global::ElroRia.Hellraiser.Net.Generated.Property newRef = new global::ElroRia.Hellraiser.Net.Generated.Property();
                         ProtoReader.NoteObject(newRef, source);
-                        x = newRef;
+                        obj = newRef;
                     }
 
                     // Fields with numbers this reader does not know are kept on the object as
                     // extension data instead of being dropped. The matching Write appends them
                     // again, so a message from a newer schema survives a read and write round
                     // trip.
-                    source.AppendExtensionData(x);
+                    source.AppendExtensionData(obj);
                 }
             }
 
             // An empty message still produces a new instance, so this method never returns null.
             // Each case creates the object only when it first needs it, so a caller-supplied
             // instance is filled in place.
-            if(x == null)
+            if(obj == null)
             {
                 global::ElroRia.Hellraiser.Net.Generated.Property newRef = new global::ElroRia.Hellraiser.Net.Generated.Property();
                 ProtoReader.NoteObject(newRef, source);
-                x = newRef;
+                obj = newRef;
             }
 
-            return x;
+            return obj;
         }
 
         /// <summary>
@@ -90,35 +90,35 @@ using ProtoBuf.Meta;
         /// b, a). Values are plain varints rather than zigzag, so a negative channel costs ten
         /// bytes. Example: r = 255 encodes as 08 FF 01.
         /// </summary>
-        static void Write(global::ElroRia.Hellraiser.Net.Generated.ProtoColor x, ProtoWriter sink)
+        static void Write(global::ElroRia.Hellraiser.Net.Generated.ProtoColor obj, ProtoWriter sink)
         {
-            Type type = x.GetType();
+            Type type = obj.GetType();
             // Only the exact type is accepted. A subclass would be written with only ProtoColor's
             // fields, so it is rejected rather than silently truncated.
             if (type != typeof (global::ElroRia.Hellraiser.Net.Generated.ProtoColor))
             {
                 TypeModel.ThrowUnexpectedSubtype(typeof (global::ElroRia.Hellraiser.Net.Generated.ProtoColor), type);
             }
-            int num2 = x.r;
+            int num2 = obj.r;
             ProtoWriter.WriteFieldHeader(1, WireType.Variant, sink);
             ProtoWriter.WriteInt32(num2, sink);
-            int num3 = x.g;
+            int num3 = obj.g;
             ProtoWriter.WriteFieldHeader(2, WireType.Variant, sink);
             ProtoWriter.WriteInt32(num3, sink);
-            int num4 = x.b;
+            int num4 = obj.b;
             ProtoWriter.WriteFieldHeader(3, WireType.Variant, sink);
             ProtoWriter.WriteInt32(num4, sink);
-            int num5 = x.a;
+            int num5 = obj.a;
             ProtoWriter.WriteFieldHeader(4, WireType.Variant, sink);
             ProtoWriter.WriteInt32(num5, sink);
-            ProtoWriter.AppendExtensionData(x, sink);
+            ProtoWriter.AppendExtensionData(obj, sink);
         }
 
         /// <summary>
         /// Reads the colour channels written above. A channel missing from the message keeps its
         /// current value, or the default of a newly created instance.
         /// </summary>
-        static global::ElroRia.Hellraiser.Net.Generated.ProtoColor Read(global::ElroRia.Hellraiser.Net.Generated.ProtoColor x, ProtoReader source)
+        static global::ElroRia.Hellraiser.Net.Generated.ProtoColor Read(global::ElroRia.Hellraiser.Net.Generated.ProtoColor obj, ProtoReader source)
         {
             int num;
             while((num = source.ReadFieldHeader()) > 0)
@@ -127,40 +127,40 @@ using ProtoBuf.Meta;
                 switch(num)
                 {
                     case 1:
-                        if(x == null)
+                        if(obj == null)
                         {
                             global::ElroRia.Hellraiser.Net.Generated.ProtoColor newRef = new global::ElroRia.Hellraiser.Net.Generated.ProtoColor();
                             ProtoReader.NoteObject(newRef, source);
-                            x = newRef;
+                            obj = newRef;
                         }
-                        x.r = source.ReadInt32();
+                        obj.r = source.ReadInt32();
                         break;
                     case 2:
-                        if(x == null)
+                        if(obj == null)
                         {
                             global::ElroRia.Hellraiser.Net.Generated.ProtoColor newRef = new global::ElroRia.Hellraiser.Net.Generated.ProtoColor();
                             ProtoReader.NoteObject(newRef, source);
-                            x = newRef;
+                            obj = newRef;
                         }
-                        x.g = source.ReadInt32();
+                        obj.g = source.ReadInt32();
                         break;
                     case 3:
-                        if(x == null)
+                        if(obj == null)
                         {
                             global::ElroRia.Hellraiser.Net.Generated.ProtoColor newRef = new global::ElroRia.Hellraiser.Net.Generated.ProtoColor();
                             ProtoReader.NoteObject(newRef, source);
-                            x = newRef;
+                            obj = newRef;
                         }
-                        x.b = source.ReadInt32();
+                        obj.b = source.ReadInt32();
                         break;
                     case 4:
-                        if(x == null)
+                        if(obj == null)
                         {
                             global::ElroRia.Hellraiser.Net.Generated.ProtoColor newRef = new global::ElroRia.Hellraiser.Net.Generated.ProtoColor();
                             ProtoReader.NoteObject(newRef, source);
-                            x = newRef;
+                            obj = newRef;
                         }
-                        x.a = source.ReadInt32();
+                        obj.a = source.ReadInt32();
                         break;
                     default:
                         handled = false;
@@ -169,46 +169,46 @@ using ProtoBuf.Meta;
 
                 if(!handled)
                 {
-                    if(x == null)
+                    if(obj == null)
                     {
                         global::ElroRia.Hellraiser.Net.Generated.ProtoColor newRef = new global::ElroRia.Hellraiser.Net.Generated.ProtoColor();
                         ProtoReader.NoteObject(newRef, source);
-                        x = newRef;
+                        obj = newRef;
                     }
 
-                    source.AppendExtensionData(x);
+                    source.AppendExtensionData(obj);
                 }
             }
 
-            if(x == null)
+            if(obj == null)
             {
                 global::ElroRia.Hellraiser.Net.Generated.ProtoColor newRef = new global::ElroRia.Hellraiser.Net.Generated.ProtoColor();
                 ProtoReader.NoteObject(newRef, source);
-                x = newRef;
+                obj = newRef;
             }
 
-            return x;
+            return obj;
         }
 
         /// <summary>
         /// The Request has no fields of its own. Only extension data is written, so a fresh Request
         /// serializes to zero bytes.
         /// </summary>
-        static void Write(global::ElroRia.Hellraiser.Net.Generated.Pvp.GetAlliancePvPRanking.Request x, ProtoWriter sink)
+        static void Write(global::ElroRia.Hellraiser.Net.Generated.Pvp.GetAlliancePvPRanking.Request obj, ProtoWriter sink)
         {
-            Type type = x.GetType();
+            Type type = obj.GetType();
             if (type != typeof (global::ElroRia.Hellraiser.Net.Generated.Pvp.GetAlliancePvPRanking.Request))
             {
                 TypeModel.ThrowUnexpectedSubtype(typeof (global::ElroRia.Hellraiser.Net.Generated.Pvp.GetAlliancePvPRanking.Request), type);
             }
-            ProtoWriter.AppendExtensionData(x, sink);
+            ProtoWriter.AppendExtensionData(obj, sink);
         }
 
         /// <summary>
         /// Every field of a Request is unknown here. Each one goes to extension data, and an empty
         /// payload still yields a new instance.
         /// </summary>
-        static global::ElroRia.Hellraiser.Net.Generated.Pvp.GetAlliancePvPRanking.Request Read(global::ElroRia.Hellraiser.Net.Generated.Pvp.GetAlliancePvPRanking.Request x, ProtoReader source)
+        static global::ElroRia.Hellraiser.Net.Generated.Pvp.GetAlliancePvPRanking.Request Read(global::ElroRia.Hellraiser.Net.Generated.Pvp.GetAlliancePvPRanking.Request obj, ProtoReader source)
         {
             int num;
             while((num = source.ReadFieldHeader()) > 0)
@@ -223,38 +223,38 @@ using ProtoBuf.Meta;
 
                 if(!handled)
                 {
-                    if(x == null)
+                    if(obj == null)
                     {
                         global::ElroRia.Hellraiser.Net.Generated.Pvp.GetAlliancePvPRanking.Request newRef = new global::ElroRia.Hellraiser.Net.Generated.Pvp.GetAlliancePvPRanking.Request();
                         ProtoReader.NoteObject(newRef, source);
-                        x = newRef;
+                        obj = newRef;
                     }
 
-                    source.AppendExtensionData(x);
+                    source.AppendExtensionData(obj);
                 }
             }
 
-            if(x == null)
+            if(obj == null)
             {
                 global::ElroRia.Hellraiser.Net.Generated.Pvp.GetAlliancePvPRanking.Request newRef = new global::ElroRia.Hellraiser.Net.Generated.Pvp.GetAlliancePvPRanking.Request();
                 ProtoReader.NoteObject(newRef, source);
-                x = newRef;
+                obj = newRef;
             }
 
-            return x;
+            return obj;
         }
 
         /// <summary>
         /// Writes a Response as field 1 (error) followed by field 2 (rows).
         /// </summary>
-        static void Write(global::ElroRia.Hellraiser.Net.Generated.Pvp.GetAlliancePvPRanking.Response x, ProtoWriter sink)
+        static void Write(global::ElroRia.Hellraiser.Net.Generated.Pvp.GetAlliancePvPRanking.Response obj, ProtoWriter sink)
         {
-            Type type = x.GetType();
+            Type type = obj.GetType();
             if (type != typeof (global::ElroRia.Hellraiser.Net.Generated.Pvp.GetAlliancePvPRanking.Response))
             {
                 TypeModel.ThrowUnexpectedSubtype(typeof (global::ElroRia.Hellraiser.Net.Generated.Pvp.GetAlliancePvPRanking.Response), type);
             }
-            global::ElroRia.Hellraiser.Net.Generated.ErrorCodes num2 = x.error;
+            global::ElroRia.Hellraiser.Net.Generated.ErrorCodes num2 = obj.error;
             // The error field is always written, even for CODE_NO_ERROR, which goes out as 0.
             // Example: field 1 with code 44 gives the bytes 08 2C.
             ProtoWriter.WriteFieldHeader(1, WireType.Variant, sink);
@@ -455,7 +455,7 @@ using ProtoBuf.Meta;
             // Rows go out as repeated, length-delimited field 2, one entry per row, in list order.
             // A null list and an empty list both write nothing, so the reader cannot tell them
             // apart.
-            System.Collections.Generic.List<global::ElroRia.Hellraiser.Net.Generated.PvpCommon.PvPRankListRow> x2 = x.rows;
+            System.Collections.Generic.List<global::ElroRia.Hellraiser.Net.Generated.PvpCommon.PvPRankListRow> x2 = obj.rows;
             if(x2 != null)
             {
                 System.Collections.Generic.List<global::ElroRia.Hellraiser.Net.Generated.PvpCommon.PvPRankListRow>.Enumerator enumerator = x2.GetEnumerator();
@@ -483,7 +483,7 @@ using ProtoBuf.Meta;
 
             // Extension data goes last, after the known fields, so unknown fields from a previous
             // read are passed on unchanged.
-            ProtoWriter.AppendExtensionData(x, sink);
+            ProtoWriter.AppendExtensionData(obj, sink);
         }
 
     }

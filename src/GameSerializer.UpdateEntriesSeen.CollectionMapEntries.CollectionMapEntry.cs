@@ -6,112 +6,112 @@
 
     public sealed partial class GameSerializer : ProtoBuf.Meta.TypeModel
     {
-        static void Write(ElroRia.Hellraiser.Net.Generated.CollectionMap.UpdateEntriesSeen.Response a, global::ProtoBuf.ProtoWriter b)
+        static void Write(ElroRia.Hellraiser.Net.Generated.CollectionMap.UpdateEntriesSeen.Response obj, global::ProtoBuf.ProtoWriter writer)
         {
             // Only the exact Response type is accepted. A subclass would fail here rather than be
             // written with only the base fields, so any derived type needs its own serializer
             // entry.
-            if ((object)a.GetType() != (object)typeof(ElroRia.Hellraiser.Net.Generated.CollectionMap.UpdateEntriesSeen.Response))
+            if ((object)obj.GetType() != (object)typeof(ElroRia.Hellraiser.Net.Generated.CollectionMap.UpdateEntriesSeen.Response))
             {
-                ThrowUnexpectedSubtype(typeof(ElroRia.Hellraiser.Net.Generated.CollectionMap.UpdateEntriesSeen.Response), a.GetType());
+                ThrowUnexpectedSubtype(typeof(ElroRia.Hellraiser.Net.Generated.CollectionMap.UpdateEntriesSeen.Response), obj.GetType());
             }
             
 		{
-			var t = a.error;
+			var t = obj.error;
 			// Field 1 is always written, even for NO_ERROR, because there is no default-value
 			// check before the header. The value goes out as a plain Int32 varint, so a negative
 			// code would take ten bytes.
-			global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, b);
+			global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
 			switch(t)
 			{
-				case ElroRia.Hellraiser.Net.Generated.ErrorCodes.NO_ERROR: global::ProtoBuf.ProtoWriter.WriteInt32((int)ElroRia.Hellraiser.Net.Generated.ErrorCodes.NO_ERROR, b); break;
-				case ElroRia.Hellraiser.Net.Generated.ErrorCodes.CHEC____UP: global::ProtoBuf.ProtoWriter.WriteInt32((int)ElroRia.Hellraiser.Net.Generated.ErrorCodes.CHEC____UP, b); break;
-				case ElroRia.Hellraiser.Net.Generated.ErrorCodes.ACTION___E: global::ProtoBuf.ProtoWriter.WriteInt32((int)ElroRia.Hellraiser.Net.Generated.ErrorCodes.ACTION___E, b); break;
-				case ElroRia.Hellraiser.Net.Generated.ErrorCodes.NO_MESS____: global::ProtoBuf.ProtoWriter.WriteInt32((int)ElroRia.Hellraiser.Net.Generated.ErrorCodes.NO_MESS____, b); break;
-				case ElroRia.Hellraiser.Net.Generated.ErrorCodes.NOT_LOGG____IN: global::ProtoBuf.ProtoWriter.WriteInt32((int)ElroRia.Hellraiser.Net.Generated.ErrorCodes.NOT_LOGG____IN, b); break;
-				case ElroRia.Hellraiser.Net.Generated.ErrorCodes.BAD_PROTO_MEM: global::ProtoBuf.ProtoWriter.WriteInt32((int)ElroRia.Hellraiser.Net.Generated.ErrorCodes.BAD_PROTO_MEM, b); break;
-				case ElroRia.Hellraiser.Net.Generated.ErrorCodes.E_OWNER_IS_DEAD: global::ProtoBuf.ProtoWriter.WriteInt32((int)ElroRia.Hellraiser.Net.Generated.ErrorCodes.E_OWNER_IS_DEAD, b); break;
-				case ElroRia.Hellraiser.Net.Generated.ErrorCodes.E_NOT_AUTHO____OWNER: global::ProtoBuf.ProtoWriter.WriteInt32((int)ElroRia.Hellraiser.Net.Generated.ErrorCodes.E_NOT_AUTHO____OWNER, b); break;
-				case ElroRia.Hellraiser.Net.Generated.ErrorCodes.E_OWNER_DISA____LOGGED_IN: global::ProtoBuf.ProtoWriter.WriteInt32((int)ElroRia.Hellraiser.Net.Generated.ErrorCodes.E_OWNER_DISA____LOGGED_IN, b); break;
-				case ElroRia.Hellraiser.Net.Generated.ErrorCodes.E_ADVENTURER_IN_DUNGEON: global::ProtoBuf.ProtoWriter.WriteInt32((int)ElroRia.Hellraiser.Net.Generated.ErrorCodes.E_ADVENTURER_IN_DUNGEON, b); break;
-				case ElroRia.Hellraiser.Net.Generated.ErrorCodes.E_ADVENTURER_OUT_OF_DUNGEON: global::ProtoBuf.ProtoWriter.WriteInt32((int)ElroRia.Hellraiser.Net.Generated.ErrorCodes.E_ADVENTURER_OUT_OF_DUNGEON, b); break;
-				case ElroRia.Hellraiser.Net.Generated.ErrorCodes.BAD_PARAMETER: global::ProtoBuf.ProtoWriter.WriteInt32((int)ElroRia.Hellraiser.Net.Generated.ErrorCodes.BAD_PARAMETER, b); break;
-				case ElroRia.Hellraiser.Net.Generated.ErrorCodes.DB_ERROR: global::ProtoBuf.ProtoWriter.WriteInt32((int)ElroRia.Hellraiser.Net.Generated.ErrorCodes.DB_ERROR, b); break;
-				case ElroRia.Hellraiser.Net.Generated.ErrorCodes.GAME_LOGIC_ERROR: global::ProtoBuf.ProtoWriter.WriteInt32((int)ElroRia.Hellraiser.Net.Generated.ErrorCodes.GAME_LOGIC_ERROR, b); break;
-				case ElroRia.Hellraiser.Net.Generated.ErrorCodes.FORCE_LOGOUT: global::ProtoBuf.ProtoWriter.WriteInt32((int)ElroRia.Hellraiser.Net.Generated.ErrorCodes.FORCE_LOGOUT, b); break;
-				case ElroRia.Hellraiser.Net.Generated.ErrorCodes.NO_LAST_EVENT____ID: global::ProtoBuf.ProtoWriter.WriteInt32((int)ElroRia.Hellraiser.Net.Generated.ErrorCodes.NO_LAST_EVENT____ID, b); break;
-				case ElroRia.Hellraiser.Net.Generated.ErrorCodes.LAST_EVENT_____NOT_FOUND: global::ProtoBuf.ProtoWriter.WriteInt32((int)ElroRia.Hellraiser.Net.Generated.ErrorCodes.LAST_EVENT_____NOT_FOUND, b); break;
-				case ElroRia.Hellraiser.Net.Generated.ErrorCodes.REGISTRATION_ERROR: global::ProtoBuf.ProtoWriter.WriteInt32((int)ElroRia.Hellraiser.Net.Generated.ErrorCodes.REGISTRATION_ERROR, b); break;
-				case ElroRia.Hellraiser.Net.Generated.ErrorCodes.NAME_IN_USE: global::ProtoBuf.ProtoWriter.WriteInt32((int)ElroRia.Hellraiser.Net.Generated.ErrorCodes.NAME_IN_USE, b); break;
-				case ElroRia.Hellraiser.Net.Generated.ErrorCodes.BAD_LENGTH: global::ProtoBuf.ProtoWriter.WriteInt32((int)ElroRia.Hellraiser.Net.Generated.ErrorCodes.BAD_LENGTH, b); break;
-				case ElroRia.Hellraiser.Net.Generated.ErrorCodes.NAME_TOO_SHORT: global::ProtoBuf.ProtoWriter.WriteInt32((int)ElroRia.Hellraiser.Net.Generated.ErrorCodes.NAME_TOO_SHORT, b); break;
-				case ElroRia.Hellraiser.Net.Generated.ErrorCodes.NAME_TOO_LONG: global::ProtoBuf.ProtoWriter.WriteInt32((int)ElroRia.Hellraiser.Net.Generated.ErrorCodes.NAME_TOO_LONG, b); break;
-				case ElroRia.Hellraiser.Net.Generated.ErrorCodes.CHARACTER_CLASS_NOT_FOUND: global::ProtoBuf.ProtoWriter.WriteInt32((int)ElroRia.Hellraiser.Net.Generated.ErrorCodes.CHARACTER_CLASS_NOT_FOUND, b); break;
-				case ElroRia.Hellraiser.Net.Generated.ErrorCodes.SPECIALIZATION_NOT_FOUND: global::ProtoBuf.ProtoWriter.WriteInt32((int)ElroRia.Hellraiser.Net.Generated.ErrorCodes.SPECIALIZATION_NOT_FOUND, b); break;
-				case ElroRia.Hellraiser.Net.Generated.ErrorCodes.NAME_CONTAINS_ILLEGAL_CHARACTERS: global::ProtoBuf.ProtoWriter.WriteInt32((int)ElroRia.Hellraiser.Net.Generated.ErrorCodes.NAME_CONTAINS_ILLEGAL_CHARACTERS, b); break;
-				case ElroRia.Hellraiser.Net.Generated.ErrorCodes.BAD_CHAT_TYPE: global::ProtoBuf.ProtoWriter.WriteInt32((int)ElroRia.Hellraiser.Net.Generated.ErrorCodes.BAD_CHAT_TYPE, b); break;
-				case ElroRia.Hellraiser.Net.Generated.ErrorCodes.BAD_IGN_INFO: global::ProtoBuf.ProtoWriter.WriteInt32((int)ElroRia.Hellraiser.Net.Generated.ErrorCodes.BAD_IGN_INFO, b); break;
-				case ElroRia.Hellraiser.Net.Generated.ErrorCodes.IGN_CACHE_MISS: global::ProtoBuf.ProtoWriter.WriteInt32((int)ElroRia.Hellraiser.Net.Generated.ErrorCodes.IGN_CACHE_MISS, b); break;
-				case ElroRia.Hellraiser.Net.Generated.ErrorCodes.INVALID_GUILD_RECIPIENT: global::ProtoBuf.ProtoWriter.WriteInt32((int)ElroRia.Hellraiser.Net.Generated.ErrorCodes.INVALID_GUILD_RECIPIENT, b); break;
-				case ElroRia.Hellraiser.Net.Generated.ErrorCodes.INVALID_ADVENTURER_OR_SENDER: global::ProtoBuf.ProtoWriter.WriteInt32((int)ElroRia.Hellraiser.Net.Generated.ErrorCodes.INVALID_ADVENTURER_OR_SENDER, b); break;
-				case ElroRia.Hellraiser.Net.Generated.ErrorCodes.CHAT_DISABLED: global::ProtoBuf.ProtoWriter.WriteInt32((int)ElroRia.Hellraiser.Net.Generated.ErrorCodes.CHAT_DISABLED, b); break;
-				case ElroRia.Hellraiser.Net.Generated.ErrorCodes.E_BLOCKED: global::ProtoBuf.ProtoWriter.WriteInt32((int)ElroRia.Hellraiser.Net.Generated.ErrorCodes.E_BLOCKED, b); break;
-				case ElroRia.Hellraiser.Net.Generated.ErrorCodes.E_BLOCKED_BY: global::ProtoBuf.ProtoWriter.WriteInt32((int)ElroRia.Hellraiser.Net.Generated.ErrorCodes.E_BLOCKED_BY, b); break;
-				case ElroRia.Hellraiser.Net.Generated.ErrorCodes.E_ALREADY_IN_DUNGEON: global::ProtoBuf.ProtoWriter.WriteInt32((int)ElroRia.Hellraiser.Net.Generated.ErrorCodes.E_ALREADY_IN_DUNGEON, b); break;
-				case ElroRia.Hellraiser.Net.Generated.ErrorCodes.E_EVENT_CHAINED_NOT_FINISHED: global::ProtoBuf.ProtoWriter.WriteInt32((int)ElroRia.Hellraiser.Net.Generated.ErrorCodes.E_EVENT_CHAINED_NOT_FINISHED, b); break;
-				case ElroRia.Hellraiser.Net.Generated.ErrorCodes.E_BANNED: global::ProtoBuf.ProtoWriter.WriteInt32((int)ElroRia.Hellraiser.Net.Generated.ErrorCodes.E_BANNED, b); break;
-				case ElroRia.Hellraiser.Net.Generated.ErrorCodes.E_ENCHANT_TIER_0: global::ProtoBuf.ProtoWriter.WriteInt32((int)ElroRia.Hellraiser.Net.Generated.ErrorCodes.E_ENCHANT_TIER_0, b); break;
-				case ElroRia.Hellraiser.Net.Generated.ErrorCodes.E_ENCHANT_TIER_1: global::ProtoBuf.ProtoWriter.WriteInt32((int)ElroRia.Hellraiser.Net.Generated.ErrorCodes.E_ENCHANT_TIER_1, b); break;
-				case ElroRia.Hellraiser.Net.Generated.ErrorCodes.E_ENCHANT_TIER_2: global::ProtoBuf.ProtoWriter.WriteInt32((int)ElroRia.Hellraiser.Net.Generated.ErrorCodes.E_ENCHANT_TIER_2, b); break;
-				case ElroRia.Hellraiser.Net.Generated.ErrorCodes.E_ENCHANT_TIER_3: global::ProtoBuf.ProtoWriter.WriteInt32((int)ElroRia.Hellraiser.Net.Generated.ErrorCodes.E_ENCHANT_TIER_3, b); break;
-				case ElroRia.Hellraiser.Net.Generated.ErrorCodes.E_ENCHANT_TIER_4: global::ProtoBuf.ProtoWriter.WriteInt32((int)ElroRia.Hellraiser.Net.Generated.ErrorCodes.E_ENCHANT_TIER_4, b); break;
-				case ElroRia.Hellraiser.Net.Generated.ErrorCodes.E_ENCHANT_TIER_5: global::ProtoBuf.ProtoWriter.WriteInt32((int)ElroRia.Hellraiser.Net.Generated.ErrorCodes.E_ENCHANT_TIER_5, b); break;
-				case ElroRia.Hellraiser.Net.Generated.ErrorCodes.E_ENCHANT_TIER_6: global::ProtoBuf.ProtoWriter.WriteInt32((int)ElroRia.Hellraiser.Net.Generated.ErrorCodes.E_ENCHANT_TIER_6, b); break;
-				case ElroRia.Hellraiser.Net.Generated.ErrorCodes.E_ENHANCEMENT_ALREADY_SET: global::ProtoBuf.ProtoWriter.WriteInt32((int)ElroRia.Hellraiser.Net.Generated.ErrorCodes.E_ENHANCEMENT_ALREADY_SET, b); break;
-				case ElroRia.Hellraiser.Net.Generated.ErrorCodes.E_ENHANCEMENT_ALREADY_FULL_RANK: global::ProtoBuf.ProtoWriter.WriteInt32((int)ElroRia.Hellraiser.Net.Generated.ErrorCodes.E_ENHANCEMENT_ALREADY_FULL_RANK, b); break;
-				case ElroRia.Hellraiser.Net.Generated.ErrorCodes.E_ENHANCEMENT_OUTSIDE_OF_RANGE: global::ProtoBuf.ProtoWriter.WriteInt32((int)ElroRia.Hellraiser.Net.Generated.ErrorCodes.E_ENHANCEMENT_OUTSIDE_OF_RANGE, b); break;
-				case ElroRia.Hellraiser.Net.Generated.ErrorCodes.E_HIRE_EMPLOYEE_ALREADY_ON_MAX_EM: global::ProtoBuf.ProtoWriter.WriteInt32((int)ElroRia.Hellraiser.Net.Generated.ErrorCodes.E_HIRE_EMPLOYEE_ALREADY_ON_MAX_EM, b); break;
-				case ElroRia.Hellraiser.Net.Generated.ErrorCodes.E_HIRE_EMPLOYEE_ALREADY_ASSIGNED_: global::ProtoBuf.ProtoWriter.WriteInt32((int)ElroRia.Hellraiser.Net.Generated.ErrorCodes.E_HIRE_EMPLOYEE_ALREADY_ASSIGNED_, b); break;
-				case ElroRia.Hellraiser.Net.Generated.ErrorCodes.E_HIRE_EMPLOYEE_INTERNAL_ERROR: global::ProtoBuf.ProtoWriter.WriteInt32((int)ElroRia.Hellraiser.Net.Generated.ErrorCodes.E_HIRE_EMPLOYEE_INTERNAL_ERROR, b); break;
-				case ElroRia.Hellraiser.Net.Generated.ErrorCodes.E_FIRE_EMPLOYEE_IS_WORKING: global::ProtoBuf.ProtoWriter.WriteInt32((int)ElroRia.Hellraiser.Net.Generated.ErrorCodes.E_FIRE_EMPLOYEE_IS_WORKING, b); break;
-				case ElroRia.Hellraiser.Net.Generated.ErrorCodes.E_FIRE_EMPLOYEE_IS_PLAYER: global::ProtoBuf.ProtoWriter.WriteInt32((int)ElroRia.Hellraiser.Net.Generated.ErrorCodes.E_FIRE_EMPLOYEE_IS_PLAYER, b); break;
-				case ElroRia.Hellraiser.Net.Generated.ErrorCodes.E_FIRE_EMPLOYEE_INTERNAL_ERROR: global::ProtoBuf.ProtoWriter.WriteInt32((int)ElroRia.Hellraiser.Net.Generated.ErrorCodes.E_FIRE_EMPLOYEE_INTERNAL_ERROR, b); break;
-				case ElroRia.Hellraiser.Net.Generated.ErrorCodes.E_EMPLOYEE_ALREADY_ENGAGED: global::ProtoBuf.ProtoWriter.WriteInt32((int)ElroRia.Hellraiser.Net.Generated.ErrorCodes.E_EMPLOYEE_ALREADY_ENGAGED, b); break;
-				case ElroRia.Hellraiser.Net.Generated.ErrorCodes.E_TRAIN_EMPLOYEE_ALREADY_MAX_SKILL: global::ProtoBuf.ProtoWriter.WriteInt32((int)ElroRia.Hellraiser.Net.Generated.ErrorCodes.E_TRAIN_EMPLOYEE_ALREADY_MAX_SKILL, b); break;
-				case ElroRia.Hellraiser.Net.Generated.ErrorCodes.E_TRAIN_EMPLOYEE_NO_AVAILABLE_SKILL: global::ProtoBuf.ProtoWriter.WriteInt32((int)ElroRia.Hellraiser.Net.Generated.ErrorCodes.E_TRAIN_EMPLOYEE_NO_AVAILABLE_SKILL, b); break;
-				case ElroRia.Hellraiser.Net.Generated.ErrorCodes.E_TRAIN_EMPLOYEE_INTERNAL_ERROR: global::ProtoBuf.ProtoWriter.WriteInt32((int)ElroRia.Hellraiser.Net.Generated.ErrorCodes.E_TRAIN_EMPLOYEE_INTERNAL_ERROR, b); break;
-				case ElroRia.Hellraiser.Net.Generated.ErrorCodes.E_REFER_ALREADY_REFERRED: global::ProtoBuf.ProtoWriter.WriteInt32((int)ElroRia.Hellraiser.Net.Generated.ErrorCodes.E_REFER_ALREADY_REFERRED, b); break;
-				case ElroRia.Hellraiser.Net.Generated.ErrorCodes.E_REFER_INDIRECT_LOOP: global::ProtoBuf.ProtoWriter.WriteInt32((int)ElroRia.Hellraiser.Net.Generated.ErrorCodes.E_REFER_INDIRECT_LOOP, b); break;
-				case ElroRia.Hellraiser.Net.Generated.ErrorCodes.E_CONSUME_SCROLL_ALREADY_PAID_FOR: global::ProtoBuf.ProtoWriter.WriteInt32((int)ElroRia.Hellraiser.Net.Generated.ErrorCodes.E_CONSUME_SCROLL_ALREADY_PAID_FOR, b); break;
+				case ElroRia.Hellraiser.Net.Generated.ErrorCodes.NO_ERROR: global::ProtoBuf.ProtoWriter.WriteInt32((int)ElroRia.Hellraiser.Net.Generated.ErrorCodes.NO_ERROR, writer); break;
+				case ElroRia.Hellraiser.Net.Generated.ErrorCodes.CHEC____UP: global::ProtoBuf.ProtoWriter.WriteInt32((int)ElroRia.Hellraiser.Net.Generated.ErrorCodes.CHEC____UP, writer); break;
+				case ElroRia.Hellraiser.Net.Generated.ErrorCodes.ACTION___E: global::ProtoBuf.ProtoWriter.WriteInt32((int)ElroRia.Hellraiser.Net.Generated.ErrorCodes.ACTION___E, writer); break;
+				case ElroRia.Hellraiser.Net.Generated.ErrorCodes.NO_MESS____: global::ProtoBuf.ProtoWriter.WriteInt32((int)ElroRia.Hellraiser.Net.Generated.ErrorCodes.NO_MESS____, writer); break;
+				case ElroRia.Hellraiser.Net.Generated.ErrorCodes.NOT_LOGG____IN: global::ProtoBuf.ProtoWriter.WriteInt32((int)ElroRia.Hellraiser.Net.Generated.ErrorCodes.NOT_LOGG____IN, writer); break;
+				case ElroRia.Hellraiser.Net.Generated.ErrorCodes.BAD_PROTO_MEM: global::ProtoBuf.ProtoWriter.WriteInt32((int)ElroRia.Hellraiser.Net.Generated.ErrorCodes.BAD_PROTO_MEM, writer); break;
+				case ElroRia.Hellraiser.Net.Generated.ErrorCodes.E_OWNER_IS_DEAD: global::ProtoBuf.ProtoWriter.WriteInt32((int)ElroRia.Hellraiser.Net.Generated.ErrorCodes.E_OWNER_IS_DEAD, writer); break;
+				case ElroRia.Hellraiser.Net.Generated.ErrorCodes.E_NOT_AUTHO____OWNER: global::ProtoBuf.ProtoWriter.WriteInt32((int)ElroRia.Hellraiser.Net.Generated.ErrorCodes.E_NOT_AUTHO____OWNER, writer); break;
+				case ElroRia.Hellraiser.Net.Generated.ErrorCodes.E_OWNER_DISA____LOGGED_IN: global::ProtoBuf.ProtoWriter.WriteInt32((int)ElroRia.Hellraiser.Net.Generated.ErrorCodes.E_OWNER_DISA____LOGGED_IN, writer); break;
+				case ElroRia.Hellraiser.Net.Generated.ErrorCodes.E_ADVENTURER_IN_DUNGEON: global::ProtoBuf.ProtoWriter.WriteInt32((int)ElroRia.Hellraiser.Net.Generated.ErrorCodes.E_ADVENTURER_IN_DUNGEON, writer); break;
+				case ElroRia.Hellraiser.Net.Generated.ErrorCodes.E_ADVENTURER_OUT_OF_DUNGEON: global::ProtoBuf.ProtoWriter.WriteInt32((int)ElroRia.Hellraiser.Net.Generated.ErrorCodes.E_ADVENTURER_OUT_OF_DUNGEON, writer); break;
+				case ElroRia.Hellraiser.Net.Generated.ErrorCodes.BAD_PARAMETER: global::ProtoBuf.ProtoWriter.WriteInt32((int)ElroRia.Hellraiser.Net.Generated.ErrorCodes.BAD_PARAMETER, writer); break;
+				case ElroRia.Hellraiser.Net.Generated.ErrorCodes.DB_ERROR: global::ProtoBuf.ProtoWriter.WriteInt32((int)ElroRia.Hellraiser.Net.Generated.ErrorCodes.DB_ERROR, writer); break;
+				case ElroRia.Hellraiser.Net.Generated.ErrorCodes.GAME_LOGIC_ERROR: global::ProtoBuf.ProtoWriter.WriteInt32((int)ElroRia.Hellraiser.Net.Generated.ErrorCodes.GAME_LOGIC_ERROR, writer); break;
+				case ElroRia.Hellraiser.Net.Generated.ErrorCodes.FORCE_LOGOUT: global::ProtoBuf.ProtoWriter.WriteInt32((int)ElroRia.Hellraiser.Net.Generated.ErrorCodes.FORCE_LOGOUT, writer); break;
+				case ElroRia.Hellraiser.Net.Generated.ErrorCodes.NO_LAST_EVENT____ID: global::ProtoBuf.ProtoWriter.WriteInt32((int)ElroRia.Hellraiser.Net.Generated.ErrorCodes.NO_LAST_EVENT____ID, writer); break;
+				case ElroRia.Hellraiser.Net.Generated.ErrorCodes.LAST_EVENT_____NOT_FOUND: global::ProtoBuf.ProtoWriter.WriteInt32((int)ElroRia.Hellraiser.Net.Generated.ErrorCodes.LAST_EVENT_____NOT_FOUND, writer); break;
+				case ElroRia.Hellraiser.Net.Generated.ErrorCodes.REGISTRATION_ERROR: global::ProtoBuf.ProtoWriter.WriteInt32((int)ElroRia.Hellraiser.Net.Generated.ErrorCodes.REGISTRATION_ERROR, writer); break;
+				case ElroRia.Hellraiser.Net.Generated.ErrorCodes.NAME_IN_USE: global::ProtoBuf.ProtoWriter.WriteInt32((int)ElroRia.Hellraiser.Net.Generated.ErrorCodes.NAME_IN_USE, writer); break;
+				case ElroRia.Hellraiser.Net.Generated.ErrorCodes.BAD_LENGTH: global::ProtoBuf.ProtoWriter.WriteInt32((int)ElroRia.Hellraiser.Net.Generated.ErrorCodes.BAD_LENGTH, writer); break;
+				case ElroRia.Hellraiser.Net.Generated.ErrorCodes.NAME_TOO_SHORT: global::ProtoBuf.ProtoWriter.WriteInt32((int)ElroRia.Hellraiser.Net.Generated.ErrorCodes.NAME_TOO_SHORT, writer); break;
+				case ElroRia.Hellraiser.Net.Generated.ErrorCodes.NAME_TOO_LONG: global::ProtoBuf.ProtoWriter.WriteInt32((int)ElroRia.Hellraiser.Net.Generated.ErrorCodes.NAME_TOO_LONG, writer); break;
+				case ElroRia.Hellraiser.Net.Generated.ErrorCodes.CHARACTER_CLASS_NOT_FOUND: global::ProtoBuf.ProtoWriter.WriteInt32((int)ElroRia.Hellraiser.Net.Generated.ErrorCodes.CHARACTER_CLASS_NOT_FOUND, writer); break;
+				case ElroRia.Hellraiser.Net.Generated.ErrorCodes.SPECIALIZATION_NOT_FOUND: global::ProtoBuf.ProtoWriter.WriteInt32((int)ElroRia.Hellraiser.Net.Generated.ErrorCodes.SPECIALIZATION_NOT_FOUND, writer); break;
+				case ElroRia.Hellraiser.Net.Generated.ErrorCodes.NAME_CONTAINS_ILLEGAL_CHARACTERS: global::ProtoBuf.ProtoWriter.WriteInt32((int)ElroRia.Hellraiser.Net.Generated.ErrorCodes.NAME_CONTAINS_ILLEGAL_CHARACTERS, writer); break;
+				case ElroRia.Hellraiser.Net.Generated.ErrorCodes.BAD_CHAT_TYPE: global::ProtoBuf.ProtoWriter.WriteInt32((int)ElroRia.Hellraiser.Net.Generated.ErrorCodes.BAD_CHAT_TYPE, writer); break;
+				case ElroRia.Hellraiser.Net.Generated.ErrorCodes.BAD_IGN_INFO: global::ProtoBuf.ProtoWriter.WriteInt32((int)ElroRia.Hellraiser.Net.Generated.ErrorCodes.BAD_IGN_INFO, writer); break;
+				case ElroRia.Hellraiser.Net.Generated.ErrorCodes.IGN_CACHE_MISS: global::ProtoBuf.ProtoWriter.WriteInt32((int)ElroRia.Hellraiser.Net.Generated.ErrorCodes.IGN_CACHE_MISS, writer); break;
+				case ElroRia.Hellraiser.Net.Generated.ErrorCodes.INVALID_GUILD_RECIPIENT: global::ProtoBuf.ProtoWriter.WriteInt32((int)ElroRia.Hellraiser.Net.Generated.ErrorCodes.INVALID_GUILD_RECIPIENT, writer); break;
+				case ElroRia.Hellraiser.Net.Generated.ErrorCodes.INVALID_ADVENTURER_OR_SENDER: global::ProtoBuf.ProtoWriter.WriteInt32((int)ElroRia.Hellraiser.Net.Generated.ErrorCodes.INVALID_ADVENTURER_OR_SENDER, writer); break;
+				case ElroRia.Hellraiser.Net.Generated.ErrorCodes.CHAT_DISABLED: global::ProtoBuf.ProtoWriter.WriteInt32((int)ElroRia.Hellraiser.Net.Generated.ErrorCodes.CHAT_DISABLED, writer); break;
+				case ElroRia.Hellraiser.Net.Generated.ErrorCodes.E_BLOCKED: global::ProtoBuf.ProtoWriter.WriteInt32((int)ElroRia.Hellraiser.Net.Generated.ErrorCodes.E_BLOCKED, writer); break;
+				case ElroRia.Hellraiser.Net.Generated.ErrorCodes.E_BLOCKED_BY: global::ProtoBuf.ProtoWriter.WriteInt32((int)ElroRia.Hellraiser.Net.Generated.ErrorCodes.E_BLOCKED_BY, writer); break;
+				case ElroRia.Hellraiser.Net.Generated.ErrorCodes.E_ALREADY_IN_DUNGEON: global::ProtoBuf.ProtoWriter.WriteInt32((int)ElroRia.Hellraiser.Net.Generated.ErrorCodes.E_ALREADY_IN_DUNGEON, writer); break;
+				case ElroRia.Hellraiser.Net.Generated.ErrorCodes.E_EVENT_CHAINED_NOT_FINISHED: global::ProtoBuf.ProtoWriter.WriteInt32((int)ElroRia.Hellraiser.Net.Generated.ErrorCodes.E_EVENT_CHAINED_NOT_FINISHED, writer); break;
+				case ElroRia.Hellraiser.Net.Generated.ErrorCodes.E_BANNED: global::ProtoBuf.ProtoWriter.WriteInt32((int)ElroRia.Hellraiser.Net.Generated.ErrorCodes.E_BANNED, writer); break;
+				case ElroRia.Hellraiser.Net.Generated.ErrorCodes.E_ENCHANT_TIER_0: global::ProtoBuf.ProtoWriter.WriteInt32((int)ElroRia.Hellraiser.Net.Generated.ErrorCodes.E_ENCHANT_TIER_0, writer); break;
+				case ElroRia.Hellraiser.Net.Generated.ErrorCodes.E_ENCHANT_TIER_1: global::ProtoBuf.ProtoWriter.WriteInt32((int)ElroRia.Hellraiser.Net.Generated.ErrorCodes.E_ENCHANT_TIER_1, writer); break;
+				case ElroRia.Hellraiser.Net.Generated.ErrorCodes.E_ENCHANT_TIER_2: global::ProtoBuf.ProtoWriter.WriteInt32((int)ElroRia.Hellraiser.Net.Generated.ErrorCodes.E_ENCHANT_TIER_2, writer); break;
+				case ElroRia.Hellraiser.Net.Generated.ErrorCodes.E_ENCHANT_TIER_3: global::ProtoBuf.ProtoWriter.WriteInt32((int)ElroRia.Hellraiser.Net.Generated.ErrorCodes.E_ENCHANT_TIER_3, writer); break;
+				case ElroRia.Hellraiser.Net.Generated.ErrorCodes.E_ENCHANT_TIER_4: global::ProtoBuf.ProtoWriter.WriteInt32((int)ElroRia.Hellraiser.Net.Generated.ErrorCodes.E_ENCHANT_TIER_4, writer); break;
+				case ElroRia.Hellraiser.Net.Generated.ErrorCodes.E_ENCHANT_TIER_5: global::ProtoBuf.ProtoWriter.WriteInt32((int)ElroRia.Hellraiser.Net.Generated.ErrorCodes.E_ENCHANT_TIER_5, writer); break;
+				case ElroRia.Hellraiser.Net.Generated.ErrorCodes.E_ENCHANT_TIER_6: global::ProtoBuf.ProtoWriter.WriteInt32((int)ElroRia.Hellraiser.Net.Generated.ErrorCodes.E_ENCHANT_TIER_6, writer); break;
+				case ElroRia.Hellraiser.Net.Generated.ErrorCodes.E_ENHANCEMENT_ALREADY_SET: global::ProtoBuf.ProtoWriter.WriteInt32((int)ElroRia.Hellraiser.Net.Generated.ErrorCodes.E_ENHANCEMENT_ALREADY_SET, writer); break;
+				case ElroRia.Hellraiser.Net.Generated.ErrorCodes.E_ENHANCEMENT_ALREADY_FULL_RANK: global::ProtoBuf.ProtoWriter.WriteInt32((int)ElroRia.Hellraiser.Net.Generated.ErrorCodes.E_ENHANCEMENT_ALREADY_FULL_RANK, writer); break;
+				case ElroRia.Hellraiser.Net.Generated.ErrorCodes.E_ENHANCEMENT_OUTSIDE_OF_RANGE: global::ProtoBuf.ProtoWriter.WriteInt32((int)ElroRia.Hellraiser.Net.Generated.ErrorCodes.E_ENHANCEMENT_OUTSIDE_OF_RANGE, writer); break;
+				case ElroRia.Hellraiser.Net.Generated.ErrorCodes.E_HIRE_EMPLOYEE_ALREADY_ON_MAX_EM: global::ProtoBuf.ProtoWriter.WriteInt32((int)ElroRia.Hellraiser.Net.Generated.ErrorCodes.E_HIRE_EMPLOYEE_ALREADY_ON_MAX_EM, writer); break;
+				case ElroRia.Hellraiser.Net.Generated.ErrorCodes.E_HIRE_EMPLOYEE_ALREADY_ASSIGNED_: global::ProtoBuf.ProtoWriter.WriteInt32((int)ElroRia.Hellraiser.Net.Generated.ErrorCodes.E_HIRE_EMPLOYEE_ALREADY_ASSIGNED_, writer); break;
+				case ElroRia.Hellraiser.Net.Generated.ErrorCodes.E_HIRE_EMPLOYEE_INTERNAL_ERROR: global::ProtoBuf.ProtoWriter.WriteInt32((int)ElroRia.Hellraiser.Net.Generated.ErrorCodes.E_HIRE_EMPLOYEE_INTERNAL_ERROR, writer); break;
+				case ElroRia.Hellraiser.Net.Generated.ErrorCodes.E_FIRE_EMPLOYEE_IS_WORKING: global::ProtoBuf.ProtoWriter.WriteInt32((int)ElroRia.Hellraiser.Net.Generated.ErrorCodes.E_FIRE_EMPLOYEE_IS_WORKING, writer); break;
+				case ElroRia.Hellraiser.Net.Generated.ErrorCodes.E_FIRE_EMPLOYEE_IS_PLAYER: global::ProtoBuf.ProtoWriter.WriteInt32((int)ElroRia.Hellraiser.Net.Generated.ErrorCodes.E_FIRE_EMPLOYEE_IS_PLAYER, writer); break;
+				case ElroRia.Hellraiser.Net.Generated.ErrorCodes.E_FIRE_EMPLOYEE_INTERNAL_ERROR: global::ProtoBuf.ProtoWriter.WriteInt32((int)ElroRia.Hellraiser.Net.Generated.ErrorCodes.E_FIRE_EMPLOYEE_INTERNAL_ERROR, writer); break;
+				case ElroRia.Hellraiser.Net.Generated.ErrorCodes.E_EMPLOYEE_ALREADY_ENGAGED: global::ProtoBuf.ProtoWriter.WriteInt32((int)ElroRia.Hellraiser.Net.Generated.ErrorCodes.E_EMPLOYEE_ALREADY_ENGAGED, writer); break;
+				case ElroRia.Hellraiser.Net.Generated.ErrorCodes.E_TRAIN_EMPLOYEE_ALREADY_MAX_SKILL: global::ProtoBuf.ProtoWriter.WriteInt32((int)ElroRia.Hellraiser.Net.Generated.ErrorCodes.E_TRAIN_EMPLOYEE_ALREADY_MAX_SKILL, writer); break;
+				case ElroRia.Hellraiser.Net.Generated.ErrorCodes.E_TRAIN_EMPLOYEE_NO_AVAILABLE_SKILL: global::ProtoBuf.ProtoWriter.WriteInt32((int)ElroRia.Hellraiser.Net.Generated.ErrorCodes.E_TRAIN_EMPLOYEE_NO_AVAILABLE_SKILL, writer); break;
+				case ElroRia.Hellraiser.Net.Generated.ErrorCodes.E_TRAIN_EMPLOYEE_INTERNAL_ERROR: global::ProtoBuf.ProtoWriter.WriteInt32((int)ElroRia.Hellraiser.Net.Generated.ErrorCodes.E_TRAIN_EMPLOYEE_INTERNAL_ERROR, writer); break;
+				case ElroRia.Hellraiser.Net.Generated.ErrorCodes.E_REFER_ALREADY_REFERRED: global::ProtoBuf.ProtoWriter.WriteInt32((int)ElroRia.Hellraiser.Net.Generated.ErrorCodes.E_REFER_ALREADY_REFERRED, writer); break;
+				case ElroRia.Hellraiser.Net.Generated.ErrorCodes.E_REFER_INDIRECT_LOOP: global::ProtoBuf.ProtoWriter.WriteInt32((int)ElroRia.Hellraiser.Net.Generated.ErrorCodes.E_REFER_INDIRECT_LOOP, writer); break;
+				case ElroRia.Hellraiser.Net.Generated.ErrorCodes.E_CONSUME_SCROLL_ALREADY_PAID_FOR: global::ProtoBuf.ProtoWriter.WriteInt32((int)ElroRia.Hellraiser.Net.Generated.ErrorCodes.E_CONSUME_SCROLL_ALREADY_PAID_FOR, writer); break;
 				// The end marker is listed as a valid case, so it round-trips like any other code.
 				// Removing it from either switch would make it fail on only one side.
-				case ElroRia.Hellraiser.Net.Generated.ErrorCodes._ENUM_END_VALUE__EXCLUSIVE_: global::ProtoBuf.ProtoWriter.WriteInt32((int)ElroRia.Hellraiser.Net.Generated.ErrorCodes._ENUM_END_VALUE__EXCLUSIVE_, b); break;
+				case ElroRia.Hellraiser.Net.Generated.ErrorCodes._ENUM_END_VALUE__EXCLUSIVE_: global::ProtoBuf.ProtoWriter.WriteInt32((int)ElroRia.Hellraiser.Net.Generated.ErrorCodes._ENUM_END_VALUE__EXCLUSIVE_, writer); break;
 				// Any numeric value not named in ErrorCodes ends here and throws. A bad cast into
 				// the enum therefore stops the write, even though the field header is already in
 				// the stream.
-				default: global::ProtoBuf.ProtoWriter.ThrowEnumException(b, t); break;
+				default: global::ProtoBuf.ProtoWriter.ThrowEnumException(writer, t); break;
 			}
 		}
 
             // Extension fields captured on Read are appended after the known fields. Unknown data
             // therefore survives a read and write round trip, but it always follows field 1.
-            ProtoBuf.ProtoWriter.AppendExtensionData(a, b);
+            ProtoBuf.ProtoWriter.AppendExtensionData(obj, writer);
         }
-        static ElroRia.Hellraiser.Net.Generated.CollectionMap.UpdateEntriesSeen.Response Read(ElroRia.Hellraiser.Net.Generated.CollectionMap.UpdateEntriesSeen.Response a, global::ProtoBuf.ProtoReader b)
+        static ElroRia.Hellraiser.Net.Generated.CollectionMap.UpdateEntriesSeen.Response Read(ElroRia.Hellraiser.Net.Generated.CollectionMap.UpdateEntriesSeen.Response obj, global::ProtoBuf.ProtoReader reader)
         {
             int num;
-            while((num = b.ReadFieldHeader()) > 0)
+            while((num = reader.ReadFieldHeader()) > 0)
             switch(num)
             {
                 case 1:
                 // The instance is created lazily on the first field, so a caller that passes null
                 // still gets an object. NoteObject registers it with the reader before any nested
                 // data is read.
-                if(a == null) ProtoBuf.ProtoReader.NoteObject(a = new ElroRia.Hellraiser.Net.Generated.CollectionMap.UpdateEntriesSeen.Response(), b);
+                if(obj == null) ProtoBuf.ProtoReader.NoteObject(obj = new ElroRia.Hellraiser.Net.Generated.CollectionMap.UpdateEntriesSeen.Response(), reader);
                     {
 				// The raw Int32 is checked against the known codes before it is stored. An unknown
-				// number never reaches a.error but throws in the default case below.
-				var t = b.ReadInt32();
+				// number never reaches obj.error but throws in the default case below.
+				var t = reader.ReadInt32();
 				global::ElroRia.Hellraiser.Net.Generated.ErrorCodes tmp = default(global::ElroRia.Hellraiser.Net.Generated.ErrorCodes);
 				switch(t) {
 				case (int)ElroRia.Hellraiser.Net.Generated.ErrorCodes.NO_ERROR: tmp = ElroRia.Hellraiser.Net.Generated.ErrorCodes.NO_ERROR; break;
@@ -174,74 +174,74 @@
 				case (int)ElroRia.Hellraiser.Net.Generated.ErrorCodes.E_REFER_INDIRECT_LOOP: tmp = ElroRia.Hellraiser.Net.Generated.ErrorCodes.E_REFER_INDIRECT_LOOP; break;
 				case (int)ElroRia.Hellraiser.Net.Generated.ErrorCodes.E_CONSUME_SCROLL_ALREADY_PAID_FOR: tmp = ElroRia.Hellraiser.Net.Generated.ErrorCodes.E_CONSUME_SCROLL_ALREADY_PAID_FOR; break;
 				case (int)ElroRia.Hellraiser.Net.Generated.ErrorCodes._ENUM_END_VALUE__EXCLUSIVE_: tmp = ElroRia.Hellraiser.Net.Generated.ErrorCodes._ENUM_END_VALUE__EXCLUSIVE_; break;
-				default: b.ThrowEnumException(typeof(ElroRia.Hellraiser.Net.Generated.ErrorCodes), t); break;
+				default: reader.ThrowEnumException(typeof(ElroRia.Hellraiser.Net.Generated.ErrorCodes), t); break;
 				}
 				// If field 1 appears more than once, each later value overwrites the earlier one,
 				// so the last occurrence wins.
-				a.error = tmp;
+				obj.error = tmp;
 			}
                     continue;
                 // Field numbers other than 1 are kept as extension data instead of being dropped.
                 // This lets them be re-emitted by AppendExtensionData on the next Write.
                 default:
-                if(a == null) ProtoBuf.ProtoReader.NoteObject(a = new ElroRia.Hellraiser.Net.Generated.CollectionMap.UpdateEntriesSeen.Response(), b);
-                    b.AppendExtensionData(a);
+                if(obj == null) ProtoBuf.ProtoReader.NoteObject(obj = new ElroRia.Hellraiser.Net.Generated.CollectionMap.UpdateEntriesSeen.Response(), reader);
+                    reader.AppendExtensionData(obj);
                     continue;
             }
             // An empty message, or one with no fields left, still yields a non-null object whose
             // error keeps its default value.
-            if(a == null) ProtoBuf.ProtoReader.NoteObject(a = new ElroRia.Hellraiser.Net.Generated.CollectionMap.UpdateEntriesSeen.Response(), b);
-            return a;
+            if(obj == null) ProtoBuf.ProtoReader.NoteObject(obj = new ElroRia.Hellraiser.Net.Generated.CollectionMap.UpdateEntriesSeen.Response(), reader);
+            return obj;
         }
 
         /// <summary>
         /// Writes the container: each entry in order as a repeated field 1, then any extension
         /// data.
         /// </summary>
-        static void Write(ElroRia.Hellraiser.Net.Generated.CollectionMapCommon.CollectionMapEntries a, global::ProtoBuf.ProtoWriter b)
+        static void Write(ElroRia.Hellraiser.Net.Generated.CollectionMapCommon.CollectionMapEntries obj, global::ProtoBuf.ProtoWriter writer)
         {
-            if ((object)a.GetType() != (object)typeof(ElroRia.Hellraiser.Net.Generated.CollectionMapCommon.CollectionMapEntries))
+            if ((object)obj.GetType() != (object)typeof(ElroRia.Hellraiser.Net.Generated.CollectionMapCommon.CollectionMapEntries))
             {
-                ThrowUnexpectedSubtype(typeof(ElroRia.Hellraiser.Net.Generated.CollectionMapCommon.CollectionMapEntries), a.GetType());
+                ThrowUnexpectedSubtype(typeof(ElroRia.Hellraiser.Net.Generated.CollectionMapCommon.CollectionMapEntries), obj.GetType());
             }
             
 		// A null list writes no field 1 at all. On the wire this cannot be told apart from an
 		// empty list.
-		if(a.entries != null)
-		foreach (var x in a.entries)
+		if(obj.entries != null)
+		foreach (var x in obj.entries)
 			{
 			// Each entry gets its own field 1 header with wire type String, so the list goes out
 			// as repeated length-delimited items rather than one packed block.
-			ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.String, b);
+			ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.String, writer);
 			{
 				// The entry is written as a length-prefixed sub-message. StartSubItem and
 				// EndSubItem must stay paired around the nested Write, or the length prefix is
 				// never completed.
-				var token = global::ProtoBuf.ProtoWriter.StartSubItem(x, b);
-				Write(x, b);
-				global::ProtoBuf.ProtoWriter.EndSubItem(token, b);
+				var token = global::ProtoBuf.ProtoWriter.StartSubItem(x, writer);
+				Write(x, writer);
+				global::ProtoBuf.ProtoWriter.EndSubItem(token, writer);
 			}
 		}
 
-            ProtoBuf.ProtoWriter.AppendExtensionData(a, b);
+            ProtoBuf.ProtoWriter.AppendExtensionData(obj, writer);
         }
-        static ElroRia.Hellraiser.Net.Generated.CollectionMapCommon.CollectionMapEntries Read(ElroRia.Hellraiser.Net.Generated.CollectionMapCommon.CollectionMapEntries a, global::ProtoBuf.ProtoReader b)
+        static ElroRia.Hellraiser.Net.Generated.CollectionMapCommon.CollectionMapEntries Read(ElroRia.Hellraiser.Net.Generated.CollectionMapCommon.CollectionMapEntries obj, global::ProtoBuf.ProtoReader reader)
         {
             int num;
-            while((num = b.ReadFieldHeader()) > 0)
+            while((num = reader.ReadFieldHeader()) > 0)
             switch(num)
             {
                 // Entries use field 1; any other field number falls through to the default case
                 // and is kept as extension data.
                 case 1:
-                if(a == null) ProtoBuf.ProtoReader.NoteObject(a = new ElroRia.Hellraiser.Net.Generated.CollectionMapCommon.CollectionMapEntries(), b);
-                    var list = a.entries;
+                if(obj == null) ProtoBuf.ProtoReader.NoteObject(obj = new ElroRia.Hellraiser.Net.Generated.CollectionMapCommon.CollectionMapEntries(), reader);
+                    var list = obj.entries;
                     // A fresh list is created when entries is null, but it is never assigned back
                     // to a.entries in the shown code, so the items read are added only to this
                     // local list.
                     if(list == null) list = new System.Collections.Generic.List<ElroRia.Hellraiser.Net.Generated.CollectionMapCommon.CollectionMapEntry>();
                     {
-				var fieldNumber = b.FieldNumber;
+				var fieldNumber = reader.FieldNumber;
 				// Repeated entries are read in one pass: after each sub-item, TryReadFieldHeader
 				// consumes the next header only if it is field 1 again, so a run of consecutive
 				// entries stays in this loop. A later field 1 after other fields re-enters this
@@ -250,76 +250,76 @@
 					// StartSubItem and EndSubItem must wrap the nested read as a pair. The token
 					// bounds the reader to the entry's length prefix, so a short or overlong entry
 					// fails here.
-					var token = ProtoBuf.ProtoReader.StartSubItem(b);
+					var token = ProtoBuf.ProtoReader.StartSubItem(reader);
 					// Passing null makes the entry reader build a new instance for each element,
 					// so no entry is reused or merged into an existing one.
-					var item = Read((ElroRia.Hellraiser.Net.Generated.CollectionMapCommon.CollectionMapEntry)null, b);
-					ProtoBuf.ProtoReader.EndSubItem(token, b);
+					var item = Read((ElroRia.Hellraiser.Net.Generated.CollectionMapCommon.CollectionMapEntry)null, reader);
+					ProtoBuf.ProtoReader.EndSubItem(token, reader);
 					list.Add(item);
-				} while (b.TryReadFieldHeader(fieldNumber));
+				} while (reader.TryReadFieldHeader(fieldNumber));
 			}
                     continue;
                 default:
-                if(a == null) ProtoBuf.ProtoReader.NoteObject(a = new ElroRia.Hellraiser.Net.Generated.CollectionMapCommon.CollectionMapEntries(), b);
-                    b.AppendExtensionData(a);
+                if(obj == null) ProtoBuf.ProtoReader.NoteObject(obj = new ElroRia.Hellraiser.Net.Generated.CollectionMapCommon.CollectionMapEntries(), reader);
+                    reader.AppendExtensionData(obj);
                     continue;
             }
             // With no fields present, the result still has a non-null object, and its entries keep
             // whatever the constructor set.
-            if(a == null) ProtoBuf.ProtoReader.NoteObject(a = new ElroRia.Hellraiser.Net.Generated.CollectionMapCommon.CollectionMapEntries(), b);
-            return a;
+            if(obj == null) ProtoBuf.ProtoReader.NoteObject(obj = new ElroRia.Hellraiser.Net.Generated.CollectionMapCommon.CollectionMapEntries(), reader);
+            return obj;
         }
 
         /// <summary>
         /// Writes one entry as field 1 for the id (optional), field 2 for the state and field 3 for
         /// the flag, in that order.
         /// </summary>
-        static void Write(ElroRia.Hellraiser.Net.Generated.CollectionMapCommon.CollectionMapEntry a, global::ProtoBuf.ProtoWriter b)
+        static void Write(ElroRia.Hellraiser.Net.Generated.CollectionMapCommon.CollectionMapEntry obj, global::ProtoBuf.ProtoWriter writer)
         {
-            if ((object)a.GetType() != (object)typeof(ElroRia.Hellraiser.Net.Generated.CollectionMapCommon.CollectionMapEntry))
+            if ((object)obj.GetType() != (object)typeof(ElroRia.Hellraiser.Net.Generated.CollectionMapCommon.CollectionMapEntry))
             {
-                ThrowUnexpectedSubtype(typeof(ElroRia.Hellraiser.Net.Generated.CollectionMapCommon.CollectionMapEntry), a.GetType());
+                ThrowUnexpectedSubtype(typeof(ElroRia.Hellraiser.Net.Generated.CollectionMapCommon.CollectionMapEntry), obj.GetType());
             }
             
 		// A null collectorsId writes nothing for field 1, so null and a missing id read back the
 		// same way. An empty string is still written as a zero-length field.
-		if(a.collectorsId != null)
+		if(obj.collectorsId != null)
 		{
-			var tmp = a.collectorsId;
-			ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.String, b);
+			var tmp = obj.collectorsId;
+			ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.String, writer);
 			{
-				global::ProtoBuf.ProtoWriter.WriteString(tmp, b);
+				global::ProtoBuf.ProtoWriter.WriteString(tmp, writer);
 			}
 		}
 
 		{
-			var t = a.state;
+			var t = obj.state;
 			// The state is always written, even at its default value. It uses the same pattern as
 			// the error code: a varint header, then a switch that throws on unnamed values.
-			global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, b);
+			global::ProtoBuf.ProtoWriter.WriteFieldHeader(2, global::ProtoBuf.WireType.Variant, writer);
 			switch(t)
 			{
-				case ElroRia.Hellraiser.Net.Generated.CollectionMapCommon.CollectionMapEntryState.DISCOVERED: global::ProtoBuf.ProtoWriter.WriteInt32((int)ElroRia.Hellraiser.Net.Generated.CollectionMapCommon.CollectionMapEntryState.DISCOVERED, b); break;
-				case ElroRia.Hellraiser.Net.Generated.CollectionMapCommon.CollectionMapEntryState.COLLECTED: global::ProtoBuf.ProtoWriter.WriteInt32((int)ElroRia.Hellraiser.Net.Generated.CollectionMapCommon.CollectionMapEntryState.COLLECTED, b); break;
-				case ElroRia.Hellraiser.Net.Generated.CollectionMapCommon.CollectionMapEntryState.EXPIRED: global::ProtoBuf.ProtoWriter.WriteInt32((int)ElroRia.Hellraiser.Net.Generated.CollectionMapCommon.CollectionMapEntryState.EXPIRED, b); break;
-				case ElroRia.Hellraiser.Net.Generated.CollectionMapCommon.CollectionMapEntryState.BEING_COLLECTED: global::ProtoBuf.ProtoWriter.WriteInt32((int)ElroRia.Hellraiser.Net.Generated.CollectionMapCommon.CollectionMapEntryState.BEING_COLLECTED, b); break;
-				case ElroRia.Hellraiser.Net.Generated.CollectionMapCommon.CollectionMapEntryState.TAKE_EXPIRED: global::ProtoBuf.ProtoWriter.WriteInt32((int)ElroRia.Hellraiser.Net.Generated.CollectionMapCommon.CollectionMapEntryState.TAKE_EXPIRED, b); break;
+				case ElroRia.Hellraiser.Net.Generated.CollectionMapCommon.CollectionMapEntryState.DISCOVERED: global::ProtoBuf.ProtoWriter.WriteInt32((int)ElroRia.Hellraiser.Net.Generated.CollectionMapCommon.CollectionMapEntryState.DISCOVERED, writer); break;
+				case ElroRia.Hellraiser.Net.Generated.CollectionMapCommon.CollectionMapEntryState.COLLECTED: global::ProtoBuf.ProtoWriter.WriteInt32((int)ElroRia.Hellraiser.Net.Generated.CollectionMapCommon.CollectionMapEntryState.COLLECTED, writer); break;
+				case ElroRia.Hellraiser.Net.Generated.CollectionMapCommon.CollectionMapEntryState.EXPIRED: global::ProtoBuf.ProtoWriter.WriteInt32((int)ElroRia.Hellraiser.Net.Generated.CollectionMapCommon.CollectionMapEntryState.EXPIRED, writer); break;
+				case ElroRia.Hellraiser.Net.Generated.CollectionMapCommon.CollectionMapEntryState.BEING_COLLECTED: global::ProtoBuf.ProtoWriter.WriteInt32((int)ElroRia.Hellraiser.Net.Generated.CollectionMapCommon.CollectionMapEntryState.BEING_COLLECTED, writer); break;
+				case ElroRia.Hellraiser.Net.Generated.CollectionMapCommon.CollectionMapEntryState.TAKE_EXPIRED: global::ProtoBuf.ProtoWriter.WriteInt32((int)ElroRia.Hellraiser.Net.Generated.CollectionMapCommon.CollectionMapEntryState.TAKE_EXPIRED, writer); break;
 				// A state outside the five named values throws here. At that point the id and the
 				// field 2 header have already been written to the stream.
-				default: global::ProtoBuf.ProtoWriter.ThrowEnumException(b, t); break;
+				default: global::ProtoBuf.ProtoWriter.ThrowEnumException(writer, t); break;
 			}
 		}
 
 		{
-			var tmp = a.isNew;
+			var tmp = obj.isNew;
 			// The flag is always written as field 3, so false still costs two bytes on the wire.
-			ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Variant, b);
-			ProtoBuf.ProtoWriter.WriteBoolean(tmp, b);
+			ProtoBuf.ProtoWriter.WriteFieldHeader(3, global::ProtoBuf.WireType.Variant, writer);
+			ProtoBuf.ProtoWriter.WriteBoolean(tmp, writer);
 		}
 
             // Entry-level extension data is appended after field 3. Unknown fields on an entry are
             // kept only as far as that entry's Read captures them.
-            ProtoBuf.ProtoWriter.AppendExtensionData(a, b);
+            ProtoBuf.ProtoWriter.AppendExtensionData(obj, writer);
         }
     }
 #pragma warning restore CS1591, CS0612, CS3021, IDE1006
