@@ -11,7 +11,7 @@ public sealed partial class GameSerializer : TypeModel {
 	static void Write(global::ElroRia.Hellraiser.Net.Generated.Energy.AdventureModeEnergy.Response value, ProtoWriter writer) {
 		// Only the exact Response type is accepted; a subclass would lose its extra members, so it
 		// fails fast.
-		global::System.Type actualType = ((object)value).GetType();
+		global::System.Type actualType = value.GetType();
 		if(actualType != typeof(global::ElroRia.Hellraiser.Net.Generated.Energy.AdventureModeEnergy.Response)) {
 			ThrowUnexpectedSubtype(typeof(global::ElroRia.Hellraiser.Net.Generated.Energy.AdventureModeEnergy.Response), actualType);
 		}
@@ -545,7 +545,7 @@ public sealed partial class GameSerializer : TypeModel {
 	/// The inventory request has no fields of its own; only extension data is written.
 	/// </summary>
 	static void Write(global::ElroRia.Hellraiser.Net.Generated.Equipment.GetEquipmentInventory.Request value, ProtoWriter writer) {
-		global::System.Type actualType = ((object)value).GetType();
+		global::System.Type actualType = value.GetType();
 		if(actualType != typeof(global::ElroRia.Hellraiser.Net.Generated.Equipment.GetEquipmentInventory.Request)) {
 			ThrowUnexpectedSubtype(typeof(global::ElroRia.Hellraiser.Net.Generated.Equipment.GetEquipmentInventory.Request), actualType);
 		}

@@ -105,7 +105,7 @@ using ProtoBuf.Meta;
             var __sub = global::ProtoBuf.ProtoReader.StartSubItem(reader);
             var __result = Read(obj, reader);
             global::ProtoBuf.ProtoReader.EndSubItem(__sub, reader);
-            var val = (ElroRia.Hellraiser.Net.Generated.PotentialProducts)__result;
+            var val = __result;
             if(val != null)
             {value.firstTimeRewards = val;}
           }
@@ -126,7 +126,7 @@ using ProtoBuf.Meta;
               var __sub = global::ProtoBuf.ProtoReader.StartSubItem(reader);
               var __result = Read(obj, reader);
               global::ProtoBuf.ProtoReader.EndSubItem(__sub, reader);
-              val.Add((ElroRia.Hellraiser.Net.Generated.AdventureMode.AdventureModeCommon.AdventureModeChallenge)__result);
+              val.Add(__result);
             } while(reader.TryReadFieldHeader(num));
           }
           continue;
@@ -261,7 +261,7 @@ using ProtoBuf.Meta;
               var __sub = global::ProtoBuf.ProtoReader.StartSubItem(reader);
               var __result = Read(obj, reader);
               global::ProtoBuf.ProtoReader.EndSubItem(__sub, reader);
-              val.Add((ElroRia.Hellraiser.Net.Generated.AdventureMode.AdventureModeCommon.AdventureModeStage)__result);
+              val.Add(__result);
             } while(reader.TryReadFieldHeader(num));
           }
           continue;
@@ -279,7 +279,7 @@ using ProtoBuf.Meta;
               var __sub = global::ProtoBuf.ProtoReader.StartSubItem(reader);
               var __result = Read(obj, reader);
               global::ProtoBuf.ProtoReader.EndSubItem(__sub, reader);
-              val.Add((ElroRia.Hellraiser.Net.Generated.AdventureMode.AdventureModeCommon.AdventureModeWorldReward)__result);
+              val.Add(__result);
             } while(reader.TryReadFieldHeader(num));
           }
           continue;

@@ -12,9 +12,9 @@ public sealed partial class GameSerializer : TypeModel
 {
 	private static void Write(AllianceRankingPage.Response response, ProtoWriter writer)
 	{
-		if (((object)response).GetType() != typeof(AllianceRankingPage.Response))
+		if (response.GetType() != typeof(AllianceRankingPage.Response))
 		{
-			TypeModel.ThrowUnexpectedSubtype(typeof(AllianceRankingPage.Response), ((object)response).GetType());
+			TypeModel.ThrowUnexpectedSubtype(typeof(AllianceRankingPage.Response), response.GetType());
 		}
 		ErrorCodes error = response.error;
 		// The error field is always written, even for NONE, unlike topEntryAmount below; a reader
@@ -581,9 +581,9 @@ public sealed partial class GameSerializer : TypeModel
 	{
 		// Only the exact type is accepted; a subclass would carry members this serializer does not
 		// know about, so it is rejected.
-		if (((object)request).GetType() != typeof(AllianceRankingPrevSeasonPage.Request))
+		if (request.GetType() != typeof(AllianceRankingPrevSeasonPage.Request))
 		{
-			TypeModel.ThrowUnexpectedSubtype(typeof(AllianceRankingPrevSeasonPage.Request), ((object)request).GetType());
+			TypeModel.ThrowUnexpectedSubtype(typeof(AllianceRankingPrevSeasonPage.Request), request.GetType());
 		}
 		ProtoWriter.AppendExtensionData((IExtensible)request, writer);
 	}

@@ -481,7 +481,7 @@ public sealed partial class GameSerializer : TypeModel
                                 source.ThrowEnumException(typeof(ElroRia.Hellraiser.Net.Generated.ErrorCodes), rawError);
                                 break;
                         }
-                        ((ElroRia.Hellraiser.Net.Generated.Alliance.AllianceRankingPrevSeasonPage.Response)obj).error = val;
+                        obj.error = val;
                         break;
                     }
                     case 2:
@@ -492,7 +492,7 @@ public sealed partial class GameSerializer : TypeModel
                             ProtoReader.NoteObject(obj, source);
                         }
                         int amount = source.ReadInt32();
-                        ((ElroRia.Hellraiser.Net.Generated.Alliance.AllianceRankingPrevSeasonPage.Response)obj).topEntryAmount = amount;
+                        obj.topEntryAmount = amount;
                         break;
                     }
                     case 3:
@@ -502,7 +502,7 @@ public sealed partial class GameSerializer : TypeModel
                             obj = new ElroRia.Hellraiser.Net.Generated.Alliance.AllianceRankingPrevSeasonPage.Response();
                             ProtoReader.NoteObject(obj, source);
                         }
-                        List<ElroRia.Hellraiser.Net.Generated.AllianceCommon.AllianceRankingEntry> entries = ((ElroRia.Hellraiser.Net.Generated.Alliance.AllianceRankingPrevSeasonPage.Response)obj).entries;
+                        List<ElroRia.Hellraiser.Net.Generated.AllianceCommon.AllianceRankingEntry> entries = obj.entries;
                         if (entries == null)
                         {
                             List<ElroRia.Hellraiser.Net.Generated.AllianceCommon.AllianceRankingEntry> newList = new List<ElroRia.Hellraiser.Net.Generated.AllianceCommon.AllianceRankingEntry>();
@@ -537,7 +537,7 @@ public sealed partial class GameSerializer : TypeModel
                             obj = new ElroRia.Hellraiser.Net.Generated.Alliance.AllianceRankingPrevSeasonPage.Response();
                             ProtoReader.NoteObject(obj, source);
                         }
-                        List<ElroRia.Hellraiser.Net.Generated.AllianceCommon.AllianceRankingEntry> playerScopeEntries = ((ElroRia.Hellraiser.Net.Generated.Alliance.AllianceRankingPrevSeasonPage.Response)obj).playerScopeEntries;
+                        List<ElroRia.Hellraiser.Net.Generated.AllianceCommon.AllianceRankingEntry> playerScopeEntries = obj.playerScopeEntries;
                         if (playerScopeEntries == null)
                         {
                             List<ElroRia.Hellraiser.Net.Generated.AllianceCommon.AllianceRankingEntry> newList = new List<ElroRia.Hellraiser.Net.Generated.AllianceCommon.AllianceRankingEntry>();

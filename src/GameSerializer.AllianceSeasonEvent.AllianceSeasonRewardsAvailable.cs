@@ -11,7 +11,7 @@ public sealed partial class GameSerializer:TypeModel
 	{
 		// A derived type would carry members this method does not write, so any subclass is
 		// rejected here instead of being serialized as its base.
-		if((object)((object)message).GetType()!=(object)typeof(global::ElroRia.Hellraiser.Net.Generated.Alliance.AllianceSeasonEvent.Response)){TypeModel.ThrowUnexpectedSubtype(typeof(global::ElroRia.Hellraiser.Net.Generated.Alliance.AllianceSeasonEvent.Response),((object)message).GetType());}
+		if((object)message.GetType()!=(object)typeof(global::ElroRia.Hellraiser.Net.Generated.Alliance.AllianceSeasonEvent.Response)){TypeModel.ThrowUnexpectedSubtype(typeof(global::ElroRia.Hellraiser.Net.Generated.Alliance.AllianceSeasonEvent.Response),message.GetType());}
 		global::ElroRia.Hellraiser.Net.Generated.ErrorCodes error;
 		error=message.error;
 		// The status code header is written unconditionally, so field 1 is present even when the
@@ -688,7 +688,7 @@ public sealed partial class GameSerializer:TypeModel
 	/// </summary>
 	static void Write(global::ElroRia.Hellraiser.Net.Generated.Alliance.AllianceSeasonRewardsAvailable.Request message, global::ProtoBuf.ProtoWriter writer)
 	{
-		if((object)((object)message).GetType()!=(object)typeof(global::ElroRia.Hellraiser.Net.Generated.Alliance.AllianceSeasonRewardsAvailable.Request)){TypeModel.ThrowUnexpectedSubtype(typeof(global::ElroRia.Hellraiser.Net.Generated.Alliance.AllianceSeasonRewardsAvailable.Request),((object)message).GetType());}
+		if((object)message.GetType()!=(object)typeof(global::ElroRia.Hellraiser.Net.Generated.Alliance.AllianceSeasonRewardsAvailable.Request)){TypeModel.ThrowUnexpectedSubtype(typeof(global::ElroRia.Hellraiser.Net.Generated.Alliance.AllianceSeasonRewardsAvailable.Request),message.GetType());}
 		ProtoWriter.AppendExtensionData(message,writer);
 	}
 	static global::ElroRia.Hellraiser.Net.Generated.Alliance.AllianceSeasonRewardsAvailable.Request Read(global::ElroRia.Hellraiser.Net.Generated.Alliance.AllianceSeasonRewardsAvailable.Request message,global::ProtoBuf.ProtoReader reader)

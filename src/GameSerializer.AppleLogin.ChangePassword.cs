@@ -665,8 +665,7 @@ public sealed partial class GameSerializer: TypeModel
 							break;
 						}
 					}
-					// This value is already an ErrorCodes, so the cast does not change it.
-					global::ElroRia.Hellraiser.Net.Generated.ErrorCodes orig_enum = (global::ElroRia.Hellraiser.Net.Generated.ErrorCodes)__enum_1;
+					global::ElroRia.Hellraiser.Net.Generated.ErrorCodes orig_enum = __enum_1;
 					instance.error = orig_enum;
 					break;
 				}

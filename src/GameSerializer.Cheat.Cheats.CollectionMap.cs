@@ -518,9 +518,9 @@ public sealed partial class GameSerializer : TypeModel
     {
         // Subtypes are rejected because this writer knows only this exact type's layout. Any
         // fields a subclass added would otherwise be dropped silently.
-        if (((object)value).GetType() != typeof(ElroRia.Hellraiser.Net.Generated.CollectionMap.CollectionMap.Request))
+        if (value.GetType() != typeof(ElroRia.Hellraiser.Net.Generated.CollectionMap.CollectionMap.Request))
         {
-            ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(ElroRia.Hellraiser.Net.Generated.CollectionMap.CollectionMap.Request), ((object)value).GetType());
+            ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(ElroRia.Hellraiser.Net.Generated.CollectionMap.CollectionMap.Request), value.GetType());
         }
         // Replays stored extension data so that unknown fields read earlier go back out unchanged.
         ProtoBuf.ProtoWriter.AppendExtensionData(value, dest);

@@ -194,8 +194,7 @@ public sealed partial class GameSerializer : ProtoBuf.Meta.TypeModel
           // raw enum value. This matches the writer's refusal of unknown codes.
           default: reader.ThrowEnumException(typeof(global::ElroRia.Hellraiser.Net.Generated.ErrorCodes), __enumValue); break;
         }
-        errorcode = (global::ElroRia.Hellraiser.Net.Generated.ErrorCodes)errorcode;
-        value.error = (global::ElroRia.Hellraiser.Net.Generated.ErrorCodes)errorcode;
+        value.error = errorcode;
         break;
       case 2:
         // The existing rewards object is passed in, so a second field 2 merges into it instead of

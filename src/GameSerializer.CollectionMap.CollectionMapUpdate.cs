@@ -30,125 +30,125 @@ private static void Write(global::ElroRia.Hellraiser.Net.Generated.CollectionMap
 	switch(error)
 	{
 	case global::ElroRia.Hellraiser.Net.Generated.ErrorCodes.OK:
-		global::ProtoBuf.ProtoWriter.WriteInt32((int)0, (global::ProtoBuf.ProtoWriter)dest);break;
+		global::ProtoBuf.ProtoWriter.WriteInt32((int)0, dest);break;
 	case global::ElroRia.Hellraiser.Net.Generated.ErrorCodes.UnknownError:
-		global::ProtoBuf.ProtoWriter.WriteInt32((int)1, (global::ProtoBuf.ProtoWriter)dest);break;
+		global::ProtoBuf.ProtoWriter.WriteInt32((int)1, dest);break;
 	case global::ElroRia.Hellraiser.Net.Generated.ErrorCodes.InvalidAction:
-		global::ProtoBuf.ProtoWriter.WriteInt32((int)2, (global::ProtoBuf.ProtoWriter)dest);break;
+		global::ProtoBuf.ProtoWriter.WriteInt32((int)2, dest);break;
 	case global::ElroRia.Hellraiser.Net.Generated.ErrorCodes.UnknownUser:
-		global::ProtoBuf.ProtoWriter.WriteInt32((int)3, (global::ProtoBuf.ProtoWriter)dest);break;
+		global::ProtoBuf.ProtoWriter.WriteInt32((int)3, dest);break;
 	case global::ElroRia.Hellraiser.Net.Generated.ErrorCodes.NullSession:
-		global::ProtoBuf.ProtoWriter.WriteInt32((int)4, (global::ProtoBuf.ProtoWriter)dest);break;
+		global::ProtoBuf.ProtoWriter.WriteInt32((int)4, dest);break;
 	case global::ElroRia.Hellraiser.Net.Generated.ErrorCodes.BanLimited:
-		global::ProtoBuf.ProtoWriter.WriteInt32((int)5, (global::ProtoBuf.ProtoWriter)dest);break;
+		global::ProtoBuf.ProtoWriter.WriteInt32((int)5, dest);break;
 	case global::ElroRia.Hellraiser.Net.Generated.ErrorCodes.Banned:
-		global::ProtoBuf.ProtoWriter.WriteInt32((int)6, (global::ProtoBuf.ProtoWriter)dest);break;
+		global::ProtoBuf.ProtoWriter.WriteInt32((int)6, dest);break;
 	case global::ElroRia.Hellraiser.Net.Generated.ErrorCodes.InvalidArguments_16:
-		global::ProtoBuf.ProtoWriter.WriteInt32((int)16, (global::ProtoBuf.ProtoWriter)dest);break;
+		global::ProtoBuf.ProtoWriter.WriteInt32((int)16, dest);break;
 	case global::ElroRia.Hellraiser.Net.Generated.ErrorCodes.InvalidValue:
-		global::ProtoBuf.ProtoWriter.WriteInt32((int)17, (global::ProtoBuf.ProtoWriter)dest);break;
+		global::ProtoBuf.ProtoWriter.WriteInt32((int)17, dest);break;
 	case global::ElroRia.Hellraiser.Net.Generated.ErrorCodes.CantOpenReturnDataOnLocalRequest:
-		global::ProtoBuf.ProtoWriter.WriteInt32((int)18, (global::ProtoBuf.ProtoWriter)dest);break;
+		global::ProtoBuf.ProtoWriter.WriteInt32((int)18, dest);break;
 	case global::ElroRia.Hellraiser.Net.Generated.ErrorCodes.NoDataToReturnOnLocalRequest:
-		global::ProtoBuf.ProtoWriter.WriteInt32((int)19, (global::ProtoBuf.ProtoWriter)dest);break;
+		global::ProtoBuf.ProtoWriter.WriteInt32((int)19, dest);break;
 	case global::ElroRia.Hellraiser.Net.Generated.ErrorCodes.UnexpectedResult:
-		global::ProtoBuf.ProtoWriter.WriteInt32((int)27, (global::ProtoBuf.ProtoWriter)dest);break;
+		global::ProtoBuf.ProtoWriter.WriteInt32((int)27, dest);break;
 	case global::ElroRia.Hellraiser.Net.Generated.ErrorCodes.UserFacingCanceledRequest:
-		global::ProtoBuf.ProtoWriter.WriteInt32((int)28, (global::ProtoBuf.ProtoWriter)dest);break;
+		global::ProtoBuf.ProtoWriter.WriteInt32((int)28, dest);break;
 	case global::ElroRia.Hellraiser.Net.Generated.ErrorCodes.KillConnectionCanceledRequest:
-		global::ProtoBuf.ProtoWriter.WriteInt32((int)29, (global::ProtoBuf.ProtoWriter)dest);break;
+		global::ProtoBuf.ProtoWriter.WriteInt32((int)29, dest);break;
 	case global::ElroRia.Hellraiser.Net.Generated.ErrorCodes.WrongVersion:
-		global::ProtoBuf.ProtoWriter.WriteInt32((int)7, (global::ProtoBuf.ProtoWriter)dest);break;
+		global::ProtoBuf.ProtoWriter.WriteInt32((int)7, dest);break;
 	case global::ElroRia.Hellraiser.Net.Generated.ErrorCodes.WrongSourceType:
-		global::ProtoBuf.ProtoWriter.WriteInt32((int)8, (global::ProtoBuf.ProtoWriter)dest);break;
+		global::ProtoBuf.ProtoWriter.WriteInt32((int)8, dest);break;
 	case global::ElroRia.Hellraiser.Net.Generated.ErrorCodes.ReplayRID:
-		global::ProtoBuf.ProtoWriter.WriteInt32((int)9, (global::ProtoBuf.ProtoWriter)dest);break;
+		global::ProtoBuf.ProtoWriter.WriteInt32((int)9, dest);break;
 	case global::ElroRia.Hellraiser.Net.Generated.ErrorCodes.BadSignature:
-		global::ProtoBuf.ProtoWriter.WriteInt32((int)10, (global::ProtoBuf.ProtoWriter)dest);break;
+		global::ProtoBuf.ProtoWriter.WriteInt32((int)10, dest);break;
 	case global::ElroRia.Hellraiser.Net.Generated.ErrorCodes.PvpMeterMobFailure:
-		global::ProtoBuf.ProtoWriter.WriteInt32((int)11, (global::ProtoBuf.ProtoWriter)dest);break;
+		global::ProtoBuf.ProtoWriter.WriteInt32((int)11, dest);break;
 	case global::ElroRia.Hellraiser.Net.Generated.ErrorCodes.MobAPIcodeLockFailure:
-		global::ProtoBuf.ProtoWriter.WriteInt32((int)12, (global::ProtoBuf.ProtoWriter)dest);break;
+		global::ProtoBuf.ProtoWriter.WriteInt32((int)12, dest);break;
 	case global::ElroRia.Hellraiser.Net.Generated.ErrorCodes.MobAPIcodeAPI2Failure:
-		global::ProtoBuf.ProtoWriter.WriteInt32((int)13, (global::ProtoBuf.ProtoWriter)dest);break;
+		global::ProtoBuf.ProtoWriter.WriteInt32((int)13, dest);break;
 	case global::ElroRia.Hellraiser.Net.Generated.ErrorCodes.BadMatchLevelSum:
-		global::ProtoBuf.ProtoWriter.WriteInt32((int)14, (global::ProtoBuf.ProtoWriter)dest);break;
+		global::ProtoBuf.ProtoWriter.WriteInt32((int)14, dest);break;
 	case global::ElroRia.Hellraiser.Net.Generated.ErrorCodes.SteamSensitive:
-		global::ProtoBuf.ProtoWriter.WriteInt32((int)15, (global::ProtoBuf.ProtoWriter)dest);break;
+		global::ProtoBuf.ProtoWriter.WriteInt32((int)15, dest);break;
 	case global::ElroRia.Hellraiser.Net.Generated.ErrorCodes.NotSignedIn:
-		global::ProtoBuf.ProtoWriter.WriteInt32((int)20, (global::ProtoBuf.ProtoWriter)dest);break;
+		global::ProtoBuf.ProtoWriter.WriteInt32((int)20, dest);break;
 	case global::ElroRia.Hellraiser.Net.Generated.ErrorCodes.ResolveLobby:
-		global::ProtoBuf.ProtoWriter.WriteInt32((int)23, (global::ProtoBuf.ProtoWriter)dest);break;
+		global::ProtoBuf.ProtoWriter.WriteInt32((int)23, dest);break;
 	case global::ElroRia.Hellraiser.Net.Generated.ErrorCodes.MergeUsers:
-		global::ProtoBuf.ProtoWriter.WriteInt32((int)21, (global::ProtoBuf.ProtoWriter)dest);break;
+		global::ProtoBuf.ProtoWriter.WriteInt32((int)21, dest);break;
 	case global::ElroRia.Hellraiser.Net.Generated.ErrorCodes.MergeConflict:
-		global::ProtoBuf.ProtoWriter.WriteInt32((int)22, (global::ProtoBuf.ProtoWriter)dest);break;
+		global::ProtoBuf.ProtoWriter.WriteInt32((int)22, dest);break;
 	case global::ElroRia.Hellraiser.Net.Generated.ErrorCodes.NoLeftPlayers:
-		global::ProtoBuf.ProtoWriter.WriteInt32((int)24, (global::ProtoBuf.ProtoWriter)dest);break;
+		global::ProtoBuf.ProtoWriter.WriteInt32((int)24, dest);break;
 	case global::ElroRia.Hellraiser.Net.Generated.ErrorCodes.NoRightPlayers:
-		global::ProtoBuf.ProtoWriter.WriteInt32((int)25, (global::ProtoBuf.ProtoWriter)dest);break;
+		global::ProtoBuf.ProtoWriter.WriteInt32((int)25, dest);break;
 	case global::ElroRia.Hellraiser.Net.Generated.ErrorCodes.NoPlayers:
-		global::ProtoBuf.ProtoWriter.WriteInt32((int)26, (global::ProtoBuf.ProtoWriter)dest);break;
+		global::ProtoBuf.ProtoWriter.WriteInt32((int)26, dest);break;
 	case global::ElroRia.Hellraiser.Net.Generated.ErrorCodes.PvpMatchIsUnfair:
-		global::ProtoBuf.ProtoWriter.WriteInt32((int)30, (global::ProtoBuf.ProtoWriter)dest);break;
+		global::ProtoBuf.ProtoWriter.WriteInt32((int)30, dest);break;
 	case global::ElroRia.Hellraiser.Net.Generated.ErrorCodes.PvpBadMeter:
-		global::ProtoBuf.ProtoWriter.WriteInt32((int)31, (global::ProtoBuf.ProtoWriter)dest);break;
+		global::ProtoBuf.ProtoWriter.WriteInt32((int)31, dest);break;
 	case global::ElroRia.Hellraiser.Net.Generated.ErrorCodes.PvpMatchPoolError:
-		global::ProtoBuf.ProtoWriter.WriteInt32((int)32, (global::ProtoBuf.ProtoWriter)dest);break;
+		global::ProtoBuf.ProtoWriter.WriteInt32((int)32, dest);break;
 	case global::ElroRia.Hellraiser.Net.Generated.ErrorCodes.PvpNoMatchesSmall:
-		global::ProtoBuf.ProtoWriter.WriteInt32((int)33, (global::ProtoBuf.ProtoWriter)dest);break;
+		global::ProtoBuf.ProtoWriter.WriteInt32((int)33, dest);break;
 	case global::ElroRia.Hellraiser.Net.Generated.ErrorCodes.PvpMatchPoolRequeue:
-		global::ProtoBuf.ProtoWriter.WriteInt32((int)34, (global::ProtoBuf.ProtoWriter)dest);break;
+		global::ProtoBuf.ProtoWriter.WriteInt32((int)34, dest);break;
 	case global::ElroRia.Hellraiser.Net.Generated.ErrorCodes.PvpMatchPoolQueueFailed:
-		global::ProtoBuf.ProtoWriter.WriteInt32((int)35, (global::ProtoBuf.ProtoWriter)dest);break;
+		global::ProtoBuf.ProtoWriter.WriteInt32((int)35, dest);break;
 	case global::ElroRia.Hellraiser.Net.Generated.ErrorCodes.PvpNotEnoughPlayers:
-		global::ProtoBuf.ProtoWriter.WriteInt32((int)36, (global::ProtoBuf.ProtoWriter)dest);break;
+		global::ProtoBuf.ProtoWriter.WriteInt32((int)36, dest);break;
 	case global::ElroRia.Hellraiser.Net.Generated.ErrorCodes.PvpMatchPoolRollback:
-		global::ProtoBuf.ProtoWriter.WriteInt32((int)37, (global::ProtoBuf.ProtoWriter)dest);break;
+		global::ProtoBuf.ProtoWriter.WriteInt32((int)37, dest);break;
 	case global::ElroRia.Hellraiser.Net.Generated.ErrorCodes.PvpMatchFailedTeamSize:
-		global::ProtoBuf.ProtoWriter.WriteInt32((int)38, (global::ProtoBuf.ProtoWriter)dest);break;
+		global::ProtoBuf.ProtoWriter.WriteInt32((int)38, dest);break;
 	case global::ElroRia.Hellraiser.Net.Generated.ErrorCodes.PvpMatchFailedToFire:
-		global::ProtoBuf.ProtoWriter.WriteInt32((int)39, (global::ProtoBuf.ProtoWriter)dest);break;
+		global::ProtoBuf.ProtoWriter.WriteInt32((int)39, dest);break;
 	case global::ElroRia.Hellraiser.Net.Generated.ErrorCodes.PvpNoMatchOffersToAccept:
-		global::ProtoBuf.ProtoWriter.WriteInt32((int)40, (global::ProtoBuf.ProtoWriter)dest);break;
+		global::ProtoBuf.ProtoWriter.WriteInt32((int)40, dest);break;
 	case global::ElroRia.Hellraiser.Net.Generated.ErrorCodes.PvpMatchDuplicateSide:
-		global::ProtoBuf.ProtoWriter.WriteInt32((int)41, (global::ProtoBuf.ProtoWriter)dest);break;
+		global::ProtoBuf.ProtoWriter.WriteInt32((int)41, dest);break;
 	case global::ElroRia.Hellraiser.Net.Generated.ErrorCodes.PvpMatchInProgressError:
-		global::ProtoBuf.ProtoWriter.WriteInt32((int)42, (global::ProtoBuf.ProtoWriter)dest);break;
+		global::ProtoBuf.ProtoWriter.WriteInt32((int)42, dest);break;
 	case global::ElroRia.Hellraiser.Net.Generated.ErrorCodes.PvpFailedFindMatchUser:
-		global::ProtoBuf.ProtoWriter.WriteInt32((int)43, (global::ProtoBuf.ProtoWriter)dest);break;
+		global::ProtoBuf.ProtoWriter.WriteInt32((int)43, dest);break;
 	case global::ElroRia.Hellraiser.Net.Generated.ErrorCodes.PvpOneTeamHasNoPvpConQueues:
-		global::ProtoBuf.ProtoWriter.WriteInt32((int)44, (global::ProtoBuf.ProtoWriter)dest);break;
+		global::ProtoBuf.ProtoWriter.WriteInt32((int)44, dest);break;
 	case global::ElroRia.Hellraiser.Net.Generated.ErrorCodes.NetworkUserError:
-		global::ProtoBuf.ProtoWriter.WriteInt32((int)45, (global::ProtoBuf.ProtoWriter)dest);break;
+		global::ProtoBuf.ProtoWriter.WriteInt32((int)45, dest);break;
 	case global::ElroRia.Hellraiser.Net.Generated.ErrorCodes.ConnectionLimit:
-		global::ProtoBuf.ProtoWriter.WriteInt32((int)46, (global::ProtoBuf.ProtoWriter)dest);break;
+		global::ProtoBuf.ProtoWriter.WriteInt32((int)46, dest);break;
 	case global::ElroRia.Hellraiser.Net.Generated.ErrorCodes.NoUserConnections:
-		global::ProtoBuf.ProtoWriter.WriteInt32((int)47, (global::ProtoBuf.ProtoWriter)dest);break;
+		global::ProtoBuf.ProtoWriter.WriteInt32((int)47, dest);break;
 	case global::ElroRia.Hellraiser.Net.Generated.ErrorCodes.ProtobufSerializeFail:
-		global::ProtoBuf.ProtoWriter.WriteInt32((int)48, (global::ProtoBuf.ProtoWriter)dest);break;
+		global::ProtoBuf.ProtoWriter.WriteInt32((int)48, dest);break;
 	case global::ElroRia.Hellraiser.Net.Generated.ErrorCodes.UserCollectionProtoLost:
-		global::ProtoBuf.ProtoWriter.WriteInt32((int)49, (global::ProtoBuf.ProtoWriter)dest);break;
+		global::ProtoBuf.ProtoWriter.WriteInt32((int)49, dest);break;
 	case global::ElroRia.Hellraiser.Net.Generated.ErrorCodes.SharedCollectionProtoLost:
-		global::ProtoBuf.ProtoWriter.WriteInt32((int)50, (global::ProtoBuf.ProtoWriter)dest);break;
+		global::ProtoBuf.ProtoWriter.WriteInt32((int)50, dest);break;
 	case global::ElroRia.Hellraiser.Net.Generated.ErrorCodes.DoubleInvoke:
-		global::ProtoBuf.ProtoWriter.WriteInt32((int)51, (global::ProtoBuf.ProtoWriter)dest);break;
+		global::ProtoBuf.ProtoWriter.WriteInt32((int)51, dest);break;
 	case global::ElroRia.Hellraiser.Net.Generated.ErrorCodes.RemovedApiCall:
-		global::ProtoBuf.ProtoWriter.WriteInt32((int)52, (global::ProtoBuf.ProtoWriter)dest);break;
+		global::ProtoBuf.ProtoWriter.WriteInt32((int)52, dest);break;
 	case global::ElroRia.Hellraiser.Net.Generated.ErrorCodes.UserIsZombie:
-		global::ProtoBuf.ProtoWriter.WriteInt32((int)53, (global::ProtoBuf.ProtoWriter)dest);break;
+		global::ProtoBuf.ProtoWriter.WriteInt32((int)53, dest);break;
 	case global::ElroRia.Hellraiser.Net.Generated.ErrorCodes.UnexpectedExistCheckCsv:
-		global::ProtoBuf.ProtoWriter.WriteInt32((int)54, (global::ProtoBuf.ProtoWriter)dest);break;
+		global::ProtoBuf.ProtoWriter.WriteInt32((int)54, dest);break;
 	case global::ElroRia.Hellraiser.Net.Generated.ErrorCodes.CollectionNoUser:
-		global::ProtoBuf.ProtoWriter.WriteInt32((int)55, (global::ProtoBuf.ProtoWriter)dest);break;
+		global::ProtoBuf.ProtoWriter.WriteInt32((int)55, dest);break;
 	case global::ElroRia.Hellraiser.Net.Generated.ErrorCodes.NonGmRequestErrorResponse:
-		global::ProtoBuf.ProtoWriter.WriteInt32((int)56, (global::ProtoBuf.ProtoWriter)dest);break;
+		global::ProtoBuf.ProtoWriter.WriteInt32((int)56, dest);break;
 	case global::ElroRia.Hellraiser.Net.Generated.ErrorCodes.CannotDisplayNegativeFixedPointNumbersInDatabase:
-		global::ProtoBuf.ProtoWriter.WriteInt32((int)57, (global::ProtoBuf.ProtoWriter)dest);break;
+		global::ProtoBuf.ProtoWriter.WriteInt32((int)57, dest);break;
 	case global::ElroRia.Hellraiser.Net.Generated.ErrorCodes.DeleteFailDoesNotExist:
-		global::ProtoBuf.ProtoWriter.WriteInt32((int)58, (global::ProtoBuf.ProtoWriter)dest);break;
+		global::ProtoBuf.ProtoWriter.WriteInt32((int)58, dest);break;
 	case global::ElroRia.Hellraiser.Net.Generated.ErrorCodes.SaveFailAlreadyExists:
-		global::ProtoBuf.ProtoWriter.WriteInt32((int)59, (global::ProtoBuf.ProtoWriter)dest);break;
+		global::ProtoBuf.ProtoWriter.WriteInt32((int)59, dest);break;
 	// Any value not listed, such as an integer cast to the enum that has no case, makes
 	// serialization fail rather than send a number the reader would reject.
 	default:

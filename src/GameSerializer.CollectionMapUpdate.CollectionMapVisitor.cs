@@ -200,7 +200,7 @@ public sealed partial class GameSerializer : TypeModel
                 else if (typed_tmp2 == 59) tmp1_out = ElroRia.Hellraiser.Net.Generated.ErrorCodes.ZQUEUE_TIMEOUT;
                 else reader.ThrowEnumException(typeof(ElroRia.Hellraiser.Net.Generated.ErrorCodes), typed_tmp2);
                 // If field 1 appears more than once, the last value read wins.
-                obj.error = (ElroRia.Hellraiser.Net.Generated.ErrorCodes)tmp1_out;
+                obj.error = tmp1_out;
             }
             else if (num == 2)
             {

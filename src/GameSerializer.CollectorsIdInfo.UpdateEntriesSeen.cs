@@ -18,8 +18,8 @@ public sealed partial class GameSerializer : TypeModel
   {
     // Only the exact type is accepted. A derived instance throws here instead of losing its extra
     // members.
-    if ((object) ((object) value).GetType() != (object) typeof (CollectorsIdInfo.Response))
-    	ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof (CollectorsIdInfo.Response), ((object) value).GetType());
+    if ((object) value.GetType() != (object) typeof (CollectorsIdInfo.Response))
+    	ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof (CollectorsIdInfo.Response), value.GetType());
     CollectorsIdInfo.Response instance = value;
     ErrorCodes error = instance.error;
     // Field 1 is always written, even for Unknown (0), so the receiver always gets an explicit
@@ -508,8 +508,8 @@ public sealed partial class GameSerializer : TypeModel
   private static void Write(UpdateEntriesSeen.Request value, ProtoWriter writer)
   {
     // Only the exact type is accepted. A derived instance throws here.
-    if ((object) ((object) value).GetType() != (object) typeof (UpdateEntriesSeen.Request))
-    	ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof (UpdateEntriesSeen.Request), ((object) value).GetType());
+    if ((object) value.GetType() != (object) typeof (UpdateEntriesSeen.Request))
+    	ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof (UpdateEntriesSeen.Request), value.GetType());
     UpdateEntriesSeen.Request instance = value;
     List<string> indx = instance.collectorsIds;
     if (indx != null)

@@ -371,8 +371,8 @@ public sealed partial class GameSerializer : global::ProtoBuf.Meta.TypeModel
   {
     // Only the exact Currency type is serialized here. A derived instance is rejected, because
     // writing it with this layout would silently drop whatever the subtype adds.
-    if (((object) obj).GetType() != typeof (global::ElroRia.Hellraiser.Net.Generated.Currency))
-      global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof (global::ElroRia.Hellraiser.Net.Generated.Currency), ((object) obj).GetType());
+    if (obj.GetType() != typeof (global::ElroRia.Hellraiser.Net.Generated.Currency))
+      global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof (global::ElroRia.Hellraiser.Net.Generated.Currency), obj.GetType());
     global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
     global::ProtoBuf.ProtoWriter.WriteInt32(obj.id, dest);
     // The amount is 64-bit, so large balances survive the round trip; it must be read back with
@@ -452,8 +452,8 @@ public sealed partial class GameSerializer : global::ProtoBuf.Meta.TypeModel
   {
     // Rejects subclasses for the same reason as Currency: their extra state would be lost without
     // notice.
-    if (((object) obj).GetType() != typeof (global::ElroRia.Hellraiser.Net.Generated.Energy.AdventureModeEnergy.Request))
-      global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof (global::ElroRia.Hellraiser.Net.Generated.Energy.AdventureModeEnergy.Request), ((object) obj).GetType());
+    if (obj.GetType() != typeof (global::ElroRia.Hellraiser.Net.Generated.Energy.AdventureModeEnergy.Request))
+      global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof (global::ElroRia.Hellraiser.Net.Generated.Energy.AdventureModeEnergy.Request), obj.GetType());
     global::ProtoBuf.ProtoWriter.AppendExtensionData((global::ProtoBuf.IExtensible) obj, dest);
   }
 

@@ -334,12 +334,12 @@ public sealed partial class GameSerializer : ProtoBuf.Meta.TypeModel
 		int tmpvalue1 = value.level;
 		// level is an int32 varint. A negative level is encoded by WriteInt32 as a ten-byte
 		// varint, following the usual protobuf rule for negative int32 values.
-		ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, writer); ProtoBuf.ProtoWriter.WriteInt32((int)tmpvalue1, writer);
+		ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, writer); ProtoBuf.ProtoWriter.WriteInt32(tmpvalue1, writer);
 	
 		long tmpvalue2 = value.xp;
 		// xp is a 64-bit field. This means values above int.MaxValue, such as 3,000,000,000,
 		// survive the round trip, which the int32 level field could not do.
-		ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Variant, writer); ProtoBuf.ProtoWriter.WriteInt64((long)tmpvalue2, writer);
+		ProtoBuf.ProtoWriter.WriteFieldHeader(3, ProtoBuf.WireType.Variant, writer); ProtoBuf.ProtoWriter.WriteInt64(tmpvalue2, writer);
 	
 		ProtoBuf.ProtoWriter.AppendExtensionData(value, writer);
 	}

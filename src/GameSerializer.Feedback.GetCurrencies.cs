@@ -7,8 +7,8 @@ public sealed partial class GameSerializer : TypeModel
   {
     // Only the exact type is accepted; a subclass would carry members this writer never emits, so
     // it is rejected instead of being written as its base type.
-    if ((object) ((object) obj).GetType() != (object) typeof (ElroRia.Hellraiser.Net.Generated.Account.Feedback.Response))
-      TypeModel.ThrowUnexpectedSubtype(typeof (ElroRia.Hellraiser.Net.Generated.Account.Feedback.Response), ((object) obj).GetType());
+    if ((object) obj.GetType() != (object) typeof (ElroRia.Hellraiser.Net.Generated.Account.Feedback.Response))
+      TypeModel.ThrowUnexpectedSubtype(typeof (ElroRia.Hellraiser.Net.Generated.Account.Feedback.Response), obj.GetType());
     ElroRia.Hellraiser.Net.Generated.ErrorCodes errorCodes = obj.error;
     // Field 1 is written even when the code is 0, so a reader always sees an explicit error value,
     // unlike field 2.
@@ -480,8 +480,8 @@ public sealed partial class GameSerializer : TypeModel
   private static void Write(ElroRia.Hellraiser.Net.Generated.Account.GetCurrencies.Request obj, ProtoWriter writer)
   {
     // As with the response, a subclass is rejected so its extra state is not silently dropped.
-    if ((object) ((object) obj).GetType() != (object) typeof (ElroRia.Hellraiser.Net.Generated.Account.GetCurrencies.Request))
-      TypeModel.ThrowUnexpectedSubtype(typeof (ElroRia.Hellraiser.Net.Generated.Account.GetCurrencies.Request), ((object) obj).GetType());
+    if ((object) obj.GetType() != (object) typeof (ElroRia.Hellraiser.Net.Generated.Account.GetCurrencies.Request))
+      TypeModel.ThrowUnexpectedSubtype(typeof (ElroRia.Hellraiser.Net.Generated.Account.GetCurrencies.Request), obj.GetType());
     ProtoWriter.AppendExtensionData((IExtensible) obj, writer);
   }
 

@@ -45,9 +45,9 @@ public sealed partial class GameSerializer : TypeModel
     {
         // Only the exact type is written; a derived instance throws instead of silently losing its
         // extra members.
-        if (((object)message).GetType() != typeof(global::ElroRia.Hellraiser.Net.Generated.Quests.GetActiveQuests.Response))
+        if (message.GetType() != typeof(global::ElroRia.Hellraiser.Net.Generated.Quests.GetActiveQuests.Response))
         {
-            global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::ElroRia.Hellraiser.Net.Generated.Quests.GetActiveQuests.Response), ((object)message).GetType());
+            global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::ElroRia.Hellraiser.Net.Generated.Quests.GetActiveQuests.Response), message.GetType());
         }
         global::ElroRia.Hellraiser.Net.Generated.ErrorCodes error = message.error;
         // The error header is written before the range check, so an out-of-range code throws after
@@ -167,9 +167,9 @@ public sealed partial class GameSerializer : TypeModel
     /// </summary>
     private static void Write(global::ElroRia.Hellraiser.Net.Generated.Quests.QuestStateChanged.Request message, global::ProtoBuf.ProtoWriter writer)
     {
-        if (((object)message).GetType() != typeof(global::ElroRia.Hellraiser.Net.Generated.Quests.QuestStateChanged.Request))
+        if (message.GetType() != typeof(global::ElroRia.Hellraiser.Net.Generated.Quests.QuestStateChanged.Request))
         {
-            global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::ElroRia.Hellraiser.Net.Generated.Quests.QuestStateChanged.Request), ((object)message).GetType());
+            global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::ElroRia.Hellraiser.Net.Generated.Quests.QuestStateChanged.Request), message.GetType());
         }
         global::ProtoBuf.ProtoWriter.AppendExtensionData(message, writer);
     }

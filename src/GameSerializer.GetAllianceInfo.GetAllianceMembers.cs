@@ -416,9 +416,9 @@ public sealed partial class GameSerializer : ProtoBuf.Meta.TypeModel
     /// </summary>
     private static void Write(ElroRia.Hellraiser.Net.Generated.Alliance.GetAllianceMembers.Request instance, ProtoBuf.ProtoWriter writer)
     {
-        if (((object)instance).GetType() != typeof(ElroRia.Hellraiser.Net.Generated.Alliance.GetAllianceMembers.Request))
+        if (instance.GetType() != typeof(ElroRia.Hellraiser.Net.Generated.Alliance.GetAllianceMembers.Request))
         {
-            ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(ElroRia.Hellraiser.Net.Generated.Alliance.GetAllianceMembers.Request), ((object)instance).GetType());
+            ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(ElroRia.Hellraiser.Net.Generated.Alliance.GetAllianceMembers.Request), instance.GetType());
         }
         // A null allianceId omits field 1 entirely. The reader then leaves its allianceId as the
         // constructor left it.
@@ -505,9 +505,9 @@ public sealed partial class GameSerializer : ProtoBuf.Meta.TypeModel
     /// </summary>
     private static void Write(ElroRia.Hellraiser.Net.Generated.Alliance.GetAllianceMembers.Response instance, ProtoBuf.ProtoWriter writer)
     {
-        if (((object)instance).GetType() != typeof(ElroRia.Hellraiser.Net.Generated.Alliance.GetAllianceMembers.Response))
+        if (instance.GetType() != typeof(ElroRia.Hellraiser.Net.Generated.Alliance.GetAllianceMembers.Response))
         {
-            ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(ElroRia.Hellraiser.Net.Generated.Alliance.GetAllianceMembers.Response), ((object)instance).GetType());
+            ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(ElroRia.Hellraiser.Net.Generated.Alliance.GetAllianceMembers.Response), instance.GetType());
         }
         // Field 1 is written even when error is OK. OK is sent as an explicit 0 rather than
         // omitted as a default, so a reader always sees the field.

@@ -97,8 +97,8 @@ public sealed partial class GameSerializer : TypeModel
         {
             // Only the exact Request type is accepted. A derived instance throws here rather than
             // being written as its base type and losing the subtype's data on the other side.
-            if (((object)obj).GetType() != typeof(global::ElroRia.Hellraiser.Net.Generated.Pvp.GetCurrentPvPStatus.Request))
-                global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::ElroRia.Hellraiser.Net.Generated.Pvp.GetCurrentPvPStatus.Request), ((object)obj).GetType());
+            if (obj.GetType() != typeof(global::ElroRia.Hellraiser.Net.Generated.Pvp.GetCurrentPvPStatus.Request))
+                global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::ElroRia.Hellraiser.Net.Generated.Pvp.GetCurrentPvPStatus.Request), obj.GetType());
             // Request has no known fields, so its whole wire content is whatever extension data it
             // carried.
             global::ProtoBuf.ProtoWriter.AppendExtensionData((global::ProtoBuf.IExtensible)obj, dest);
@@ -139,8 +139,8 @@ public sealed partial class GameSerializer : TypeModel
         {
             // As with the request, a subtype is refused so that its extra state is never silently
             // dropped.
-            if (((object)obj).GetType() != typeof(global::ElroRia.Hellraiser.Net.Generated.Pvp.GetCurrentPvPStatus.Response))
-                global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::ElroRia.Hellraiser.Net.Generated.Pvp.GetCurrentPvPStatus.Response), ((object)obj).GetType());
+            if (obj.GetType() != typeof(global::ElroRia.Hellraiser.Net.Generated.Pvp.GetCurrentPvPStatus.Response))
+                global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::ElroRia.Hellraiser.Net.Generated.Pvp.GetCurrentPvPStatus.Response), obj.GetType());
             global::ElroRia.Hellraiser.Net.Generated.ErrorCodes error = obj.error;
             global::ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, dest);
             // Wire numbers here follow no declaration order. CONNECTION_TIME_OUT is 7 while

@@ -12,10 +12,10 @@ public sealed partial class GameSerializer : TypeModel {
     global::System.Type expectedType = typeof(ElroRia.Hellraiser.Net.Generated.Equipment.GetEquipmentInventory.Response);
     // Only the exact Response type is accepted. A subclass would carry members this writer does
     // not know about, so it is rejected instead of being silently trimmed.
-    if(((object)obj).GetType() != expectedType) {
-      ThrowUnexpectedSubtype(typeof(ElroRia.Hellraiser.Net.Generated.Equipment.GetEquipmentInventory.Response), ((object)obj).GetType());
+    if(obj.GetType() != expectedType) {
+      ThrowUnexpectedSubtype(typeof(ElroRia.Hellraiser.Net.Generated.Equipment.GetEquipmentInventory.Response), obj.GetType());
     }
-    ElroRia.Hellraiser.Net.Generated.ErrorCodes prop_1_0 = (global::ElroRia.Hellraiser.Net.Generated.ErrorCodes)obj.error;
+    ElroRia.Hellraiser.Net.Generated.ErrorCodes prop_1_0 = obj.error;
     // The error field is always written, even for OK. OK is written as the value 0, so a reader
     // always finds field 1 present.
     ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, dest);
@@ -213,7 +213,7 @@ public sealed partial class GameSerializer : TypeModel {
     }
     // A null inventory is left off the wire entirely. The reader then keeps whatever inventory the
     // target object already held, or null for a fresh object.
-    ElroRia.Hellraiser.Net.Generated.EquipmentCommon.EquipmentInventory prop_2_0 = (global::ElroRia.Hellraiser.Net.Generated.EquipmentCommon.EquipmentInventory)obj.equipmentInventory;
+    ElroRia.Hellraiser.Net.Generated.EquipmentCommon.EquipmentInventory prop_2_0 = obj.equipmentInventory;
     if(prop_2_0 != null) {
       ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.String, dest);
       // The nested inventory is written as a length-delimited sub-message, which is why the header
@@ -435,9 +435,6 @@ public sealed partial class GameSerializer : TypeModel {
               source.ThrowEnumException(typeof(ElroRia.Hellraiser.Net.Generated.ErrorCodes), decTag_prop_1_0);
               break;
           }
-          // This cast converts the enum to its own type and has no effect; only the assignment
-          // below stores the value.
-          prop_1_0 = (global::ElroRia.Hellraiser.Net.Generated.ErrorCodes)prop_1_0;
           obj.error = prop_1_0;
           continue;
         case 2 :
@@ -446,14 +443,14 @@ public sealed partial class GameSerializer : TypeModel {
             ProtoReader.NoteObject(tmp_11, source);
             obj = tmp_11;
           }
-          global::ElroRia.Hellraiser.Net.Generated.EquipmentCommon.EquipmentInventory prop_2_0 = (global::ElroRia.Hellraiser.Net.Generated.EquipmentCommon.EquipmentInventory)obj.equipmentInventory;
+          global::ElroRia.Hellraiser.Net.Generated.EquipmentCommon.EquipmentInventory prop_2_0 = obj.equipmentInventory;
           SubItemToken prop_2_0_token = ProtoReader.StartSubItem(source);
           // Passing the existing inventory lets the nested Read merge into it rather than replace
           // it. When field 2 appears twice, the second occurrence updates the object built by the
           // first.
-          global::ElroRia.Hellraiser.Net.Generated.EquipmentCommon.EquipmentInventory prop_2_0_res = (global::ElroRia.Hellraiser.Net.Generated.EquipmentCommon.EquipmentInventory)Read(prop_2_0, source);
+          global::ElroRia.Hellraiser.Net.Generated.EquipmentCommon.EquipmentInventory prop_2_0_res = Read(prop_2_0, source);
           ProtoReader.EndSubItem(prop_2_0_token, source);
-          prop_2_0 = (global::ElroRia.Hellraiser.Net.Generated.EquipmentCommon.EquipmentInventory)prop_2_0_res;
+          prop_2_0 = prop_2_0_res;
           // The nested Read never hands back null here, but the check keeps an existing inventory
           // from being overwritten by null.
           if(prop_2_0 != null) {
@@ -481,7 +478,7 @@ public sealed partial class GameSerializer : TypeModel {
       ProtoReader.NoteObject(tmp_15, source);
       obj = tmp_15;
     }
-    return (global::ElroRia.Hellraiser.Net.Generated.Equipment.GetEquipmentInventory.Response)obj;
+    return obj;
   }
   /// <summary>
   /// Serializes the identify request: item id as field 1, and the expected compensation as field 2
@@ -489,18 +486,18 @@ public sealed partial class GameSerializer : TypeModel {
   /// </summary>
   private static void Write(ElroRia.Hellraiser.Net.Generated.Equipment.IdentifyEquipmentItem.Request obj, ProtoWriter dest) {
     global::System.Type expectedType = typeof(ElroRia.Hellraiser.Net.Generated.Equipment.IdentifyEquipmentItem.Request);
-    if(((object)obj).GetType() != expectedType) {
-      ThrowUnexpectedSubtype(typeof(ElroRia.Hellraiser.Net.Generated.Equipment.IdentifyEquipmentItem.Request), ((object)obj).GetType());
+    if(obj.GetType() != expectedType) {
+      ThrowUnexpectedSubtype(typeof(ElroRia.Hellraiser.Net.Generated.Equipment.IdentifyEquipmentItem.Request), obj.GetType());
     }
     // The item id is always written, including 0, unlike the compensation field below.
-    int prop_1_0 = (int)obj.equipmentItemId;
+    int prop_1_0 = obj.equipmentItemId;
     ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, dest);
     ProtoWriter.WriteInt32(prop_1_0, dest);
     // A zero compensation is skipped because a missing field reads back as the type's default. For
     // a new Request object that default is 0, so the round trip is lossless. When reading into an
     // existing object, a previous non-zero value survives. For example, an object holding 5 keeps
     // 5 after reading a message that was written with 0.
-    int prop_2_0 = (int)obj.expectedHc1Compensation;
+    int prop_2_0 = obj.expectedHc1Compensation;
     if(prop_2_0 != 0) {
       ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.Variant, dest);
       // WriteInt32 sign-extends negative values to a ten-byte varint, so a negative compensation
@@ -523,9 +520,7 @@ public sealed partial class GameSerializer : TypeModel {
             ProtoReader.NoteObject(tmp_1, source);
             obj = tmp_1;
           }
-          int prop_1_0 = (int)source.ReadInt32();
-          // This cast from int to int has no effect; the value from ReadInt32 is stored unchanged.
-          prop_1_0 = (int)prop_1_0;
+          int prop_1_0 = source.ReadInt32();
           obj.equipmentItemId = prop_1_0;
           continue;
         case 2 :
@@ -534,8 +529,7 @@ public sealed partial class GameSerializer : TypeModel {
             ProtoReader.NoteObject(tmp_11, source);
             obj = tmp_11;
           }
-          int prop_2_0 = (int)source.ReadInt32();
-          prop_2_0 = (int)prop_2_0;
+          int prop_2_0 = source.ReadInt32();
           obj.expectedHc1Compensation = prop_2_0;
           continue;
         default:
@@ -557,6 +551,6 @@ public sealed partial class GameSerializer : TypeModel {
       ProtoReader.NoteObject(tmp_15, source);
       obj = tmp_15;
     }
-    return (global::ElroRia.Hellraiser.Net.Generated.Equipment.IdentifyEquipmentItem.Request)obj;
+    return obj;
   }
 }

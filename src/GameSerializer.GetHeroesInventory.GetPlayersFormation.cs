@@ -14,7 +14,7 @@
 		{
 			// This writer handles only the exact Response type. A derived instance would have
 			// members this code never writes, so it throws instead of sending a partial message.
-			if ((object)((object)response).GetType() != (object)typeof(ElroRia.Hellraiser.Net.Generated.Account.GetHeroesInventory.Response)) ThrowUnexpectedSubtype(typeof(ElroRia.Hellraiser.Net.Generated.Account.GetHeroesInventory.Response), ((object)response).GetType());
+			if ((object)response.GetType() != (object)typeof(ElroRia.Hellraiser.Net.Generated.Account.GetHeroesInventory.Response)) ThrowUnexpectedSubtype(typeof(ElroRia.Hellraiser.Net.Generated.Account.GetHeroesInventory.Response), response.GetType());
 			ElroRia.Hellraiser.Net.Generated.ErrorCodes errorCode;
 			ElroRia.Hellraiser.Net.Generated.Account.HeroesInventory.HeroesInventoryData heroesData;
 			errorCode = response.error;
@@ -546,7 +546,7 @@
 		{
 			// Only the exact Request type is accepted. A subclass is rejected here and not sent
 			// with some of its members missing.
-			if ((object)((object)request).GetType() != (object)typeof(ElroRia.Hellraiser.Net.Generated.Account.GetPlayersFormation.Request)) ThrowUnexpectedSubtype(typeof(ElroRia.Hellraiser.Net.Generated.Account.GetPlayersFormation.Request), ((object)request).GetType());
+			if ((object)request.GetType() != (object)typeof(ElroRia.Hellraiser.Net.Generated.Account.GetPlayersFormation.Request)) ThrowUnexpectedSubtype(typeof(ElroRia.Hellraiser.Net.Generated.Account.GetPlayersFormation.Request), request.GetType());
 			
 			ElroRia.Hellraiser.Net.Generated.UUID accountId;
 			accountId = request.accountId;

@@ -31,7 +31,7 @@ public sealed partial class GameSerializer : TypeModel
 		// renumbering an enum member does not change what goes on the wire. The cases are not in
 		// numeric order; for example AlreadyRegistered writes 7, while InternalHeroError writes
 		// 16.
-		switch((ElroRia.Hellraiser.Net.Generated.ErrorCodes)mbiElroRiaHellraiserNetGeneratedPvpGetPvpOpponentsResponseError)
+		switch(mbiElroRiaHellraiserNetGeneratedPvpGetPvpOpponentsResponseError)
 		{
 			case ElroRia.Hellraiser.Net.Generated.ErrorCodes.Ok: global::ProtoBuf.ProtoWriter.WriteInt32((int)0, writer); break;
 			case ElroRia.Hellraiser.Net.Generated.ErrorCodes.BadPackage: global::ProtoBuf.ProtoWriter.WriteInt32((int)1, writer); break;

@@ -348,7 +348,7 @@ public sealed partial class GameSerializer : ProtoBuf.Meta.TypeModel
         // matches, so order carries no meaning. The field header is written before any value
         // check, so a value outside 0 to 59 leaves a header with no value in the output before the
         // exception is raised.
-        switch ((int)(ElroRia.Hellraiser.Net.Generated.ErrorCodes)(instance.error))
+        switch ((int)instance.error)
         { case (int)(0):
                 ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, dest);
                 ProtoBuf.ProtoWriter.WriteInt32((int)(0), dest);

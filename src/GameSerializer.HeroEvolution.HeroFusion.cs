@@ -26,7 +26,7 @@ public sealed partial class GameSerializer
 							ProtoBuf.ProtoReader.NoteObject(__rh2, reader);
 							obj = __rh2;
 						}
-						var __rv2 = (int)reader.ReadInt32();
+						var __rv2 = reader.ReadInt32();
 						switch (__rv2)
 						{
 							case (int)global::ElroRia.Hellraiser.Net.Generated.ErrorCodes.NO_ERROR:
@@ -315,7 +315,7 @@ public sealed partial class GameSerializer
 			// A null list and an empty list both write nothing for field 2, so a reader cannot
 			// tell them apart. Each element gets its own header, because message lists cannot be
 			// packed.
-			foreach (var __rv3 in ((global::System.Collections.Generic.List<global::ElroRia.Hellraiser.Net.Generated.HeroId>)__rv2))
+			foreach (var __rv3 in __rv2)
 			{
 				ProtoBuf.ProtoWriter.WriteFieldHeader(2, ProtoBuf.WireType.String, writer);
 				var token1 = ProtoBuf.ProtoWriter.StartSubItem(__rv3, writer);

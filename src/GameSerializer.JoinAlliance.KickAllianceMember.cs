@@ -251,8 +251,7 @@ using ProtoBuf.Meta;
                         // the remaining fields are misread.
                         var typedToken = ProtoReader.StartSubItem(source);
                         {
-                            myAlliance = Read((global::ElroRia.Hellraiser.Net.Generated.Alliance.GetMyAllianceInfo.Response)
-                            myAlliance, source);
+                            myAlliance = Read(myAlliance, source);
                         }
                         ProtoReader.EndSubItem(typedToken, source);
                         // The field is assigned only when the nested read produced an object. A
@@ -275,8 +274,7 @@ using ProtoBuf.Meta;
                         // EndSubItem would leave the reader positioned inside field 3.
                         var typedToken1 = ProtoReader.StartSubItem(source);
                         {
-                            allianceChatMessages = Read((global::ElroRia.Hellraiser.Net.Generated.AllianceCommon.AllianceChatMessages)
-                            allianceChatMessages, source);
+                            allianceChatMessages = Read(allianceChatMessages, source);
                         }
                         ProtoReader.EndSubItem(typedToken1, source);
                         // A null result never overwrites chat that was already read.
@@ -368,8 +366,7 @@ using ProtoBuf.Meta;
                         playerId = instance.playerId;
                         var typedToken = ProtoReader.StartSubItem(source);
                         {
-                            playerId = Read((global::ElroRia.Hellraiser.Net.Generated.UUID)
-                            playerId, source);
+                            playerId = Read(playerId, source);
                         }
                         ProtoReader.EndSubItem(typedToken, source);
                         // A null result from the nested read leaves any id that is already held

@@ -268,9 +268,9 @@ using ElroRia.Hellraiser.Net.Generated.Alliance.LeaveAlliance;
 		{
 			// Only the exact type is accepted. A subclass is rejected instead of being written as
 			// its base, because it could carry data this writer cannot encode.
-			if (((object)obj).GetType() != typeof(global::ElroRia.Hellraiser.Net.Generated.Alliance.LeaveAlliance.Request))
+			if (obj.GetType() != typeof(global::ElroRia.Hellraiser.Net.Generated.Alliance.LeaveAlliance.Request))
 			{
-				TypeModel.ThrowUnexpectedSubtype(typeof(global::ElroRia.Hellraiser.Net.Generated.Alliance.LeaveAlliance.Request), ((object)obj).GetType());
+				TypeModel.ThrowUnexpectedSubtype(typeof(global::ElroRia.Hellraiser.Net.Generated.Alliance.LeaveAlliance.Request), obj.GetType());
 			}
 			ProtoWriter.AppendExtensionData((IExtensible)obj, writer);
 		}
@@ -310,9 +310,9 @@ using ElroRia.Hellraiser.Net.Generated.Alliance.LeaveAlliance;
 		{
 			// This applies the same exact-type rule as the request writer: a subclass of Response
 			// throws instead of being encoded.
-			if (((object)obj).GetType() != typeof(global::ElroRia.Hellraiser.Net.Generated.Alliance.LeaveAlliance.Response))
+			if (obj.GetType() != typeof(global::ElroRia.Hellraiser.Net.Generated.Alliance.LeaveAlliance.Response))
 			{
-				TypeModel.ThrowUnexpectedSubtype(typeof(global::ElroRia.Hellraiser.Net.Generated.Alliance.LeaveAlliance.Response), ((object)obj).GetType());
+				TypeModel.ThrowUnexpectedSubtype(typeof(global::ElroRia.Hellraiser.Net.Generated.Alliance.LeaveAlliance.Response), obj.GetType());
 			}
 			global::ElroRia.Hellraiser.Net.Generated.ErrorCodes error = obj.error;
 			// The header for field 1 is written unconditionally, so the error code is sent even

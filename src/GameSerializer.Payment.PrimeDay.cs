@@ -5,8 +5,8 @@ public sealed partial class GameSerializer : ProtoBuf.Meta.TypeModel
         // Only the exact Response type may be written; a subclass would need its own sub-message
         // layout, so any derived instance is rejected here instead of being encoded as the base
         // type and silently losing its extra state.
-        if (((object) obj).GetType() != typeof (ElroRia.Hellraiser.Net.Generated.Shop.Payment.Response))
-            ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof (ElroRia.Hellraiser.Net.Generated.Shop.Payment.Response), ((object) obj).GetType());
+        if (obj.GetType() != typeof (ElroRia.Hellraiser.Net.Generated.Shop.Payment.Response))
+            ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof (ElroRia.Hellraiser.Net.Generated.Shop.Payment.Response), obj.GetType());
         ElroRia.Hellraiser.Net.Generated.ErrorCodes error = obj.error;
         // Field 1 is always emitted, even when the error is None (wire value 0). The reader
         // therefore always sees an explicit error value, and nothing depends on a default being
@@ -499,8 +499,8 @@ public sealed partial class GameSerializer : ProtoBuf.Meta.TypeModel
     {
         // The same exact-type rule as the Response writer applies here: derived types are
         // rejected.
-        if (((object) obj).GetType() != typeof (ElroRia.Hellraiser.Net.Generated.Shop.PrimeDay.Request))
-            ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof (ElroRia.Hellraiser.Net.Generated.Shop.PrimeDay.Request), ((object) obj).GetType());
+        if (obj.GetType() != typeof (ElroRia.Hellraiser.Net.Generated.Shop.PrimeDay.Request))
+            ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof (ElroRia.Hellraiser.Net.Generated.Shop.PrimeDay.Request), obj.GetType());
         ProtoBuf.ProtoWriter.AppendExtensionData((ProtoBuf.IExtensible) obj, writer);
     }
 

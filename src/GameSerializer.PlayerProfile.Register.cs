@@ -14,9 +14,9 @@ public sealed partial class GameSerializer : TypeModel
 	{
 		// Only the exact type is accepted; a derived instance throws here rather than being
 		// written with this layout and losing whatever the subtype adds.
-		if (((object)obj).GetType() != typeof(global::ElroRia.Hellraiser.Net.Generated.Account.PlayerProfile.Response))
+		if (obj.GetType() != typeof(global::ElroRia.Hellraiser.Net.Generated.Account.PlayerProfile.Response))
 		{
-			TypeModel.ThrowUnexpectedSubtype(typeof(global::ElroRia.Hellraiser.Net.Generated.Account.PlayerProfile.Response), ((object)obj).GetType());
+			TypeModel.ThrowUnexpectedSubtype(typeof(global::ElroRia.Hellraiser.Net.Generated.Account.PlayerProfile.Response), obj.GetType());
 		}
 		global::ElroRia.Hellraiser.Net.Generated.ErrorCodes errorCodes = obj.error;
 		// The header is written before the switch, so if the default case throws, the writer
@@ -500,9 +500,9 @@ public sealed partial class GameSerializer : TypeModel
 	/// </summary>
 	private static void Write(global::ElroRia.Hellraiser.Net.Generated.Account.Register.Request obj, ProtoWriter writer)
 	{
-		if (((object)obj).GetType() != typeof(global::ElroRia.Hellraiser.Net.Generated.Account.Register.Request))
+		if (obj.GetType() != typeof(global::ElroRia.Hellraiser.Net.Generated.Account.Register.Request))
 		{
-			TypeModel.ThrowUnexpectedSubtype(typeof(global::ElroRia.Hellraiser.Net.Generated.Account.Register.Request), ((object)obj).GetType());
+			TypeModel.ThrowUnexpectedSubtype(typeof(global::ElroRia.Hellraiser.Net.Generated.Account.Register.Request), obj.GetType());
 		}
 		string text = obj.mail;
 		if (text != null)

@@ -74,8 +74,8 @@ public sealed partial class GameSerializer : ProtoBuf.Meta.TypeModel
   {
     // Only the exact Response type is accepted. A subclass would carry fields this writer cannot
     // emit, so it throws instead of silently dropping them.
-    if ((object) ((object) instance).GetType() != (object) typeof (global::ElroRia.Hellraiser.Net.Generated.Equipment.RankUpEquipmentItem.Response))
-      ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof (global::ElroRia.Hellraiser.Net.Generated.Equipment.RankUpEquipmentItem.Response), ((object) instance).GetType());
+    if ((object) instance.GetType() != (object) typeof (global::ElroRia.Hellraiser.Net.Generated.Equipment.RankUpEquipmentItem.Response))
+      ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof (global::ElroRia.Hellraiser.Net.Generated.Equipment.RankUpEquipmentItem.Response), instance.GetType());
     int error = (int) instance.error;
     // Field 1 is always written, even for Ok, unlike field 3, which is skipped at zero.
     ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, dest);

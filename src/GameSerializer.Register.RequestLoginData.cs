@@ -12,7 +12,7 @@ public sealed partial class GameSerializer : global::ProtoBuf.Meta.TypeModel {
 	private static void Write(global::ElroRia.Hellraiser.Net.Generated.Account.Register.Response obj, ProtoBuf.ProtoWriter writer) {
 		// Only the exact type is accepted. A derived instance would have its extra members dropped
 		// without notice, so it throws instead of writing a partial message.
-		if ((object) ((object) obj).GetType() != (object) typeof(global::ElroRia.Hellraiser.Net.Generated.Account.Register.Response)) global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::ElroRia.Hellraiser.Net.Generated.Account.Register.Response), ((object) obj).GetType());
+		if ((object) obj.GetType() != (object) typeof(global::ElroRia.Hellraiser.Net.Generated.Account.Register.Response)) global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::ElroRia.Hellraiser.Net.Generated.Account.Register.Response), obj.GetType());
 		global::ElroRia.Hellraiser.Net.Generated.ErrorCodes error = obj.error;
 		ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
 		// The switch maps each enum member to an explicit wire number rather than casting, so the
@@ -543,7 +543,7 @@ public sealed partial class GameSerializer : global::ProtoBuf.Meta.TypeModel {
 	private static void Write(global::ElroRia.Hellraiser.Net.Generated.Account.RequestLoginData.Request obj, ProtoBuf.ProtoWriter writer) {
 		// Exact-type check, as in the Register.Response writer: derived types are refused rather
 		// than truncated.
-		if ((object) ((object) obj).GetType() != (object) typeof(global::ElroRia.Hellraiser.Net.Generated.Account.RequestLoginData.Request)) global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::ElroRia.Hellraiser.Net.Generated.Account.RequestLoginData.Request), ((object) obj).GetType());
+		if ((object) obj.GetType() != (object) typeof(global::ElroRia.Hellraiser.Net.Generated.Account.RequestLoginData.Request)) global::ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(global::ElroRia.Hellraiser.Net.Generated.Account.RequestLoginData.Request), obj.GetType());
 		long accountHash = obj.accountHash;
 		if (accountHash != (long) 0) {
 			ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);

@@ -14,8 +14,8 @@ public sealed partial class GameSerializer : TypeModel
     {
         // Only the exact Response type is accepted. A subclass would be written without its extra
         // members, so it is rejected here instead.
-        if((((((object)(instance)).GetType()) != (typeof(Response))))) TypeModel.ThrowUnexpectedSubtype(typeof(Response), ((object)(instance)).GetType());
-        ErrorCodes val0 = ((ErrorCodes)(instance).error);
+        if((((instance.GetType()) != (typeof(Response))))) TypeModel.ThrowUnexpectedSubtype(typeof(Response), instance.GetType());
+        ErrorCodes val0 = (instance).error;
         // The header goes out before the value is checked, so an unmapped error code throws with a
         // field header already in the output. The header is (1 << 3) | 0 = 8, one byte.
         ProtoBuf.ProtoWriter.WriteFieldHeader(((int)(1)), ProtoBuf.WireType.Variant, dest);
@@ -221,7 +221,7 @@ public sealed partial class GameSerializer : TypeModel
         }
         // A null password leaves field 2 out completely. An empty string is still written, as
         // header 18 followed by a length of 0, so the reader can tell the two apart.
-        string val1 = ((string)(instance).newPassword);
+        string val1 = (instance).newPassword;
         if((null != val1))
         {
             // The header is (2 << 3) | 2 = 18, the length-prefixed wire type.
@@ -445,8 +445,8 @@ public sealed partial class GameSerializer : TypeModel
                 case 2:
                     if((null == instance)) ProtoBuf.ProtoReader.NoteObject(instance = (new Response()), source);
                     // A null result leaves any existing password in place rather than clearing it.
-                    string val0 = ((string)(source.ReadString()));
-                    if((null != val0)) instance.newPassword = ((string)val0);
+                    string val0 = source.ReadString();
+                    if((null != val0)) instance.newPassword = val0;
                     break;
                 // Fields with other numbers are stored as extension data instead of being skipped,
                 // so Write can send them out again. An instance is created first because the data
@@ -454,9 +454,9 @@ public sealed partial class GameSerializer : TypeModel
                 default:
                     if((null == instance))
                     {
-                        Response val1 = ((Response)(new Response()));
+                        Response val1 = new Response();
                         ProtoBuf.ProtoReader.NoteObject(val1, source);
-                        instance = ((Response)val1);
+                        instance = val1;
                     }
                     source.AppendExtensionData(instance);
 
@@ -470,7 +470,7 @@ public sealed partial class GameSerializer : TypeModel
         if(((null != instance))) return instance;
         else
         {
-            Response val2 = ((Response)(new Response()));
+            Response val2 = new Response();
             ProtoBuf.ProtoReader.NoteObject(val2, source);
             return val2;
         }
@@ -486,10 +486,10 @@ public sealed partial class GameSerializer : TypeModel
     {
         // Same exact-type rule as the Response writer: a subclass is refused rather than written
         // without its extra members.
-        if((((((object)(instance)).GetType()) != (typeof(Request))))) TypeModel.ThrowUnexpectedSubtype(typeof(Request), ((object)(instance)).GetType());
+        if((((instance.GetType()) != (typeof(Request))))) TypeModel.ThrowUnexpectedSubtype(typeof(Request), instance.GetType());
         // A null mail leaves field 1 out completely, while an empty string is still sent. A
         // receiver sees the first case as "not given" and the second as an empty value.
-        string val0 = ((string)(instance).mail);
+        string val0 = (instance).mail;
         if((null != val0))
         {
             ProtoBuf.ProtoWriter.WriteFieldHeader(((int)(1)), ProtoBuf.WireType.String, dest);
@@ -498,7 +498,7 @@ public sealed partial class GameSerializer : TypeModel
 
         // The password is sent as plain string bytes in the message. Nothing in this method
         // encodes or hides it.
-        string val1 = ((string)(instance).password);
+        string val1 = (instance).password;
         if((null != val1))
         {
             ProtoBuf.ProtoWriter.WriteFieldHeader(((int)(2)), ProtoBuf.WireType.String, dest);
@@ -525,24 +525,24 @@ public sealed partial class GameSerializer : TypeModel
                     // Lazy creation with NoteObject before any data is filled in, as in the
                     // Response reader.
                     if((null == instance)) ProtoBuf.ProtoReader.NoteObject(instance = (new Request()), source);
-                    string val0 = ((string)(source.ReadString()));
+                    string val0 = source.ReadString();
                     // Only a non-null read replaces mail, so an existing value is never cleared to
                     // null here.
-                    if((null != val0)) instance.mail = ((string)val0);
+                    if((null != val0)) instance.mail = val0;
                     break;
                 case 2:
                     if((null == instance)) ProtoBuf.ProtoReader.NoteObject(instance = (new Request()), source);
-                    string val1 = ((string)(source.ReadString()));
-                    if((null != val1)) instance.password = ((string)val1);
+                    string val1 = source.ReadString();
+                    if((null != val1)) instance.password = val1;
                     break;
                 // Unrecognised field numbers go into extension data on the instance, which is
                 // created here if this is the first field seen.
                 default:
                     if((null == instance))
                     {
-                        Request val2 = ((Request)(new Request()));
+                        Request val2 = new Request();
                         ProtoBuf.ProtoReader.NoteObject(val2, source);
-                        instance = ((Request)val2);
+                        instance = val2;
                     }
                     source.AppendExtensionData(instance);
 
@@ -556,7 +556,7 @@ public sealed partial class GameSerializer : TypeModel
         if(((null != instance))) return instance;
         else
         {
-            Request val3 = ((Request)(new Request()));
+            Request val3 = new Request();
             ProtoBuf.ProtoReader.NoteObject(val3, source);
             return val3;
         }

@@ -116,7 +116,7 @@ public sealed partial class GameSerializer : TypeModel
     {
         // Only the exact type is accepted. A subclass throws rather than being written with its
         // extra members silently lost.
-        if (((object)obj).GetType() != typeof(global::ElroRia.Hellraiser.Net.Generated.EquipmentAbility)) ThrowUnexpectedSubtype(typeof(global::ElroRia.Hellraiser.Net.Generated.EquipmentAbility), ((object)obj).GetType());
+        if (obj.GetType() != typeof(global::ElroRia.Hellraiser.Net.Generated.EquipmentAbility)) ThrowUnexpectedSubtype(typeof(global::ElroRia.Hellraiser.Net.Generated.EquipmentAbility), obj.GetType());
 
         // All six ability fields are written even when zero or false. Unlike EquipmentSacrifice
         // and EquipmentSlot, nothing is skipped, so every encoded ability carries every field.
@@ -164,7 +164,7 @@ public sealed partial class GameSerializer : TypeModel
 
     private static void Write(global::ElroRia.Hellraiser.Net.Generated.EquipmentCommon.EquipmentInventory obj, ProtoWriter writer)
     {
-        if (((object)obj).GetType() != typeof(global::ElroRia.Hellraiser.Net.Generated.EquipmentCommon.EquipmentInventory)) ThrowUnexpectedSubtype(typeof(global::ElroRia.Hellraiser.Net.Generated.EquipmentCommon.EquipmentInventory), ((object)obj).GetType());
+        if (obj.GetType() != typeof(global::ElroRia.Hellraiser.Net.Generated.EquipmentCommon.EquipmentInventory)) ThrowUnexpectedSubtype(typeof(global::ElroRia.Hellraiser.Net.Generated.EquipmentCommon.EquipmentInventory), obj.GetType());
 
         List<global::ElroRia.Hellraiser.Net.Generated.EquipmentItem> __items = obj.items;
         // Each item is written as its own length-delimited field 1 entry, not as one packed block.
@@ -201,7 +201,7 @@ public sealed partial class GameSerializer : TypeModel
     /// </summary>
     private static void Write(EquipmentItem obj, ProtoWriter writer)
     {
-        if (((object)obj).GetType() != typeof(global::ElroRia.Hellraiser.Net.Generated.EquipmentItem)) ThrowUnexpectedSubtype(typeof(global::ElroRia.Hellraiser.Net.Generated.EquipmentItem), ((object)obj).GetType());
+        if (obj.GetType() != typeof(global::ElroRia.Hellraiser.Net.Generated.EquipmentItem)) ThrowUnexpectedSubtype(typeof(global::ElroRia.Hellraiser.Net.Generated.EquipmentItem), obj.GetType());
 
         int __id = obj.id;
         ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);
@@ -239,7 +239,7 @@ public sealed partial class GameSerializer : TypeModel
 
     private static void Write(EquipmentSacrifice obj, ProtoWriter writer)
     {
-        if (((object)obj).GetType() != typeof(global::ElroRia.Hellraiser.Net.Generated.EquipmentSacrifice)) ThrowUnexpectedSubtype(typeof(global::ElroRia.Hellraiser.Net.Generated.EquipmentSacrifice), ((object)obj).GetType());
+        if (obj.GetType() != typeof(global::ElroRia.Hellraiser.Net.Generated.EquipmentSacrifice)) ThrowUnexpectedSubtype(typeof(global::ElroRia.Hellraiser.Net.Generated.EquipmentSacrifice), obj.GetType());
 
         int __equipmentItemId = obj.equipmentItemId;
         // An equipmentItemId of zero is omitted. Reading such a message leaves equipmentItemId
@@ -268,7 +268,7 @@ public sealed partial class GameSerializer : TypeModel
 
     private static void Write(EquipmentSlot obj, ProtoWriter writer)
     {
-        if (((object)obj).GetType() != typeof(global::ElroRia.Hellraiser.Net.Generated.EquipmentSlot)) ThrowUnexpectedSubtype(typeof(global::ElroRia.Hellraiser.Net.Generated.EquipmentSlot), ((object)obj).GetType());
+        if (obj.GetType() != typeof(global::ElroRia.Hellraiser.Net.Generated.EquipmentSlot)) ThrowUnexpectedSubtype(typeof(global::ElroRia.Hellraiser.Net.Generated.EquipmentSlot), obj.GetType());
 
         // The slot-type header is written unconditionally, so every encoded slot carries field 1.
         ProtoBuf.ProtoWriter.WriteFieldHeader(1, global::ProtoBuf.WireType.Variant, writer);

@@ -431,7 +431,6 @@ default:
 reader.ThrowEnumException(typeof(global::ElroRia.Hellraiser.Net.Generated.ErrorCodes), val2);
 break;
 }
-val0 = val0;
 obj.error = val0;
 break;
 // Any field number other than 1, whatever its wire type, is stored in the object's extension data

@@ -113,9 +113,9 @@ using Ping = global::ElroRia.Hellraiser.Net.Generated.Ping;
         {
             // Only the exact ObtainedProduct type is accepted; a subclass throws instead of being
             // written with its extra state lost.
-            if ((object)((object)obj).GetType() != (object)typeof(ObtainedProduct))
+            if ((object)obj.GetType() != (object)typeof(ObtainedProduct))
             {
-                TypeModel.ThrowUnexpectedSubtype(typeof(ObtainedProduct), ((object)obj).GetType());
+                TypeModel.ThrowUnexpectedSubtype(typeof(ObtainedProduct), obj.GetType());
             }
 
             ObtainedProduct obj2 = obj;
@@ -398,9 +398,9 @@ using Ping = global::ElroRia.Hellraiser.Net.Generated.Ping;
         /// </summary>
         private static void Write(ObtainedProducts obj, ProtoWriter writer)
         {
-            if ((object)((object)obj).GetType() != (object)typeof(ObtainedProducts))
+            if ((object)obj.GetType() != (object)typeof(ObtainedProducts))
             {
-                TypeModel.ThrowUnexpectedSubtype(typeof(ObtainedProducts), ((object)obj).GetType());
+                TypeModel.ThrowUnexpectedSubtype(typeof(ObtainedProducts), obj.GetType());
             }
 
             ObtainedProducts obj2 = obj;
@@ -500,9 +500,9 @@ using Ping = global::ElroRia.Hellraiser.Net.Generated.Ping;
         /// </summary>
         private static void Write(PendingHero obj, ProtoWriter writer)
         {
-            if ((object)((object)obj).GetType() != (object)typeof(PendingHero))
+            if ((object)obj.GetType() != (object)typeof(PendingHero))
             {
-                TypeModel.ThrowUnexpectedSubtype(typeof(PendingHero), ((object)obj).GetType());
+                TypeModel.ThrowUnexpectedSubtype(typeof(PendingHero), obj.GetType());
             }
 
             int id = obj.id;
@@ -595,9 +595,9 @@ using Ping = global::ElroRia.Hellraiser.Net.Generated.Ping;
         /// </summary>
         private static void Write(Ping.Request obj, ProtoWriter writer)
         {
-            if ((object)((object)obj).GetType() != (object)typeof(Ping.Request))
+            if ((object)obj.GetType() != (object)typeof(Ping.Request))
             {
-                TypeModel.ThrowUnexpectedSubtype(typeof(Ping.Request), ((object)obj).GetType());
+                TypeModel.ThrowUnexpectedSubtype(typeof(Ping.Request), obj.GetType());
             }
 
             int ping = obj.ping;

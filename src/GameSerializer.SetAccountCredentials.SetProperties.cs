@@ -14,7 +14,7 @@ public sealed partial class GameSerializer : ProtoBuf.Meta.TypeModel
     {
         // Only the exact Response type is accepted. A derived type would lose its extra members,
         // so it is rejected.
-        if (((object)obj).GetType() != typeof(ElroRia.Hellraiser.Net.Generated.Account.SetAccountCredentials.Response)) ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(ElroRia.Hellraiser.Net.Generated.Account.SetAccountCredentials.Response), ((object)obj).GetType());
+        if (obj.GetType() != typeof(ElroRia.Hellraiser.Net.Generated.Account.SetAccountCredentials.Response)) ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(ElroRia.Hellraiser.Net.Generated.Account.SetAccountCredentials.Response), obj.GetType());
 
         ElroRia.Hellraiser.Net.Generated.ErrorCodes val = obj.error;
         ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, writer);
@@ -93,7 +93,7 @@ public sealed partial class GameSerializer : ProtoBuf.Meta.TypeModel
     {
         // Only the exact Request type is accepted. A derived type would lose its extra members, so
         // it is rejected.
-        if (((object)obj).GetType() != typeof(ElroRia.Hellraiser.Net.Generated.Account.SetProperties.Request)) ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(ElroRia.Hellraiser.Net.Generated.Account.SetProperties.Request), ((object)obj).GetType());
+        if (obj.GetType() != typeof(ElroRia.Hellraiser.Net.Generated.Account.SetProperties.Request)) ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(ElroRia.Hellraiser.Net.Generated.Account.SetProperties.Request), obj.GetType());
 
         System.Collections.Generic.List<ElroRia.Hellraiser.Net.Generated.Property> props = obj.properties;
         if (props != null)

@@ -4,7 +4,7 @@ public sealed partial class GameSerializer : ProtoBuf.Meta.TypeModel
 	{
 		// The check compares exact runtime types, so any subclass of Response is rejected rather
 		// than written with only the base fields.
-		if((object)(((object)value).GetType()) != (object)(typeof(ElroRia.Hellraiser.Net.Generated.Account.SetProperties.Response))) ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(ElroRia.Hellraiser.Net.Generated.Account.SetProperties.Response), ((object)value).GetType());
+		if((object)(value.GetType()) != (object)(typeof(ElroRia.Hellraiser.Net.Generated.Account.SetProperties.Response))) ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(ElroRia.Hellraiser.Net.Generated.Account.SetProperties.Response), value.GetType());
 		ElroRia.Hellraiser.Net.Generated.ErrorCodes zero = value.error;
 		// Field 1 is always written, even for OK, so a default error value still appears on the
 		// wire as the number 0.
@@ -432,7 +432,7 @@ public sealed partial class GameSerializer : ProtoBuf.Meta.TypeModel
 	private static void Write(ElroRia.Hellraiser.Net.Generated.Account.UpdateAccountData.Request value, ProtoBuf.ProtoWriter writer)
 	{
 		// As with Response, only the exact Request type is accepted; subclasses throw.
-		if((object)(((object)value).GetType()) != (object)(typeof(ElroRia.Hellraiser.Net.Generated.Account.UpdateAccountData.Request))) ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(ElroRia.Hellraiser.Net.Generated.Account.UpdateAccountData.Request), ((object)value).GetType());
+		if((object)(value.GetType()) != (object)(typeof(ElroRia.Hellraiser.Net.Generated.Account.UpdateAccountData.Request))) ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(ElroRia.Hellraiser.Net.Generated.Account.UpdateAccountData.Request), value.GetType());
 		string name = value.name;
 		// A null name writes nothing for field 1, so on reading it stays at whatever the new
 		// instance holds; an empty string is still written as a present field.

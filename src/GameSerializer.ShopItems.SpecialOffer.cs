@@ -12,7 +12,7 @@ public sealed partial class GameSerializer : TypeModel {
     /// truncated.
     /// </summary>
     private static void Write(ElroRia.Hellraiser.Net.Generated.Shop.ShopItems.Response response, ProtoWriter writer) {
-        if (((object)response).GetType() != typeof (ElroRia.Hellraiser.Net.Generated.Shop.ShopItems.Response)) TypeModel.ThrowUnexpectedSubtype(typeof (ElroRia.Hellraiser.Net.Generated.Shop.ShopItems.Response), ((object)response).GetType());
+        if (response.GetType() != typeof (ElroRia.Hellraiser.Net.Generated.Shop.ShopItems.Response)) TypeModel.ThrowUnexpectedSubtype(typeof (ElroRia.Hellraiser.Net.Generated.Shop.ShopItems.Response), response.GetType());
         var error = response.error;
         // The error field header is written with no check, so field 1 is always on the wire, even
         // for ERROR_CODE_OK, which is sent as an explicit 0 rather than left out.
@@ -500,7 +500,7 @@ public sealed partial class GameSerializer : TypeModel {
     /// emits whatever unknown fields it picked up when read, which for a new instance is nothing.
     /// </summary>
     private static void Write(ElroRia.Hellraiser.Net.Generated.Shop.SpecialOffer.Request request, ProtoWriter writer) {
-        if (((object)request).GetType() != typeof (ElroRia.Hellraiser.Net.Generated.Shop.SpecialOffer.Request)) TypeModel.ThrowUnexpectedSubtype(typeof (ElroRia.Hellraiser.Net.Generated.Shop.SpecialOffer.Request), ((object)request).GetType());
+        if (request.GetType() != typeof (ElroRia.Hellraiser.Net.Generated.Shop.SpecialOffer.Request)) TypeModel.ThrowUnexpectedSubtype(typeof (ElroRia.Hellraiser.Net.Generated.Shop.SpecialOffer.Request), request.GetType());
         ProtoWriter.AppendExtensionData(request, writer);
     }
 

@@ -72,9 +72,9 @@ using System;
             // Only the exact Response type is accepted. A subclass would lose any members this
             // writer does not know about, so it is rejected with an exception instead of being
             // written in part.
-            if (((object)instance).GetType() != typeof(ElroRia.Hellraiser.Net.Generated.Combat.StartPvpCombat.Response))
+            if (instance.GetType() != typeof(ElroRia.Hellraiser.Net.Generated.Combat.StartPvpCombat.Response))
             {
-                ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(ElroRia.Hellraiser.Net.Generated.Combat.StartPvpCombat.Response), ((object)instance).GetType());
+                ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(ElroRia.Hellraiser.Net.Generated.Combat.StartPvpCombat.Response), instance.GetType());
             }
             ElroRia.Hellraiser.Net.Generated.ErrorCodes value = instance.error;
             ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, dest);
@@ -550,9 +550,9 @@ using System;
         {
             // Only the exact CombatAction type is accepted, for the same reason as in the reply
             // writer.
-            if (((object)instance).GetType() != typeof(ElroRia.Hellraiser.Net.Generated.CombatCommon.CombatAction))
+            if (instance.GetType() != typeof(ElroRia.Hellraiser.Net.Generated.CombatCommon.CombatAction))
             {
-                ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(ElroRia.Hellraiser.Net.Generated.CombatCommon.CombatAction), ((object)instance).GetType());
+                ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(ElroRia.Hellraiser.Net.Generated.CombatCommon.CombatAction), instance.GetType());
             }
             int value = instance.timeStamp;
             ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, dest);

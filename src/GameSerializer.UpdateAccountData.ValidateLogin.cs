@@ -14,7 +14,7 @@ using ProtoBuf;
             // Only the exact type is accepted. An instance of a derived class is rejected rather
             // than written as the base message, because this model has no subtype fields to record
             // which class it was.
-            if (((object)(value)).GetType() != typeof(ElroRia.Hellraiser.Net.Generated.Account.UpdateAccountData.Response)) ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(ElroRia.Hellraiser.Net.Generated.Account.UpdateAccountData.Response), ((object)(value)).GetType());
+            if (value.GetType() != typeof(ElroRia.Hellraiser.Net.Generated.Account.UpdateAccountData.Response)) ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(ElroRia.Hellraiser.Net.Generated.Account.UpdateAccountData.Response), value.GetType());
             var obj = value.error;
             // The header is written before the switch and without any default check. So the error
             // field is always present on the wire, even for NONE, which goes out as a 0 varint. A
@@ -474,7 +474,7 @@ using ProtoBuf;
                 ProtoBuf.ProtoReader.NoteObject(created, reader);
                 value = created;
             }
-            return (ElroRia.Hellraiser.Net.Generated.Account.UpdateAccountData.Response)value;
+            return value;
         }
         /// <summary>
         /// Writes a ValidateLogin request with mail as field 1 and password as field 2, both as
@@ -484,7 +484,7 @@ using ProtoBuf;
         {
             // Derived types are refused for the same reason as in the response writer: the wire
             // format has no way to say which subclass was written.
-            if (((object)(value)).GetType() != typeof(ElroRia.Hellraiser.Net.Generated.Account.ValidateLogin.Request)) ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(ElroRia.Hellraiser.Net.Generated.Account.ValidateLogin.Request), ((object)(value)).GetType());
+            if (value.GetType() != typeof(ElroRia.Hellraiser.Net.Generated.Account.ValidateLogin.Request)) ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(ElroRia.Hellraiser.Net.Generated.Account.ValidateLogin.Request), value.GetType());
             var obj = value.mail;
             // A null string is left out entirely, so the reader leaves that member unchanged. An
             // empty string is different: it is written as a zero-length field and read back as an
@@ -571,6 +571,6 @@ using ProtoBuf;
                 ProtoBuf.ProtoReader.NoteObject(created, reader);
                 value = created;
             }
-            return (ElroRia.Hellraiser.Net.Generated.Account.ValidateLogin.Request)value;
+            return value;
         }
     }

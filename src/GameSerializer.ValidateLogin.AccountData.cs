@@ -7,7 +7,7 @@ private static void Write(ElroRia.Hellraiser.Net.Generated.Account.ValidateLogin
 	// Only the exact type is accepted; a subclass would be written without its extra members, so
 	// it is rejected instead.
 	if(((object)((object)obj)).GetType() != typeof(ElroRia.Hellraiser.Net.Generated.Account.ValidateLogin.Response)){
-		ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(ElroRia.Hellraiser.Net.Generated.Account.ValidateLogin.Response), ((object)obj).GetType());}{
+		ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(ElroRia.Hellraiser.Net.Generated.Account.ValidateLogin.Response), obj.GetType());}{
 	ElroRia.Hellraiser.Net.Generated.ErrorCodes d = obj.error;
 	// The error field header is always written, even for NONE (wire value 0), so a reader always
 	// sees field 1 on the wire.
@@ -432,7 +432,7 @@ private static ElroRia.Hellraiser.Net.Generated.Account.ValidateLogin.Response R
 /// </summary>
 private static void Write(ElroRia.Hellraiser.Net.Generated.AccountData obj, ProtoBuf.ProtoWriter writer){
 	if(((object)((object)obj)).GetType() != typeof(ElroRia.Hellraiser.Net.Generated.AccountData)){
-		ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(ElroRia.Hellraiser.Net.Generated.AccountData), ((object)obj).GetType());}{
+		ProtoBuf.Meta.TypeModel.ThrowUnexpectedSubtype(typeof(ElroRia.Hellraiser.Net.Generated.AccountData), obj.GetType());}{
 	int d = obj.playerId;
 	ProtoBuf.ProtoWriter.WriteFieldHeader(1, ProtoBuf.WireType.Variant, writer);
 	ProtoBuf.ProtoWriter.WriteInt32(d, writer);

@@ -509,7 +509,7 @@ public sealed partial class GameSerializer : TypeModel
         List<ElroRia.Hellraiser.Net.Generated.EquipmentSlot> equipmentSlots;
         if ((object)(equipmentSlots = instance.equipmentSlots) != null)
         {
-            foreach (ElroRia.Hellraiser.Net.Generated.EquipmentSlot item in (List<ElroRia.Hellraiser.Net.Generated.EquipmentSlot>)equipmentSlots)
+            foreach (ElroRia.Hellraiser.Net.Generated.EquipmentSlot item in equipmentSlots)
             {
                 ProtoWriter.WriteFieldHeader(6, WireType.String, dest);
                 SubItemToken token = ProtoWriter.StartSubItem((object)item, dest);
