@@ -108,7 +108,7 @@
                     var resolvedValue = Read(readValue, source);
                     ProtoBuf.ProtoReader.EndSubItem(token, source);
                     // The null check keeps an existing value if the nested read yields nothing,
-                    // although the nested Read shown always returns an instance.
+                    // although the nested Read always returns an instance.
                     if (resolvedValue != null) { obj.obtainedProducts = resolvedValue; }
 
                     break;

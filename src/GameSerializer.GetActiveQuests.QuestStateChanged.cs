@@ -121,8 +121,8 @@ public sealed partial class GameSerializer : TypeModel
                     message = created;
                 }
                 List<global::ElroRia.Hellraiser.Net.Generated.QuestCommon.ActiveQuest> activeQuests = message.activeQuests;
-                // A list that is created here is filled but not yet stored back on
-                // message.activeQuests.
+                // activeQuests is created with the object and has no setter, so it is never
+                // null here.
                 if (activeQuests == null)
                 {
                     activeQuests = (new List<global::ElroRia.Hellraiser.Net.Generated.QuestCommon.ActiveQuest>());

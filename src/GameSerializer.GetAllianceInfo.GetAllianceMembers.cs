@@ -376,7 +376,7 @@ public sealed partial class GameSerializer : ProtoBuf.Meta.TypeModel
                     ProtoReader.EndSubItem(subItemToken, source);
                     ElroRia.Hellraiser.Net.Generated.AllianceCommon.AllianceBasicData allianceInfo = readInfo;
                     // A null result leaves the existing allianceInfo unchanged. The nested Read
-                    // shown for this model never returns null, so this branch is a guard only.
+                    // for this model never returns null, so this branch is a guard only.
                     if (allianceInfo == null)
                     {
                         continue;

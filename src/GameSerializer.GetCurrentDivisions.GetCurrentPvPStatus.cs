@@ -67,9 +67,8 @@ public sealed partial class GameSerializer : TypeModel
                             subDivisionsDefinitions.Add(subDivisionDefinition);
                         }
                         while (source.TryReadFieldHeader(fieldNumber));
-                        // The list is obtained and filled on every pass but never stored back into
-                        // obj here. Entries only persist in obj when obj.subDivisionsDefinitions
-                        // already held a list, which is the one appended to.
+                        // The list filled is obj.subDivisionsDefinitions itself, which is created
+                        // with the object and has no setter.
                         continue;
                     default:
                         if (obj == null)

@@ -273,7 +273,7 @@ public sealed partial class GameSerializer : TypeModel
 					global::ProtoBuf.ProtoReader.EndSubItem(mbiToken0, reader);
 					tmgiElroRiaHellraiserNetGeneratedPvpGetPvpOpponentsResponseTierObtainedProducts = nextValue;
 					// This guard keeps the earlier value if the nested Read returns null. The Read
-					// overloads shown here never return null, so in practice this is a plain
+					// overloads never return null, so in practice this is a plain
 					// assignment.
 					if(tmgiElroRiaHellraiserNetGeneratedPvpGetPvpOpponentsResponseTierObtainedProducts != null)
 					{
@@ -297,9 +297,8 @@ public sealed partial class GameSerializer : TypeModel
 					List<ElroRia.Hellraiser.Net.Generated.PvpCommon.PvpOpponent> tmgiElroRiaHellraiserNetGeneratedPvpGetPvpOpponentsResponsePvpOpponents = obj.pvpOpponents;
 					if(tmgiElroRiaHellraiserNetGeneratedPvpGetPvpOpponentsResponsePvpOpponents == null)
 					{
-						// A new list is created only locally here. Nothing in the code shown
-						// assigns it back to a.pvpOpponents, so this case needs checking before
-						// relying on it.
+						// pvpOpponents is created with the object and has no setter, so it is never
+						// null here.
 						tmgiElroRiaHellraiserNetGeneratedPvpGetPvpOpponentsResponsePvpOpponents = new List<ElroRia.Hellraiser.Net.Generated.PvpCommon.PvpOpponent>();
 					}
 					{

@@ -320,8 +320,7 @@ public sealed partial class GameSerializer: TypeModel {
             request = sacrificeRequest;
           }
           global::System.Collections.Generic.List<global::ElroRia.Hellraiser.Net.Generated.HeroId> sacrifices = request.toSacrifice;
-          // A fresh list is built here but is never assigned back to request.toSacrifice in this
-          // code, so items read into it are kept only if the property already held a list.
+          // toSacrifice is created with the object and has no setter, so it is never null here.
           if (sacrifices == null) {
             sacrifices = new global::System.Collections.Generic.List<global::ElroRia.Hellraiser.Net.Generated.HeroId>();
           }

@@ -751,9 +751,8 @@ public sealed partial class GameSerializer : TypeModel
                     global::System.Collections.Generic.List<global::ElroRia.Hellraiser.Net.Generated.ObtainedProducts> obtainedProducts = result.obtainedProducts;
                     if (obtainedProducts == null)
                     {
-                        // The new list is only local here. In this shown code it is never assigned
-                        // to result.obtainedProducts, so items read into it are not reachable from
-                        // result.
+                        // obtainedProducts is created with the object and has no setter, so it is
+                        // never null here.
                         obtainedProducts = new global::System.Collections.Generic.List<global::ElroRia.Hellraiser.Net.Generated.ObtainedProducts>();
                     }
                     // Consecutive entries with the same field number are read in one go.

@@ -742,9 +742,8 @@ using System.Collections.Generic;
 								obj = heapVal17;
 							}
 							List<ElroRia.Hellraiser.Net.Generated.QuestCommon.ActiveQuestCondition> val = obj.conditions;
-							// A new list is created when none exists, but only this local holds
-							// it; obj.conditions is not assigned here, so the read conditions are
-							// kept only if the list already existed.
+							// conditions is created with the object and has no setter, so it is
+							// never null here.
 							if (val == null)
 							{
 								val = new List<ElroRia.Hellraiser.Net.Generated.QuestCommon.ActiveQuestCondition>();

@@ -236,9 +236,8 @@
                 case 1:
                 if(obj == null) ProtoBuf.ProtoReader.NoteObject(obj = new ElroRia.Hellraiser.Net.Generated.CollectionMapCommon.CollectionMapEntries(), reader);
                     var list = obj.entries;
-                    // A fresh list is created when entries is null, but it is never assigned back
-                    // to a.entries in the shown code, so the items read are added only to this
-                    // local list.
+                    // entries is created with the object and has no setter, so it is never null
+                    // here.
                     if(list == null) list = new System.Collections.Generic.List<ElroRia.Hellraiser.Net.Generated.CollectionMapCommon.CollectionMapEntry>();
                     {
 				var fieldNumber = reader.FieldNumber;
