@@ -10,11 +10,11 @@ public sealed partial class GameSerializer : TypeModel {
   /// existing instance is merged into rather than replaced.
   /// </summary>
   private static ElroRia.Hellraiser.Net.Generated.QuestCommon.ActiveQuestCondition Read(ElroRia.Hellraiser.Net.Generated.QuestCommon.ActiveQuestCondition instance, ProtoReader source) {
-    int num;
+    int fieldNumber;
     // ReadFieldHeader returns 0 at the end of the current message or sub-item, which ends the
     // loop.
-    while((num = source.ReadFieldHeader()) > 0)
-      switch(num) {
+    while((fieldNumber = source.ReadFieldHeader()) > 0)
+      switch(fieldNumber) {
         case 1:
           // NoteObject registers the new instance with the reader before any field is stored into
           // it.
@@ -29,8 +29,8 @@ public sealed partial class GameSerializer : TypeModel {
           if(instance == null)
             ProtoReader.NoteObject(instance = new ElroRia.Hellraiser.Net.Generated.QuestCommon.ActiveQuestCondition(), source);
           // Read as a plain varint Int32, so the writer must use the same encoding for field 2.
-          int num2 = source.ReadInt32();
-          instance.count = num2;
+          int count = source.ReadInt32();
+          instance.count = count;
           break;
         // Unknown field numbers are kept as extension data, so fields added by a newer peer
         // survive a read-then-write round trip.
@@ -75,9 +75,9 @@ public sealed partial class GameSerializer : TypeModel {
   /// Reads a FinishQuest.Request; ids are appended after any entries the list already holds.
   /// </summary>
   private static ElroRia.Hellraiser.Net.Generated.Quests.FinishQuest.Request Read(ElroRia.Hellraiser.Net.Generated.Quests.FinishQuest.Request instance, ProtoReader source) {
-    int num;
-    while((num = source.ReadFieldHeader()) > 0)
-      switch(num) {
+    int fieldNumber;
+    while((fieldNumber = source.ReadFieldHeader()) > 0)
+      switch(fieldNumber) {
         case 1:
           if(instance == null)
             ProtoReader.NoteObject(instance = new ElroRia.Hellraiser.Net.Generated.Quests.FinishQuest.Request(), source);
@@ -332,9 +332,9 @@ public sealed partial class GameSerializer : TypeModel {
     // Declared outside the loop. Every mapped case overwrites it, and an unmapped number throws
     // before it is stored.
     ElroRia.Hellraiser.Net.Generated.ErrorCodes errorCodes = default(ElroRia.Hellraiser.Net.Generated.ErrorCodes);
-    int num;
-    while((num = source.ReadFieldHeader()) > 0)
-      switch(num) {
+    int fieldNumber;
+    while((fieldNumber = source.ReadFieldHeader()) > 0)
+      switch(fieldNumber) {
         case 1:
           if(instance == null)
             ProtoReader.NoteObject(instance = new ElroRia.Hellraiser.Net.Generated.Quests.FinishQuest.Response(), source);

@@ -319,9 +319,9 @@ using ProtoBuf.Meta;
 
     private static ElroRia.Hellraiser.Net.Generated.AdventureMode.AdventureModeCommon.AdventureModeWorldReward Read(ElroRia.Hellraiser.Net.Generated.AdventureMode.AdventureModeCommon.AdventureModeWorldReward obj, global::ProtoBuf.ProtoReader reader)
     {
-      int num;
-      while ((num = reader.ReadFieldHeader()) > 0)
-      switch(num)
+      int fieldNumber;
+      while ((fieldNumber = reader.ReadFieldHeader()) > 0)
+      switch(fieldNumber)
       {
         case 1:
           {
@@ -382,11 +382,11 @@ using ProtoBuf.Meta;
     /// </summary>
     private static ElroRia.Hellraiser.Net.Generated.AdventureMode.CollectStarReward.Request Read(ElroRia.Hellraiser.Net.Generated.AdventureMode.CollectStarReward.Request obj, global::ProtoBuf.ProtoReader reader)
     {
-      int num;
+      int fieldNumber;
       // Field order in the input does not matter. A field that appears twice is overwritten, so
       // the last value wins.
-      while ((num = reader.ReadFieldHeader()) > 0)
-      switch(num)
+      while ((fieldNumber = reader.ReadFieldHeader()) > 0)
+      switch(fieldNumber)
       {
         case 1:
           {

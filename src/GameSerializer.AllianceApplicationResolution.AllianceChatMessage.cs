@@ -240,13 +240,13 @@ public sealed partial class GameSerializer : TypeModel
 		// The code is buffered in this local and copied to `obj` after each field 1. When field 1
 		// never appears, `obj.error` is never set here.
 		global::ElroRia.Hellraiser.Net.Generated.ErrorCodes error = global::ElroRia.Hellraiser.Net.Generated.ErrorCodes.E_Success;
-		int num;
+		int fieldNumber;
 		// ReadFieldHeader returns 0 at the end of the message or group, which ends the loop.
-		while ((num = reader.ReadFieldHeader()) > 0)
+		while ((fieldNumber = reader.ReadFieldHeader()) > 0)
 		{
-			if (num != 1)
+			if (fieldNumber != 1)
 			{
-				if (num != 2)
+				if (fieldNumber != 2)
 				{
 					if (obj == null)
 					{
@@ -504,10 +504,10 @@ public sealed partial class GameSerializer : TypeModel
 	/// </summary>
 	private static global::ElroRia.Hellraiser.Net.Generated.Alliance.AllianceChatMessage.Request Read(global::ElroRia.Hellraiser.Net.Generated.Alliance.AllianceChatMessage.Request obj, ProtoReader reader)
 	{
-		int num;
-		while ((num = reader.ReadFieldHeader()) > 0)
+		int fieldNumber;
+		while ((fieldNumber = reader.ReadFieldHeader()) > 0)
 		{
-			if (num != 1)
+			if (fieldNumber != 1)
 			{
 				if (obj == null)
 				{

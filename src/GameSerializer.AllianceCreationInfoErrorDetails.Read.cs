@@ -451,8 +451,8 @@ public sealed partial class GameSerializer : TypeModel
 					reader.ThrowEnumException(typeof(ErrorCodes), enumValue);
 					break;
 				}
-				var value2 = errorCodes;
-				details.description = value2;
+				var description = errorCodes;
+				details.description = description;
 				break;
 			}
 			case 3:
@@ -651,10 +651,10 @@ public sealed partial class GameSerializer : TypeModel
 					reader.ThrowEnumException(typeof(ErrorCodes), enumValue);
 					break;
 				}
-				var value3 = errorCodes;
+				var requiredInfamy = errorCodes;
 				// Field 3 stores an ErrorCodes member like the others, not a count. For example,
 				// wire 14 here gives requiredInfamy = ERROR_CODE_NOT_ENOUGH_INFAMY.
-				details.requiredInfamy = value3;
+				details.requiredInfamy = requiredInfamy;
 				break;
 			}
 			case 4:
@@ -853,8 +853,8 @@ public sealed partial class GameSerializer : TypeModel
 					reader.ThrowEnumException(typeof(ErrorCodes), enumValue);
 					break;
 				}
-				var value4 = errorCodes;
-				details.language = value4;
+				var language = errorCodes;
+				details.language = language;
 				break;
 			}
 			case 5:
@@ -1053,8 +1053,8 @@ public sealed partial class GameSerializer : TypeModel
 					reader.ThrowEnumException(typeof(ErrorCodes), enumValue);
 					break;
 				}
-				var value5 = errorCodes;
-				details.accessType = value5;
+				var accessType = errorCodes;
+				details.accessType = accessType;
 				// This is the last known field. Its value is decoded and stored exactly like
 				// fields 1 to 4.
 				break;

@@ -17,11 +17,11 @@ public sealed partial class GameSerializer : TypeModel
 	/// </summary>
 	private static AllianceMemberAutoKicked.Response Read(AllianceMemberAutoKicked.Response obj, ProtoReader source)
 	{
-		int num;
+		int fieldNumber;
 		// A header of zero or less means the current message or sub-item has ended.
-		while ((num = source.ReadFieldHeader()) > 0)
+		while ((fieldNumber = source.ReadFieldHeader()) > 0)
 		{
-			if (num == 1)
+			if (fieldNumber == 1)
 			{
 				// The instance is created only when the first field arrives, and it is registered
 				// with NoteObject before any nested read. This keeps the reader's object tracking
@@ -228,7 +228,7 @@ public sealed partial class GameSerializer : TypeModel
 				// If field 1 is repeated, the last value read wins.
 				obj.error = errorCodes;
 			}
-			else if (num == 2)
+			else if (fieldNumber == 2)
 			{
 				if (obj == null)
 				{
@@ -247,7 +247,7 @@ public sealed partial class GameSerializer : TypeModel
 					obj.accountId = newAccountId;
 				}
 			}
-			else if (num == 3)
+			else if (fieldNumber == 3)
 			{
 				if (obj == null)
 				{
@@ -519,8 +519,8 @@ public sealed partial class GameSerializer : TypeModel
 	/// </summary>
 	private static AllianceMemberJoined.Request Read(AllianceMemberJoined.Request obj, ProtoReader source)
 	{
-		int num;
-		while ((num = source.ReadFieldHeader()) > 0)
+		int fieldNumber;
+		while ((fieldNumber = source.ReadFieldHeader()) > 0)
 		{
 			if (obj == null)
 			{

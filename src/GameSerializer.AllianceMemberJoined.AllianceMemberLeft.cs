@@ -175,11 +175,11 @@ using ProtoBuf;
 		/// order, and a repeated field overwrites the earlier one.
 		/// </summary>
 		private static global::ElroRia.Hellraiser.Net.Generated.Alliance.AllianceMemberJoined.Response Read(global::ElroRia.Hellraiser.Net.Generated.Alliance.AllianceMemberJoined.Response value, global::ProtoBuf.ProtoReader source) {
-			int num;
+			int fieldNumber;
 			// ReadFieldHeader returns 0 at the end of the message, or at the end of the enclosing
 			// sub-item when nested, which ends the loop.
-			while ((num = source.ReadFieldHeader()) > 0) {
-				switch (num) {
+			while ((fieldNumber = source.ReadFieldHeader()) > 0) {
+				switch (fieldNumber) {
 					case 1:
 					// The instance is created lazily, on the first field that needs it. NoteObject
 					// registers it with the reader before any nested read, so reference tracking
@@ -269,12 +269,12 @@ using ProtoBuf;
 					// StartSubItem and EndSubItem bracket exactly one nested Read. Dropping or
 					// reordering either one desynchronises the reader's length limit for
 					// everything after it.
-					var __value6 = Read(__field_newMember5, source);
+					var newMember = Read(__field_newMember5, source);
 					global::ProtoBuf.ProtoReader.EndSubItem(__token5, source);
 					// A null result leaves the existing newMember untouched rather than clearing
 					// it.
-					if (__value6 != null) {
-						value.newMember = __value6;
+					if (newMember != null) {
+						value.newMember = newMember;
 					}
 					break;
 					case 3:
@@ -282,11 +282,11 @@ using ProtoBuf;
 					// The notification is merged in place, following the same rule as newMember.
 					var __field_notification7 = value.notification;
 					global::ProtoBuf.SubItemToken __token7 = global::ProtoBuf.ProtoReader.StartSubItem(source);
-					var __value8 = Read(__field_notification7, source);
+					var notification = Read(__field_notification7, source);
 					global::ProtoBuf.ProtoReader.EndSubItem(__token7, source);
 					// The notification is only replaced when the nested Read returns an instance.
-					if (__value8 != null) {
-						value.notification = __value8;
+					if (notification != null) {
+						value.notification = notification;
 					}
 					break;
 					// Field numbers other than 1 to 3 are stored as extension data on the object,
@@ -318,9 +318,9 @@ using ProtoBuf;
 		/// kept as extension data, so nothing is dropped when the message is forwarded.
 		/// </summary>
 		private static global::ElroRia.Hellraiser.Net.Generated.Alliance.AllianceMemberLeft.Request Read(global::ElroRia.Hellraiser.Net.Generated.Alliance.AllianceMemberLeft.Request value, global::ProtoBuf.ProtoReader source) {
-			int num;
-			while ((num = source.ReadFieldHeader()) > 0) {
-				switch (num) {
+			int fieldNumber;
+			while ((fieldNumber = source.ReadFieldHeader()) > 0) {
+				switch (fieldNumber) {
 					// Every field number falls through to extension data. The instance is created
 					// on the first field, and NoteObject registers it before storing.
 					default:

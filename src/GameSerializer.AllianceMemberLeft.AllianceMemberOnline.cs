@@ -47,10 +47,10 @@ public sealed partial class GameSerializer : TypeModel
 
 	private static ElroRia.Hellraiser.Net.Generated.Alliance.AllianceMemberLeft.Response Read(ElroRia.Hellraiser.Net.Generated.Alliance.AllianceMemberLeft.Response obj, ProtoReader reader)
 	{
-		int num;
-		while ((num = reader.ReadFieldHeader()) > 0)
+		int fieldNumber;
+		while ((fieldNumber = reader.ReadFieldHeader()) > 0)
 		{
-			switch (num)
+			switch (fieldNumber)
 			{
 			case 1:
 			{
@@ -142,9 +142,9 @@ public sealed partial class GameSerializer : TypeModel
 
 	private static ElroRia.Hellraiser.Net.Generated.Alliance.AllianceMemberOnline.Request Read(ElroRia.Hellraiser.Net.Generated.Alliance.AllianceMemberOnline.Request obj, ProtoReader reader)
 	{
-		int num;
+		int fieldNumber;
 		// This request has no known fields, so every field read is kept as extension data.
-		while ((num = reader.ReadFieldHeader()) > 0)
+		while ((fieldNumber = reader.ReadFieldHeader()) > 0)
 		{
 			if (obj == null)
 			{

@@ -104,8 +104,8 @@ public sealed partial class GameSerializer : TypeModel
     /// </summary>
     private static AllianceCommon.AllianceNotification Read(AllianceCommon.AllianceNotification value, ProtoReader reader)
     {
-        int num;
-        while((num = reader.ReadFieldHeader()) > 0) switch(num)
+        int fieldNumber;
+        while((fieldNumber = reader.ReadFieldHeader()) > 0) switch(fieldNumber)
         {
             case 1:
                 if(value == null)
@@ -116,17 +116,17 @@ public sealed partial class GameSerializer : TypeModel
                     ProtoReader.NoteObject(tmp, reader);
                     value = tmp;
                 }
-                AllianceCommon.AllianceNotificationType val1 = default(AllianceCommon.AllianceNotificationType);
+                AllianceCommon.AllianceNotificationType type = default(AllianceCommon.AllianceNotificationType);
                 int h = reader.ReadInt32();
                 switch(h)
                 {
-                    case (int) 1: val1 = AllianceCommon.AllianceNotificationType.RESOURCE_COINS; break;
-                    case (int) 2: val1 = AllianceCommon.AllianceNotificationType.RESOURCE_MYTHIC_COINS; break;
-                    case (int) 3: val1 = AllianceCommon.AllianceNotificationType.RESOURCE_GEMS; break;
+                    case (int) 1: type = AllianceCommon.AllianceNotificationType.RESOURCE_COINS; break;
+                    case (int) 2: type = AllianceCommon.AllianceNotificationType.RESOURCE_MYTHIC_COINS; break;
+                    case (int) 3: type = AllianceCommon.AllianceNotificationType.RESOURCE_GEMS; break;
                     default: reader.ThrowEnumException(typeof(AllianceCommon.AllianceNotificationType), h); break;
                     
                 }
-                value.type = val1;
+                value.type = type;
                 break;
             case 2:
                 if(value == null)
@@ -212,8 +212,8 @@ public sealed partial class GameSerializer : TypeModel
     }
     private static AllianceCommon.AllianceNotificationParameter Read(AllianceCommon.AllianceNotificationParameter value, ProtoReader reader)
     {
-        int num;
-        while((num = reader.ReadFieldHeader()) > 0) switch(num)
+        int fieldNumber;
+        while((fieldNumber = reader.ReadFieldHeader()) > 0) switch(fieldNumber)
         {
             case 1:
                 if(value == null)
@@ -222,9 +222,9 @@ public sealed partial class GameSerializer : TypeModel
                     ProtoReader.NoteObject(tmp, reader);
                     value = tmp;
                 }
-                string val1 = reader.ReadString();
+                string thekey = reader.ReadString();
                 // If the reader yields null, the existing key is left in place.
-                if(val1 != null) value.thekey = val1;
+                if(thekey != null) value.thekey = thekey;
                 break;
             case 2:
                 if(value == null)
@@ -233,8 +233,8 @@ public sealed partial class GameSerializer : TypeModel
                     ProtoReader.NoteObject(tmp, reader);
                     value = tmp;
                 }
-                string val2 = reader.ReadString();
-                if(val2 != null) value.thevalue = val2;
+                string thevalue = reader.ReadString();
+                if(thevalue != null) value.thevalue = thevalue;
                 break;
             default:
                 if(value == null)
@@ -330,8 +330,8 @@ public sealed partial class GameSerializer : TypeModel
     /// </summary>
     private static AllianceCommon.AlliancePoints Read(AllianceCommon.AlliancePoints value, ProtoReader reader)
     {
-        int num;
-        while((num = reader.ReadFieldHeader()) > 0) switch(num)
+        int fieldNumber;
+        while((fieldNumber = reader.ReadFieldHeader()) > 0) switch(fieldNumber)
         {
             case 1:
                 if(value == null)
@@ -483,8 +483,8 @@ public sealed partial class GameSerializer : TypeModel
     /// </summary>
     private static AllianceCommon.AllianceRankingEntry Read(AllianceCommon.AllianceRankingEntry value, ProtoReader reader)
     {
-        int num;
-        while((num = reader.ReadFieldHeader()) > 0) switch(num)
+        int fieldNumber;
+        while((fieldNumber = reader.ReadFieldHeader()) > 0) switch(fieldNumber)
         {
             case 1:
                 if(value == null)
@@ -502,15 +502,15 @@ public sealed partial class GameSerializer : TypeModel
                     ProtoReader.NoteObject(tmp, reader);
                     value = tmp;
                 }
-                ElroRia.Hellraiser.Net.Generated.UUID val2 = value.allianceId;
+                ElroRia.Hellraiser.Net.Generated.UUID allianceId = value.allianceId;
                 SubItemToken token = ProtoReader.StartSubItem(reader);
                 // The current allianceId is passed in, so a second field-2 occurrence merges into
                 // it instead of replacing it.
-                ElroRia.Hellraiser.Net.Generated.UUID val2ItemRead = Read(val2, reader);
+                ElroRia.Hellraiser.Net.Generated.UUID val2ItemRead = Read(allianceId, reader);
                 ProtoReader.EndSubItem(token, reader);
-                val2 = val2ItemRead;
+                allianceId = val2ItemRead;
                 // A null result leaves the existing allianceId untouched.
-                if(val2 != null) value.allianceId = val2;
+                if(allianceId != null) value.allianceId = allianceId;
                 break;
             case 3:
                 if(value == null)
@@ -519,8 +519,8 @@ public sealed partial class GameSerializer : TypeModel
                     ProtoReader.NoteObject(tmp, reader);
                     value = tmp;
                 }
-                string val3 = reader.ReadString();
-                if(val3 != null) value.name = val3;
+                string name = reader.ReadString();
+                if(name != null) value.name = name;
                 break;
             case 4:
                 if(value == null)
@@ -538,14 +538,14 @@ public sealed partial class GameSerializer : TypeModel
                     ProtoReader.NoteObject(tmp, reader);
                     value = tmp;
                 }
-                ElroRia.Hellraiser.Net.Generated.AllianceCrest val5 = value.crest;
+                ElroRia.Hellraiser.Net.Generated.AllianceCrest crest = value.crest;
                 SubItemToken token0 = ProtoReader.StartSubItem(reader);
                 // Like allianceId, the crest is merged into the existing instance when one is
                 // present.
-                ElroRia.Hellraiser.Net.Generated.AllianceCrest val5ItemRead = Read(val5, reader);
+                ElroRia.Hellraiser.Net.Generated.AllianceCrest val5ItemRead = Read(crest, reader);
                 ProtoReader.EndSubItem(token0, reader);
-                val5 = val5ItemRead;
-                if(val5 != null) value.crest = val5;
+                crest = val5ItemRead;
+                if(crest != null) value.crest = crest;
                 break;
             case 6:
                 if(value == null)
@@ -554,8 +554,8 @@ public sealed partial class GameSerializer : TypeModel
                     ProtoReader.NoteObject(tmp, reader);
                     value = tmp;
                 }
-                string val6 = reader.ReadString();
-                if(val6 != null) value.tag = val6;
+                string tag = reader.ReadString();
+                if(tag != null) value.tag = tag;
                 break;
             case 7:
                 if(value == null)

@@ -487,8 +487,8 @@ public sealed partial class GameSerializer : TypeModel
 					response = response2;
 				}
 				// A repeated field 2 simply overwrites the earlier value, so the last one wins.
-				int num2 = reader.ReadInt32();
-				response.topEntryAmount = num2;
+				int topEntryAmount = reader.ReadInt32();
+				response.topEntryAmount = topEntryAmount;
 				break;
 			}
 			case 3:

@@ -14,13 +14,13 @@ public sealed partial class GameSerializer : TypeModel
     {
         // Holds the decoded result code until the wire value has been mapped. The field is
         // assigned only after mapping succeeds.
-        global::ElroRia.Hellraiser.Net.Generated.ErrorCodes v = default(global::ElroRia.Hellraiser.Net.Generated.ErrorCodes);
-        int num;
+        global::ElroRia.Hellraiser.Net.Generated.ErrorCodes error = default(global::ElroRia.Hellraiser.Net.Generated.ErrorCodes);
+        int amount;
         // ReadFieldHeader returns 0 at the end of this message or sub-item, which ends the loop.
         // Any positive value is a field number.
-        while ((num = source.ReadFieldHeader()) > 0)
+        while ((amount = source.ReadFieldHeader()) > 0)
         {
-            switch (num)
+            switch (amount)
             {
                 case 1:
                     {
@@ -35,198 +35,198 @@ public sealed partial class GameSerializer : TypeModel
                         // The wire carries a plain int32. Only the numbers listed below are
                         // accepted, and they are not in numeric order, so each case must stay
                         // paired with its named member.
-                        num = source.ReadInt32();
-                        switch (num)
+                        amount = source.ReadInt32();
+                        switch (amount)
                         {
                             case 0:
-                                v = global::ElroRia.Hellraiser.Net.Generated.ErrorCodes.Ok;
+                                error = global::ElroRia.Hellraiser.Net.Generated.ErrorCodes.Ok;
                                 break;
                             case 1:
-                                v = global::ElroRia.Hellraiser.Net.Generated.ErrorCodes.FailGeneric;
+                                error = global::ElroRia.Hellraiser.Net.Generated.ErrorCodes.FailGeneric;
                                 break;
                             case 2:
-                                v = global::ElroRia.Hellraiser.Net.Generated.ErrorCodes.FailSystemNotinitialized;
+                                error = global::ElroRia.Hellraiser.Net.Generated.ErrorCodes.FailSystemNotinitialized;
                                 break;
                             case 3:
-                                v = global::ElroRia.Hellraiser.Net.Generated.ErrorCodes.FailSlotInvalid;
+                                error = global::ElroRia.Hellraiser.Net.Generated.ErrorCodes.FailSlotInvalid;
                                 break;
                             case 4:
-                                v = global::ElroRia.Hellraiser.Net.Generated.ErrorCodes.FailFatal;
+                                error = global::ElroRia.Hellraiser.Net.Generated.ErrorCodes.FailFatal;
                                 break;
                             case 5:
-                                v = global::ElroRia.Hellraiser.Net.Generated.ErrorCodes.FailDeprecated;
+                                error = global::ElroRia.Hellraiser.Net.Generated.ErrorCodes.FailDeprecated;
                                 break;
                             case 6:
-                                v = global::ElroRia.Hellraiser.Net.Generated.ErrorCodes.FailInvalidData;
+                                error = global::ElroRia.Hellraiser.Net.Generated.ErrorCodes.FailInvalidData;
                                 break;
                             case 16:
-                                v = global::ElroRia.Hellraiser.Net.Generated.ErrorCodes.FailNotFound;
+                                error = global::ElroRia.Hellraiser.Net.Generated.ErrorCodes.FailNotFound;
                                 break;
                             case 17:
-                                v = global::ElroRia.Hellraiser.Net.Generated.ErrorCodes.FailNoResources;
+                                error = global::ElroRia.Hellraiser.Net.Generated.ErrorCodes.FailNoResources;
                                 break;
                             case 18:
-                                v = global::ElroRia.Hellraiser.Net.Generated.ErrorCodes.FailTemplateMissing;
+                                error = global::ElroRia.Hellraiser.Net.Generated.ErrorCodes.FailTemplateMissing;
                                 break;
                             case 19:
-                                v = global::ElroRia.Hellraiser.Net.Generated.ErrorCodes.FailTechConditionMiss;
+                                error = global::ElroRia.Hellraiser.Net.Generated.ErrorCodes.FailTechConditionMiss;
                                 break;
                             case 27:
-                                v = global::ElroRia.Hellraiser.Net.Generated.ErrorCodes.FailTooManyTeleports;
+                                error = global::ElroRia.Hellraiser.Net.Generated.ErrorCodes.FailTooManyTeleports;
                                 break;
                             case 28:
-                                v = global::ElroRia.Hellraiser.Net.Generated.ErrorCodes.FailInvalidProductId;
+                                error = global::ElroRia.Hellraiser.Net.Generated.ErrorCodes.FailInvalidProductId;
                                 break;
                             case 29:
-                                v = global::ElroRia.Hellraiser.Net.Generated.ErrorCodes.ExternalPurchaseError;
+                                error = global::ElroRia.Hellraiser.Net.Generated.ErrorCodes.ExternalPurchaseError;
                                 break;
                             case 7:
-                                v = global::ElroRia.Hellraiser.Net.Generated.ErrorCodes.FailUserNotFound;
+                                error = global::ElroRia.Hellraiser.Net.Generated.ErrorCodes.FailUserNotFound;
                                 break;
                             case 8:
-                                v = global::ElroRia.Hellraiser.Net.Generated.ErrorCodes.FailAllianceNotFound;
+                                error = global::ElroRia.Hellraiser.Net.Generated.ErrorCodes.FailAllianceNotFound;
                                 break;
                             case 9:
-                                v = global::ElroRia.Hellraiser.Net.Generated.ErrorCodes.FailActionNotFound;
+                                error = global::ElroRia.Hellraiser.Net.Generated.ErrorCodes.FailActionNotFound;
                                 break;
                             case 10:
-                                v = global::ElroRia.Hellraiser.Net.Generated.ErrorCodes.FailArmyNotFound;
+                                error = global::ElroRia.Hellraiser.Net.Generated.ErrorCodes.FailArmyNotFound;
                                 break;
                             case 11:
-                                v = global::ElroRia.Hellraiser.Net.Generated.ErrorCodes.FailRuinNotFound;
+                                error = global::ElroRia.Hellraiser.Net.Generated.ErrorCodes.FailRuinNotFound;
                                 break;
                             case 12:
-                                v = global::ElroRia.Hellraiser.Net.Generated.ErrorCodes.FailBookmarkNotFound;
+                                error = global::ElroRia.Hellraiser.Net.Generated.ErrorCodes.FailBookmarkNotFound;
                                 break;
                             case 13:
-                                v = global::ElroRia.Hellraiser.Net.Generated.ErrorCodes.FailTeleportationAreaNotFound;
+                                error = global::ElroRia.Hellraiser.Net.Generated.ErrorCodes.FailTeleportationAreaNotFound;
                                 break;
                             case 14:
-                                v = global::ElroRia.Hellraiser.Net.Generated.ErrorCodes.FailMarchNotFound;
+                                error = global::ElroRia.Hellraiser.Net.Generated.ErrorCodes.FailMarchNotFound;
                                 break;
                             case 15:
-                                v = global::ElroRia.Hellraiser.Net.Generated.ErrorCodes.FailReportNotFound;
+                                error = global::ElroRia.Hellraiser.Net.Generated.ErrorCodes.FailReportNotFound;
                                 break;
                             case 20:
-                                v = global::ElroRia.Hellraiser.Net.Generated.ErrorCodes.FailReinforceArmyNotFound;
+                                error = global::ElroRia.Hellraiser.Net.Generated.ErrorCodes.FailReinforceArmyNotFound;
                                 break;
                             case 23:
-                                v = global::ElroRia.Hellraiser.Net.Generated.ErrorCodes.FailMailNotFound;
+                                error = global::ElroRia.Hellraiser.Net.Generated.ErrorCodes.FailMailNotFound;
                                 break;
                             case 21:
-                                v = global::ElroRia.Hellraiser.Net.Generated.ErrorCodes.FailTradeRouteNotFound;
+                                error = global::ElroRia.Hellraiser.Net.Generated.ErrorCodes.FailTradeRouteNotFound;
                                 break;
                             case 22:
-                                v = global::ElroRia.Hellraiser.Net.Generated.ErrorCodes.FailAllianceTechnologyNotFound;
+                                error = global::ElroRia.Hellraiser.Net.Generated.ErrorCodes.FailAllianceTechnologyNotFound;
                                 break;
                             case 24:
-                                v = global::ElroRia.Hellraiser.Net.Generated.ErrorCodes.FailQuestNotFound;
+                                error = global::ElroRia.Hellraiser.Net.Generated.ErrorCodes.FailQuestNotFound;
                                 break;
                             case 25:
-                                v = global::ElroRia.Hellraiser.Net.Generated.ErrorCodes.FailHelpNotFound;
+                                error = global::ElroRia.Hellraiser.Net.Generated.ErrorCodes.FailHelpNotFound;
                                 break;
                             case 26:
-                                v = global::ElroRia.Hellraiser.Net.Generated.ErrorCodes.FailResearchNotFound;
+                                error = global::ElroRia.Hellraiser.Net.Generated.ErrorCodes.FailResearchNotFound;
                                 break;
                             case 30:
-                                v = global::ElroRia.Hellraiser.Net.Generated.ErrorCodes.FailEliteOfferNotFound;
+                                error = global::ElroRia.Hellraiser.Net.Generated.ErrorCodes.FailEliteOfferNotFound;
                                 break;
                             case 31:
-                                v = global::ElroRia.Hellraiser.Net.Generated.ErrorCodes.FailChallengeNotFound;
+                                error = global::ElroRia.Hellraiser.Net.Generated.ErrorCodes.FailChallengeNotFound;
                                 break;
                             case 32:
-                                v = global::ElroRia.Hellraiser.Net.Generated.ErrorCodes.FailMarketOrderNotFound;
+                                error = global::ElroRia.Hellraiser.Net.Generated.ErrorCodes.FailMarketOrderNotFound;
                                 break;
                             case 33:
-                                v = global::ElroRia.Hellraiser.Net.Generated.ErrorCodes.FailTableNotFound;
+                                error = global::ElroRia.Hellraiser.Net.Generated.ErrorCodes.FailTableNotFound;
                                 break;
                             case 34:
-                                v = global::ElroRia.Hellraiser.Net.Generated.ErrorCodes.FailBoardNotFound;
+                                error = global::ElroRia.Hellraiser.Net.Generated.ErrorCodes.FailBoardNotFound;
                                 break;
                             case 35:
-                                v = global::ElroRia.Hellraiser.Net.Generated.ErrorCodes.FailPlayerNotFound;
+                                error = global::ElroRia.Hellraiser.Net.Generated.ErrorCodes.FailPlayerNotFound;
                                 break;
                             case 36:
-                                v = global::ElroRia.Hellraiser.Net.Generated.ErrorCodes.FailPlayerSnapshotNotFound;
+                                error = global::ElroRia.Hellraiser.Net.Generated.ErrorCodes.FailPlayerSnapshotNotFound;
                                 break;
                             case 37:
-                                v = global::ElroRia.Hellraiser.Net.Generated.ErrorCodes.FailArtifactNotFound;
+                                error = global::ElroRia.Hellraiser.Net.Generated.ErrorCodes.FailArtifactNotFound;
                                 break;
                             case 38:
-                                v = global::ElroRia.Hellraiser.Net.Generated.ErrorCodes.FailLegionNotFound;
+                                error = global::ElroRia.Hellraiser.Net.Generated.ErrorCodes.FailLegionNotFound;
                                 break;
                             case 39:
-                                v = global::ElroRia.Hellraiser.Net.Generated.ErrorCodes.FailClusterNotFound;
+                                error = global::ElroRia.Hellraiser.Net.Generated.ErrorCodes.FailClusterNotFound;
                                 break;
                             case 40:
-                                v = global::ElroRia.Hellraiser.Net.Generated.ErrorCodes.FailCityHallBuff;
+                                error = global::ElroRia.Hellraiser.Net.Generated.ErrorCodes.FailCityHallBuff;
                                 break;
                             case 41:
-                                v = global::ElroRia.Hellraiser.Net.Generated.ErrorCodes.MessageAlreadySent;
+                                error = global::ElroRia.Hellraiser.Net.Generated.ErrorCodes.MessageAlreadySent;
                                 break;
                             case 42:
-                                v = global::ElroRia.Hellraiser.Net.Generated.ErrorCodes.FailTooManyAlliances;
+                                error = global::ElroRia.Hellraiser.Net.Generated.ErrorCodes.FailTooManyAlliances;
                                 break;
                             case 43:
-                                v = global::ElroRia.Hellraiser.Net.Generated.ErrorCodes.FailTooManyInvitations;
+                                error = global::ElroRia.Hellraiser.Net.Generated.ErrorCodes.FailTooManyInvitations;
                                 break;
                             case 44:
-                                v = global::ElroRia.Hellraiser.Net.Generated.ErrorCodes.FailTooManyInvites;
+                                error = global::ElroRia.Hellraiser.Net.Generated.ErrorCodes.FailTooManyInvites;
                                 break;
                             case 45:
-                                v = global::ElroRia.Hellraiser.Net.Generated.ErrorCodes.FailCommandCenterRequired;
+                                error = global::ElroRia.Hellraiser.Net.Generated.ErrorCodes.FailCommandCenterRequired;
                                 break;
                             case 46:
-                                v = global::ElroRia.Hellraiser.Net.Generated.ErrorCodes.FailProcessPlayerData;
+                                error = global::ElroRia.Hellraiser.Net.Generated.ErrorCodes.FailProcessPlayerData;
                                 break;
                             case 47:
-                                v = global::ElroRia.Hellraiser.Net.Generated.ErrorCodes.FailConfigData;
+                                error = global::ElroRia.Hellraiser.Net.Generated.ErrorCodes.FailConfigData;
                                 break;
                             case 48:
-                                v = global::ElroRia.Hellraiser.Net.Generated.ErrorCodes.FailNameTaken;
+                                error = global::ElroRia.Hellraiser.Net.Generated.ErrorCodes.FailNameTaken;
                                 break;
                             case 49:
-                                v = global::ElroRia.Hellraiser.Net.Generated.ErrorCodes.FailNameAndPasswordMissmatch;
+                                error = global::ElroRia.Hellraiser.Net.Generated.ErrorCodes.FailNameAndPasswordMissmatch;
                                 break;
                             case 50:
-                                v = global::ElroRia.Hellraiser.Net.Generated.ErrorCodes.FailNameBlocked;
+                                error = global::ElroRia.Hellraiser.Net.Generated.ErrorCodes.FailNameBlocked;
                                 break;
                             case 51:
-                                v = global::ElroRia.Hellraiser.Net.Generated.ErrorCodes.FailUniqueTooManyUse;
+                                error = global::ElroRia.Hellraiser.Net.Generated.ErrorCodes.FailUniqueTooManyUse;
                                 break;
                             case 52:
-                                v = global::ElroRia.Hellraiser.Net.Generated.ErrorCodes.WarningInboxFull;
+                                error = global::ElroRia.Hellraiser.Net.Generated.ErrorCodes.WarningInboxFull;
                                 break;
                             case 53:
-                                v = global::ElroRia.Hellraiser.Net.Generated.ErrorCodes.WarningInboxFile2Full;
+                                error = global::ElroRia.Hellraiser.Net.Generated.ErrorCodes.WarningInboxFile2Full;
                                 break;
                             case 54:
-                                v = global::ElroRia.Hellraiser.Net.Generated.ErrorCodes.FailArmyAlreadyJoinedTargetAlliance;
+                                error = global::ElroRia.Hellraiser.Net.Generated.ErrorCodes.FailArmyAlreadyJoinedTargetAlliance;
                                 break;
                             case 55:
-                                v = global::ElroRia.Hellraiser.Net.Generated.ErrorCodes.FailArmyCurrentlyWithdrawing;
+                                error = global::ElroRia.Hellraiser.Net.Generated.ErrorCodes.FailArmyCurrentlyWithdrawing;
                                 break;
                             case 56:
-                                v = global::ElroRia.Hellraiser.Net.Generated.ErrorCodes.FailMultipleChatForums;
+                                error = global::ElroRia.Hellraiser.Net.Generated.ErrorCodes.FailMultipleChatForums;
                                 break;
                             case 57:
-                                v = global::ElroRia.Hellraiser.Net.Generated.ErrorCodes.FailTitanNotFound;
+                                error = global::ElroRia.Hellraiser.Net.Generated.ErrorCodes.FailTitanNotFound;
                                 break;
                             case 58:
-                                v = global::ElroRia.Hellraiser.Net.Generated.ErrorCodes.FailTooManyTitans;
+                                error = global::ElroRia.Hellraiser.Net.Generated.ErrorCodes.FailTooManyTitans;
                                 break;
                             case 59:
-                                v = global::ElroRia.Hellraiser.Net.Generated.ErrorCodes.FailValidation;
+                                error = global::ElroRia.Hellraiser.Net.Generated.ErrorCodes.FailValidation;
                                 break;
                             default:
                                 // An unlisted wire number throws here, so an unknown result code
                                 // aborts the whole read instead of being stored.
-                                source.ThrowEnumException(typeof(global::ElroRia.Hellraiser.Net.Generated.ErrorCodes), num);
+                                source.ThrowEnumException(typeof(global::ElroRia.Hellraiser.Net.Generated.ErrorCodes), amount);
                                 break;
                         }
                         // This line is reached only when mapping succeeded, so error never holds
                         // an unmapped value.
-                        instance.error = v;
+                        instance.error = error;
                         continue;
                     }
                 case 2:
@@ -238,8 +238,8 @@ public sealed partial class GameSerializer : TypeModel
                         }
                         // The amount is taken as-is from the varint, and negative values are
                         // accepted. If field 2 is absent, amount keeps its previous value.
-                        num = source.ReadInt32();
-                        instance.amount = num;
+                        amount = source.ReadInt32();
+                        instance.amount = amount;
                         continue;
                     }
                 case 3:
@@ -284,7 +284,7 @@ public sealed partial class GameSerializer : TypeModel
                         }
                         // The current field number is captured so the loop below can pull
                         // consecutive field 4 entries in one pass.
-                        num = source.FieldNumber;
+                        amount = source.FieldNumber;
                         do
                         {
                             global::ElroRia.Hellraiser.Net.Generated.AllianceCommon.AllianceSeasonEndTopMember item;
@@ -295,7 +295,7 @@ public sealed partial class GameSerializer : TypeModel
                             ProtoReader.EndSubItem(itemToken, source);
                             list.Add(item);
                         }
-                        while (source.TryReadFieldHeader(num));
+                        while (source.TryReadFieldHeader(amount));
                         continue;
                     }
                 case 5:

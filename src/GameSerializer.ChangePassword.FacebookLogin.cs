@@ -245,15 +245,15 @@ using ProtoBuf.Meta;
 		/// </summary>
 		private static ElroRia.Hellraiser.Net.Generated.Account.ChangePassword.Response Read(ElroRia.Hellraiser.Net.Generated.Account.ChangePassword.Response instance, global::ProtoBuf.ProtoReader source)
 		{
-			int tmp1;
+			int fieldNumber;
 			// This holds the decoded error until it is stored. It starts at the enum default, but
 			// it is only assigned to the instance after a field 1 has been fully decoded.
-			ElroRia.Hellraiser.Net.Generated.ErrorCodes tmp2 = default(ElroRia.Hellraiser.Net.Generated.ErrorCodes);
+			ElroRia.Hellraiser.Net.Generated.ErrorCodes error = default(ElroRia.Hellraiser.Net.Generated.ErrorCodes);
 			// ReadFieldHeader returns 0 at the end of the message or sub-message, and that ends
 			// the loop.
-			while ((tmp1 = source.ReadFieldHeader()) > 0)
+			while ((fieldNumber = source.ReadFieldHeader()) > 0)
 			{
-				switch (tmp1)
+				switch (fieldNumber)
 				{
 					case 1:
 						{
@@ -272,184 +272,184 @@ using ProtoBuf.Meta;
 							switch (tmp4)
 							{
 								case (int)0:
-									tmp2 = ElroRia.Hellraiser.Net.Generated.ErrorCodes.auCredentialsMissmatch;
+									error = ElroRia.Hellraiser.Net.Generated.ErrorCodes.auCredentialsMissmatch;
 									break;
 								case (int)1:
-									tmp2 = ElroRia.Hellraiser.Net.Generated.ErrorCodes.auAccountAlreadyExists;
+									error = ElroRia.Hellraiser.Net.Generated.ErrorCodes.auAccountAlreadyExists;
 									break;
 								case (int)2:
-									tmp2 = ElroRia.Hellraiser.Net.Generated.ErrorCodes.auIllegalCharactersInUsername;
+									error = ElroRia.Hellraiser.Net.Generated.ErrorCodes.auIllegalCharactersInUsername;
 									break;
 								case (int)3:
-									tmp2 = ElroRia.Hellraiser.Net.Generated.ErrorCodes.auIllegalLengthOfUsername;
+									error = ElroRia.Hellraiser.Net.Generated.ErrorCodes.auIllegalLengthOfUsername;
 									break;
 								case (int)4:
-									tmp2 = ElroRia.Hellraiser.Net.Generated.ErrorCodes.auNoKillCharacterSelected;
+									error = ElroRia.Hellraiser.Net.Generated.ErrorCodes.auNoKillCharacterSelected;
 									break;
 								case (int)5:
-									tmp2 = ElroRia.Hellraiser.Net.Generated.ErrorCodes.auSelectedKillCharIsNotAssigned;
+									error = ElroRia.Hellraiser.Net.Generated.ErrorCodes.auSelectedKillCharIsNotAssigned;
 									break;
 								case (int)6:
-									tmp2 = ElroRia.Hellraiser.Net.Generated.ErrorCodes.auTechTestIsScheduled;
+									error = ElroRia.Hellraiser.Net.Generated.ErrorCodes.auTechTestIsScheduled;
 									break;
 								case (int)16:
-									tmp2 = ElroRia.Hellraiser.Net.Generated.ErrorCodes.teUserNotLoggedIn;
+									error = ElroRia.Hellraiser.Net.Generated.ErrorCodes.teUserNotLoggedIn;
 									break;
 								case (int)17:
-									tmp2 = ElroRia.Hellraiser.Net.Generated.ErrorCodes.teUserIsBanned;
+									error = ElroRia.Hellraiser.Net.Generated.ErrorCodes.teUserIsBanned;
 									break;
 								case (int)18:
-									tmp2 = ElroRia.Hellraiser.Net.Generated.ErrorCodes.teAccountIsLocked;
+									error = ElroRia.Hellraiser.Net.Generated.ErrorCodes.teAccountIsLocked;
 									break;
 								case (int)19:
-									tmp2 = ElroRia.Hellraiser.Net.Generated.ErrorCodes.teUnexpectedKill2GoAuthFailed;
+									error = ElroRia.Hellraiser.Net.Generated.ErrorCodes.teUnexpectedKill2GoAuthFailed;
 									break;
 								case (int)27:
-									tmp2 = ElroRia.Hellraiser.Net.Generated.ErrorCodes.teCharacterIsNotExisting;
+									error = ElroRia.Hellraiser.Net.Generated.ErrorCodes.teCharacterIsNotExisting;
 									break;
 								case (int)28:
-									tmp2 = ElroRia.Hellraiser.Net.Generated.ErrorCodes.teCharacterDataCannotBeLoaded;
+									error = ElroRia.Hellraiser.Net.Generated.ErrorCodes.teCharacterDataCannotBeLoaded;
 									break;
 								case (int)29:
-									tmp2 = ElroRia.Hellraiser.Net.Generated.ErrorCodes.teCharacterIsAlreadyAssigned;
+									error = ElroRia.Hellraiser.Net.Generated.ErrorCodes.teCharacterIsAlreadyAssigned;
 									break;
 								case (int)7:
-									tmp2 = ElroRia.Hellraiser.Net.Generated.ErrorCodes.auUserMustBeLoggedOut;
+									error = ElroRia.Hellraiser.Net.Generated.ErrorCodes.auUserMustBeLoggedOut;
 									break;
 								case (int)8:
-									tmp2 = ElroRia.Hellraiser.Net.Generated.ErrorCodes.auUserAlreadyLoggedIn;
+									error = ElroRia.Hellraiser.Net.Generated.ErrorCodes.auUserAlreadyLoggedIn;
 									break;
 								case (int)9:
-									tmp2 = ElroRia.Hellraiser.Net.Generated.ErrorCodes.auPasswordMissmatch;
+									error = ElroRia.Hellraiser.Net.Generated.ErrorCodes.auPasswordMissmatch;
 									break;
 								case (int)10:
-									tmp2 = ElroRia.Hellraiser.Net.Generated.ErrorCodes.auPasswordTooShort;
+									error = ElroRia.Hellraiser.Net.Generated.ErrorCodes.auPasswordTooShort;
 									break;
 								case (int)11:
-									tmp2 = ElroRia.Hellraiser.Net.Generated.ErrorCodes.auOldPasswordRequired;
+									error = ElroRia.Hellraiser.Net.Generated.ErrorCodes.auOldPasswordRequired;
 									break;
 								case (int)12:
-									tmp2 = ElroRia.Hellraiser.Net.Generated.ErrorCodes.auDeviceIdSizeExceedsLimit;
+									error = ElroRia.Hellraiser.Net.Generated.ErrorCodes.auDeviceIdSizeExceedsLimit;
 									break;
 								case (int)13:
-									tmp2 = ElroRia.Hellraiser.Net.Generated.ErrorCodes.auPlayerSessionIdTooLong;
+									error = ElroRia.Hellraiser.Net.Generated.ErrorCodes.auPlayerSessionIdTooLong;
 									break;
 								case (int)14:
-									tmp2 = ElroRia.Hellraiser.Net.Generated.ErrorCodes.auDeviceIdContainsInvalidCharacters;
+									error = ElroRia.Hellraiser.Net.Generated.ErrorCodes.auDeviceIdContainsInvalidCharacters;
 									break;
 								case (int)15:
-									tmp2 = ElroRia.Hellraiser.Net.Generated.ErrorCodes.auDeviceIdMissing;
+									error = ElroRia.Hellraiser.Net.Generated.ErrorCodes.auDeviceIdMissing;
 									break;
 								case (int)20:
-									tmp2 = ElroRia.Hellraiser.Net.Generated.ErrorCodes.auNewNameIllegalDueToIntelligenceBlacklisting;
+									error = ElroRia.Hellraiser.Net.Generated.ErrorCodes.auNewNameIllegalDueToIntelligenceBlacklisting;
 									break;
 								case (int)23:
-									tmp2 = ElroRia.Hellraiser.Net.Generated.ErrorCodes.auNewNameIllegalDueToAbuseReport;
+									error = ElroRia.Hellraiser.Net.Generated.ErrorCodes.auNewNameIllegalDueToAbuseReport;
 									break;
 								case (int)21:
-									tmp2 = ElroRia.Hellraiser.Net.Generated.ErrorCodes.auTooManyIllegalNameRequests;
+									error = ElroRia.Hellraiser.Net.Generated.ErrorCodes.auTooManyIllegalNameRequests;
 									break;
 								case (int)22:
-									tmp2 = ElroRia.Hellraiser.Net.Generated.ErrorCodes.auNewNameProhibitedDueToIntelligenceBlacklisting;
+									error = ElroRia.Hellraiser.Net.Generated.ErrorCodes.auNewNameProhibitedDueToIntelligenceBlacklisting;
 									break;
 								case (int)24:
-									tmp2 = ElroRia.Hellraiser.Net.Generated.ErrorCodes.auNewNameProhibitedDueToAbuseReport;
+									error = ElroRia.Hellraiser.Net.Generated.ErrorCodes.auNewNameProhibitedDueToAbuseReport;
 									break;
 								case (int)25:
-									tmp2 = ElroRia.Hellraiser.Net.Generated.ErrorCodes.auDisplayNameIllegal;
+									error = ElroRia.Hellraiser.Net.Generated.ErrorCodes.auDisplayNameIllegal;
 									break;
 								case (int)26:
-									tmp2 = ElroRia.Hellraiser.Net.Generated.ErrorCodes.auDisplayNameTooLong;
+									error = ElroRia.Hellraiser.Net.Generated.ErrorCodes.auDisplayNameTooLong;
 									break;
 								case (int)30:
-									tmp2 = ElroRia.Hellraiser.Net.Generated.ErrorCodes.auEmailAlreadyInUse;
+									error = ElroRia.Hellraiser.Net.Generated.ErrorCodes.auEmailAlreadyInUse;
 									break;
 								case (int)31:
-									tmp2 = ElroRia.Hellraiser.Net.Generated.ErrorCodes.auEmailIllegal;
+									error = ElroRia.Hellraiser.Net.Generated.ErrorCodes.auEmailIllegal;
 									break;
 								case (int)32:
-									tmp2 = ElroRia.Hellraiser.Net.Generated.ErrorCodes.auReferralKeyDoesNotExist;
+									error = ElroRia.Hellraiser.Net.Generated.ErrorCodes.auReferralKeyDoesNotExist;
 									break;
 								case (int)33:
-									tmp2 = ElroRia.Hellraiser.Net.Generated.ErrorCodes.auCrawReferralKeyEmpty;
+									error = ElroRia.Hellraiser.Net.Generated.ErrorCodes.auCrawReferralKeyEmpty;
 									break;
 								case (int)34:
-									tmp2 = ElroRia.Hellraiser.Net.Generated.ErrorCodes.auCrawInvalidReferralKey;
+									error = ElroRia.Hellraiser.Net.Generated.ErrorCodes.auCrawInvalidReferralKey;
 									break;
 								case (int)35:
-									tmp2 = ElroRia.Hellraiser.Net.Generated.ErrorCodes.auCrawClaimedReferralKey;
+									error = ElroRia.Hellraiser.Net.Generated.ErrorCodes.auCrawClaimedReferralKey;
 									break;
 								case (int)36:
-									tmp2 = ElroRia.Hellraiser.Net.Generated.ErrorCodes.chUnknownCharacterClassIdUsed;
+									error = ElroRia.Hellraiser.Net.Generated.ErrorCodes.chUnknownCharacterClassIdUsed;
 									break;
 								case (int)37:
-									tmp2 = ElroRia.Hellraiser.Net.Generated.ErrorCodes.chCharacterClassSelectionNotPossible;
+									error = ElroRia.Hellraiser.Net.Generated.ErrorCodes.chCharacterClassSelectionNotPossible;
 									break;
 								case (int)38:
-									tmp2 = ElroRia.Hellraiser.Net.Generated.ErrorCodes.chProfileAlreadySelected;
+									error = ElroRia.Hellraiser.Net.Generated.ErrorCodes.chProfileAlreadySelected;
 									break;
 								case (int)39:
-									tmp2 = ElroRia.Hellraiser.Net.Generated.ErrorCodes.chTooManyCharactersSelected;
+									error = ElroRia.Hellraiser.Net.Generated.ErrorCodes.chTooManyCharactersSelected;
 									break;
 								case (int)40:
-									tmp2 = ElroRia.Hellraiser.Net.Generated.ErrorCodes.chSelectedCharacterClassDoesNotFitToProfile;
+									error = ElroRia.Hellraiser.Net.Generated.ErrorCodes.chSelectedCharacterClassDoesNotFitToProfile;
 									break;
 								case (int)41:
-									tmp2 = ElroRia.Hellraiser.Net.Generated.ErrorCodes.chLeaderSelectionNotPossible;
+									error = ElroRia.Hellraiser.Net.Generated.ErrorCodes.chLeaderSelectionNotPossible;
 									break;
 								case (int)42:
-									tmp2 = ElroRia.Hellraiser.Net.Generated.ErrorCodes.teCannotCreateTestAccount;
+									error = ElroRia.Hellraiser.Net.Generated.ErrorCodes.teCannotCreateTestAccount;
 									break;
 								case (int)43:
-									tmp2 = ElroRia.Hellraiser.Net.Generated.ErrorCodes.teInsufficientCashchips;
+									error = ElroRia.Hellraiser.Net.Generated.ErrorCodes.teInsufficientCashchips;
 									break;
 								case (int)44:
-									tmp2 = ElroRia.Hellraiser.Net.Generated.ErrorCodes.teAmmountOutOfRange;
+									error = ElroRia.Hellraiser.Net.Generated.ErrorCodes.teAmmountOutOfRange;
 									break;
 								case (int)45:
-									tmp2 = ElroRia.Hellraiser.Net.Generated.ErrorCodes.teMegablastNotInDeck;
+									error = ElroRia.Hellraiser.Net.Generated.ErrorCodes.teMegablastNotInDeck;
 									break;
 								case (int)46:
-									tmp2 = ElroRia.Hellraiser.Net.Generated.ErrorCodes.teMegablastQueueAlreadyFull;
+									error = ElroRia.Hellraiser.Net.Generated.ErrorCodes.teMegablastQueueAlreadyFull;
 									break;
 								case (int)47:
-									tmp2 = ElroRia.Hellraiser.Net.Generated.ErrorCodes.teMegablastInQueue;
+									error = ElroRia.Hellraiser.Net.Generated.ErrorCodes.teMegablastInQueue;
 									break;
 								case (int)48:
-									tmp2 = ElroRia.Hellraiser.Net.Generated.ErrorCodes.teGuildNotExisting;
+									error = ElroRia.Hellraiser.Net.Generated.ErrorCodes.teGuildNotExisting;
 									break;
 								case (int)49:
-									tmp2 = ElroRia.Hellraiser.Net.Generated.ErrorCodes.teGuildCreationCostCheckFailed;
+									error = ElroRia.Hellraiser.Net.Generated.ErrorCodes.teGuildCreationCostCheckFailed;
 									break;
 								case (int)50:
-									tmp2 = ElroRia.Hellraiser.Net.Generated.ErrorCodes.teGuildNameNotAllowed;
+									error = ElroRia.Hellraiser.Net.Generated.ErrorCodes.teGuildNameNotAllowed;
 									break;
 								case (int)51:
-									tmp2 = ElroRia.Hellraiser.Net.Generated.ErrorCodes.teGuildNameAlreadyUsed;
+									error = ElroRia.Hellraiser.Net.Generated.ErrorCodes.teGuildNameAlreadyUsed;
 									break;
 								case (int)52:
-									tmp2 = ElroRia.Hellraiser.Net.Generated.ErrorCodes.teGuildNameTooShort;
+									error = ElroRia.Hellraiser.Net.Generated.ErrorCodes.teGuildNameTooShort;
 									break;
 								case (int)53:
-									tmp2 = ElroRia.Hellraiser.Net.Generated.ErrorCodes.teGuildNameToolLong;
+									error = ElroRia.Hellraiser.Net.Generated.ErrorCodes.teGuildNameToolLong;
 									break;
 								case (int)54:
-									tmp2 = ElroRia.Hellraiser.Net.Generated.ErrorCodes.teGuildCannotJoinAlliance;
+									error = ElroRia.Hellraiser.Net.Generated.ErrorCodes.teGuildCannotJoinAlliance;
 									break;
 								case (int)55:
-									tmp2 = ElroRia.Hellraiser.Net.Generated.ErrorCodes.teGuildCannotCreateAlliance;
+									error = ElroRia.Hellraiser.Net.Generated.ErrorCodes.teGuildCannotCreateAlliance;
 									break;
 								case (int)56:
-									tmp2 = ElroRia.Hellraiser.Net.Generated.ErrorCodes.teGuildCannotCreateWarDueToPrevious;
+									error = ElroRia.Hellraiser.Net.Generated.ErrorCodes.teGuildCannotCreateWarDueToPrevious;
 									break;
 								case (int)57:
-									tmp2 = ElroRia.Hellraiser.Net.Generated.ErrorCodes.teGuildCannotCreateWarDueToNotEnoughWarBucks;
+									error = ElroRia.Hellraiser.Net.Generated.ErrorCodes.teGuildCannotCreateWarDueToNotEnoughWarBucks;
 									break;
 								case (int)58:
-									tmp2 = ElroRia.Hellraiser.Net.Generated.ErrorCodes.teGuildCannotCreateWarDueToDeclaredByRequiredAlliance;
+									error = ElroRia.Hellraiser.Net.Generated.ErrorCodes.teGuildCannotCreateWarDueToDeclaredByRequiredAlliance;
 									break;
 								case (int)59:
-									tmp2 = ElroRia.Hellraiser.Net.Generated.ErrorCodes.teGuildCannotCreateWarDueToWarSupportFromRequiredAlliance;
+									error = ElroRia.Hellraiser.Net.Generated.ErrorCodes.teGuildCannotCreateWarDueToWarSupportFromRequiredAlliance;
 									break;
 								default:
 									// An unknown wire number throws instead of being kept as a raw
@@ -458,7 +458,7 @@ using ProtoBuf.Meta;
 									source.ThrowEnumException(typeof(ElroRia.Hellraiser.Net.Generated.ErrorCodes), tmp4);
 									break;
 							}
-							instance.error = tmp2;
+							instance.error = error;
 							// The continue skips the extension-data capture below, which is
 							// reserved for field numbers not handled in this switch.
 							continue;
@@ -469,12 +469,12 @@ using ProtoBuf.Meta;
 							{
 								global::ProtoBuf.ProtoReader.NoteObject(instance = new ElroRia.Hellraiser.Net.Generated.Account.ChangePassword.Response(), source);
 							}
-							string tmp3 = source.ReadString();
+							string newPassword = source.ReadString();
 							// The null check keeps an existing newPassword when the reader yields
 							// no string. If field 2 repeats, the last value wins.
-							if (tmp3 != null)
+							if (newPassword != null)
 							{
-								instance.newPassword = tmp3;
+								instance.newPassword = newPassword;
 							}
 							continue;
 						}
@@ -546,10 +546,10 @@ using ProtoBuf.Meta;
 		/// </summary>
 		private static ElroRia.Hellraiser.Net.Generated.Account.FacebookLogin.Request Read(ElroRia.Hellraiser.Net.Generated.Account.FacebookLogin.Request instance, global::ProtoBuf.ProtoReader source)
 		{
-			int tmp26;
-			while ((tmp26 = source.ReadFieldHeader()) > 0)
+			int fieldNumber;
+			while ((fieldNumber = source.ReadFieldHeader()) > 0)
 			{
-				switch (tmp26)
+				switch (fieldNumber)
 				{
 					case 1:
 						{
@@ -557,12 +557,12 @@ using ProtoBuf.Meta;
 							{
 								global::ProtoBuf.ProtoReader.NoteObject(instance = new ElroRia.Hellraiser.Net.Generated.Account.FacebookLogin.Request(), source);
 							}
-							string tmp29 = source.ReadString();
+							string authToken = source.ReadString();
 							// A null result leaves authToken as it was. An empty string is still
 							// assigned, matching Write, which sends empty strings.
-							if (tmp29 != null)
+							if (authToken != null)
 							{
-								instance.authToken = tmp29;
+								instance.authToken = authToken;
 							}
 							continue;
 						}
@@ -572,10 +572,10 @@ using ProtoBuf.Meta;
 							{
 								global::ProtoBuf.ProtoReader.NoteObject(instance = new ElroRia.Hellraiser.Net.Generated.Account.FacebookLogin.Request(), source);
 							}
-							int tmp33 = source.ReadInt32();
+							int deviceId = source.ReadInt32();
 							// The value is assigned without a range check. Repeated occurrences of
 							// field 2 overwrite each other, so the last one wins.
-							instance.deviceId = tmp33;
+							instance.deviceId = deviceId;
 							continue;
 						}
 					case 3:
@@ -584,8 +584,8 @@ using ProtoBuf.Meta;
 							{
 								global::ProtoBuf.ProtoReader.NoteObject(instance = new ElroRia.Hellraiser.Net.Generated.Account.FacebookLogin.Request(), source);
 							}
-							long tmp36 = source.ReadInt64();
-							instance.accountHash = tmp36;
+							long accountHash = source.ReadInt64();
+							instance.accountHash = accountHash;
 							continue;
 						}
 				}

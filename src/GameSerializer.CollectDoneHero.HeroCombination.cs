@@ -7,12 +7,12 @@
   {
     private static global::ElroRia.Hellraiser.Net.Generated.HeroManagement.CollectDoneHero.Response Read(global::ElroRia.Hellraiser.Net.Generated.HeroManagement.CollectDoneHero.Response instance, ProtoReader reader)
     {
-      int num;
+      int fieldNumber;
       // ReadFieldHeader returns 0 at the end of the message, which ends the loop. Field numbers
       // are always positive.
-      while ((num = reader.ReadFieldHeader()) > 0)
+      while ((fieldNumber = reader.ReadFieldHeader()) > 0)
       {
-        switch (num)
+        switch (fieldNumber)
         {
           case 1:
             // The instance is created lazily, the first time a field arrives. NoteObject registers
@@ -185,10 +185,10 @@
     
     private static global::ElroRia.Hellraiser.Net.Generated.HeroManagement.HeroCombination.Request Read(global::ElroRia.Hellraiser.Net.Generated.HeroManagement.HeroCombination.Request instance, ProtoReader reader)
     {
-      int num;
-      while ((num = reader.ReadFieldHeader()) > 0)
+      int fieldNumber;
+      while ((fieldNumber = reader.ReadFieldHeader()) > 0)
       {
-        switch (num)
+        switch (fieldNumber)
         {
           case 1:
             if(instance == null)

@@ -114,11 +114,11 @@ public sealed partial class GameSerializer : ProtoBuf.Meta.TypeModel
     // Every case of the switch below either assigns this or throws, so the default value is never
     // stored from field 1.
     global::ElroRia.Hellraiser.Net.Generated.ErrorCodes errorcode = default(global::ElroRia.Hellraiser.Net.Generated.ErrorCodes);
-    int num;
+    int fieldNumber;
     // The loop ends when ReadFieldHeader returns zero or less, at the end of the message or
     // sub-item. Fields may arrive in any order, and a repeated field 1 overwrites the earlier one,
     // so the last one wins.
-    while((num = reader.ReadFieldHeader()) > 0) switch(num)
+    while((fieldNumber = reader.ReadFieldHeader()) > 0) switch(fieldNumber)
     {
       case 1:
         // The instance is created lazily on the first field, and NoteObject registers it with the
@@ -239,10 +239,10 @@ if(__key != typeof(global::ElroRia.Hellraiser.Net.Generated.Alliance.AllianceApp
   /// </summary>
   private static global::ElroRia.Hellraiser.Net.Generated.Alliance.AllianceApplicationResolution.Request Read(global::ElroRia.Hellraiser.Net.Generated.Alliance.AllianceApplicationResolution.Request value, global::ProtoBuf.ProtoReader reader)
   {
-    int num;
+    int fieldNumber;
     // A field arriving here under any number goes to the default branch, so no input is rejected
     // for its field number.
-    while((num = reader.ReadFieldHeader()) > 0) switch(num)
+    while((fieldNumber = reader.ReadFieldHeader()) > 0) switch(fieldNumber)
     {
       default:
         if(value == null) { value = new global::ElroRia.Hellraiser.Net.Generated.Alliance.AllianceApplicationResolution.Request(); ProtoReader.NoteObject(value, reader); }

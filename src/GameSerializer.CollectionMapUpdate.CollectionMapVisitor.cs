@@ -124,12 +124,12 @@ public sealed partial class GameSerializer : TypeModel
     {
         // Deserialize Response
         ElroRia.Hellraiser.Net.Generated.ErrorCodes tmp1_out = default(ElroRia.Hellraiser.Net.Generated.ErrorCodes);
-        int num;
+        int fieldNumber;
         // ReadFieldHeader returns 0 at the end of the message or of the current sub-item, which
         // ends the loop. Fields may come in any order, and a repeated field is read again.
-        while ((num = reader.ReadFieldHeader()) > 0)
+        while ((fieldNumber = reader.ReadFieldHeader()) > 0)
         {
-            if (num == 1)
+            if (fieldNumber == 1)
             {
                 // The instance is created only when the first field arrives. NoteObject registers
                 // it with the reader before any nested read takes place.
@@ -202,7 +202,7 @@ public sealed partial class GameSerializer : TypeModel
                 // If field 1 appears more than once, the last value read wins.
                 obj.error = tmp1_out;
             }
-            else if (num == 2)
+            else if (fieldNumber == 2)
             {
                 // The same lazy creation is done in every branch, because any field may be the
                 // first one in the stream.
@@ -268,12 +268,12 @@ public sealed partial class GameSerializer : TypeModel
     private static ElroRia.Hellraiser.Net.Generated.CollectionMap.CollectionMapVisitor.Request Read(ElroRia.Hellraiser.Net.Generated.CollectionMap.CollectionMapVisitor.Request obj, ProtoBuf.ProtoReader reader)
     {
         // Deserialize Request
-        int num;
+        int fieldNumber;
         // The loop ends when ReadFieldHeader returns 0, at the end of the message or of the
         // enclosing sub-item.
-        while ((num = reader.ReadFieldHeader()) > 0)
+        while ((fieldNumber = reader.ReadFieldHeader()) > 0)
         {
-            if (num == 1)
+            if (fieldNumber == 1)
             {
                 if (obj == null) ProtoReader.NoteObject(obj = new ElroRia.Hellraiser.Net.Generated.CollectionMap.CollectionMapVisitor.Request(), reader);
                 // The current account id is passed in so that a repeated field 1 is read into the

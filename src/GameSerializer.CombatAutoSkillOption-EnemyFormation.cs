@@ -26,10 +26,10 @@ public sealed partial class GameSerializer : ProtoBuf.Meta.TypeModel
   /// </summary>
   private static ElroRia.Hellraiser.Net.Generated.CombatCommon.CombatAutoSkillOption Read(ElroRia.Hellraiser.Net.Generated.CombatCommon.CombatAutoSkillOption instance, ProtoBuf.ProtoReader source)
           {
-            int num;
-            while ((num = source.ReadFieldHeader()) > 0)
+            int fieldNumber;
+            while ((fieldNumber = source.ReadFieldHeader()) > 0)
           {
-                    switch (num)
+                    switch (fieldNumber)
                     {
             case 1:
                 if(instance == null) { instance = new ElroRia.Hellraiser.Net.Generated.CombatCommon.CombatAutoSkillOption(); ProtoBuf.ProtoReader.NoteObject(instance, source); }
@@ -101,10 +101,10 @@ public sealed partial class GameSerializer : ProtoBuf.Meta.TypeModel
   /// </summary>
   private static ElroRia.Hellraiser.Net.Generated.CombatCommon.CombatData Read(ElroRia.Hellraiser.Net.Generated.CombatCommon.CombatData instance, ProtoBuf.ProtoReader source)
           {
-            int num;
-            while ((num = source.ReadFieldHeader()) > 0)
+            int fieldNumber;
+            while ((fieldNumber = source.ReadFieldHeader()) > 0)
           {
-                    switch (num)
+                    switch (fieldNumber)
                     {
             case 1:
                 if(instance == null) { instance = new ElroRia.Hellraiser.Net.Generated.CombatCommon.CombatData(); ProtoBuf.ProtoReader.NoteObject(instance, source); }
@@ -147,7 +147,7 @@ public sealed partial class GameSerializer : ProtoBuf.Meta.TypeModel
                     var valueOut = Read(default(ElroRia.Hellraiser.Net.Generated.CombatCommon.EnemyFormation), source);
                     ProtoBuf.ProtoReader.EndSubItem(tmp, source);
       values.Add(valueOut);
-      } while (source.TryReadFieldHeader(num));
+      } while (source.TryReadFieldHeader(fieldNumber));
                 }
               break;
             default:
@@ -208,10 +208,10 @@ public sealed partial class GameSerializer : ProtoBuf.Meta.TypeModel
   /// </summary>
   private static ElroRia.Hellraiser.Net.Generated.CombatCommon.CombatEnemy Read(ElroRia.Hellraiser.Net.Generated.CombatCommon.CombatEnemy instance, ProtoBuf.ProtoReader source)
           {
-            int num;
-            while ((num = source.ReadFieldHeader()) > 0)
+            int fieldNumber;
+            while ((fieldNumber = source.ReadFieldHeader()) > 0)
           {
-                    switch (num)
+                    switch (fieldNumber)
                     {
             case 1:
                 if(instance == null) { instance = new ElroRia.Hellraiser.Net.Generated.CombatCommon.CombatEnemy(); ProtoBuf.ProtoReader.NoteObject(instance, source); }
@@ -234,7 +234,7 @@ public sealed partial class GameSerializer : ProtoBuf.Meta.TypeModel
                     var valueOut = Read(default(ElroRia.Hellraiser.Net.Generated.EquipmentItem), source);
                     ProtoBuf.ProtoReader.EndSubItem(tmp, source);
       values.Add(valueOut);
-      } while (source.TryReadFieldHeader(num));
+      } while (source.TryReadFieldHeader(fieldNumber));
                 }
               break;
             case 4:
@@ -303,10 +303,10 @@ public sealed partial class GameSerializer : ProtoBuf.Meta.TypeModel
   /// </summary>
   private static ElroRia.Hellraiser.Net.Generated.CombatCommon.CombatRecord Read(ElroRia.Hellraiser.Net.Generated.CombatCommon.CombatRecord instance, ProtoBuf.ProtoReader source)
           {
-            int num;
-            while ((num = source.ReadFieldHeader()) > 0)
+            int fieldNumber;
+            while ((fieldNumber = source.ReadFieldHeader()) > 0)
           {
-                    switch (num)
+                    switch (fieldNumber)
                     {
             case 1:
                 if(instance == null) { instance = new ElroRia.Hellraiser.Net.Generated.CombatCommon.CombatRecord(); ProtoBuf.ProtoReader.NoteObject(instance, source); }
@@ -320,7 +320,7 @@ public sealed partial class GameSerializer : ProtoBuf.Meta.TypeModel
                     var valueOut = Read(default(ElroRia.Hellraiser.Net.Generated.CombatCommon.CombatAction), source);
                     ProtoBuf.ProtoReader.EndSubItem(tmp, source);
       values.Add(valueOut);
-      } while (source.TryReadFieldHeader(num));
+      } while (source.TryReadFieldHeader(fieldNumber));
                 }
               break;
             case 2:
@@ -335,7 +335,7 @@ public sealed partial class GameSerializer : ProtoBuf.Meta.TypeModel
                     var valueOut = Read(default(ElroRia.Hellraiser.Net.Generated.CombatCommon.CombatAutoSkillOption), source);
                     ProtoBuf.ProtoReader.EndSubItem(tmp, source);
       values.Add(valueOut);
-      } while (source.TryReadFieldHeader(num));
+      } while (source.TryReadFieldHeader(fieldNumber));
                 }
               break;
             default:

@@ -392,10 +392,10 @@ public sealed partial class GameSerializer : global::ProtoBuf.Meta.TypeModel
   /// </summary>
   private static global::ElroRia.Hellraiser.Net.Generated.Currency Read(global::ElroRia.Hellraiser.Net.Generated.Currency obj, global::ProtoBuf.ProtoReader source)
   {
-    int num;
-    while ((num = source.ReadFieldHeader()) > 0)
+    int fieldNumber;
+    while ((fieldNumber = source.ReadFieldHeader()) > 0)
     {
-      switch (num)
+      switch (fieldNumber)
       {
         case 1:
           // Each branch repeats the lazy creation because any field number can come first.
@@ -463,8 +463,8 @@ public sealed partial class GameSerializer : global::ProtoBuf.Meta.TypeModel
   /// </summary>
   private static global::ElroRia.Hellraiser.Net.Generated.Energy.AdventureModeEnergy.Request Read(global::ElroRia.Hellraiser.Net.Generated.Energy.AdventureModeEnergy.Request obj, global::ProtoBuf.ProtoReader source)
   {
-    int num;
-    while ((num = source.ReadFieldHeader()) > 0)
+    int fieldNumber;
+    while ((fieldNumber = source.ReadFieldHeader()) > 0)
     {
       // Created on the first field so the extension data has an object to attach to; NoteObject
       // registers it with the reader before anything is added.

@@ -12,10 +12,10 @@ public sealed partial class GameSerializer : TypeModel
     private static ElroRia.Hellraiser.Net.Generated.Alliance.CreateAlliance.Response Read(ElroRia.Hellraiser.Net.Generated.Alliance.CreateAlliance.Response obj, ProtoBuf.ProtoReader reader)
     {
         ElroRia.Hellraiser.Net.Generated.ErrorCodes _error = default(ElroRia.Hellraiser.Net.Generated.ErrorCodes);
-        int f;
-        while ((f = reader.ReadFieldHeader()) > 0)
+        int fieldNumber;
+        while ((fieldNumber = reader.ReadFieldHeader()) > 0)
         {
-            if (f == 1)
+            if (fieldNumber == 1)
             {
                 if (obj == null)
                 {
@@ -38,7 +38,7 @@ public sealed partial class GameSerializer : TypeModel
             else
             {
                 ProtoBuf.SubItemToken token;
-                if (f == 2)
+                if (fieldNumber == 2)
                 {
                     if (obj == null)
                     {
@@ -57,7 +57,7 @@ public sealed partial class GameSerializer : TypeModel
                         obj.errorDetails = local2;
                     }
                 }
-                else if (f == 3)
+                else if (fieldNumber == 3)
                 {
                     if (obj == null)
                     {
@@ -119,10 +119,10 @@ public sealed partial class GameSerializer : TypeModel
     }
     private static ElroRia.Hellraiser.Net.Generated.Alliance.GetAllianceInfo.Request Read(ElroRia.Hellraiser.Net.Generated.Alliance.GetAllianceInfo.Request obj, ProtoBuf.ProtoReader reader)
     {
-        int f;
-        while ((f = reader.ReadFieldHeader()) > 0)
+        int fieldNumber;
+        while ((fieldNumber = reader.ReadFieldHeader()) > 0)
         {
-            if (f == 1)
+            if (fieldNumber == 1)
             {
                 if (obj == null)
                 {

@@ -96,10 +96,10 @@ public sealed partial class GameSerializer : TypeModel
     /// </summary>
     private static ElroRia.Hellraiser.Net.Generated.Alliance.CreateAlliance.Request Read(ElroRia.Hellraiser.Net.Generated.Alliance.CreateAlliance.Request obj, ProtoReader source)
     {
-        int num;
-        while ((num = source.ReadFieldHeader()) > 0)
+        int fieldNumber;
+        while ((fieldNumber = source.ReadFieldHeader()) > 0)
         {
-            switch (num)
+            switch (fieldNumber)
             {
                 case 1:
                     // The instance is created on the first field of any kind and registered with

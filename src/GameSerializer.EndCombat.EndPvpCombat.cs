@@ -13,7 +13,7 @@
             // ReadFieldHeader returns 0 at the end of the current message or sub-item, which ends
             // the loop. Fields may arrive in any order and may repeat; for a repeated scalar
             // field, the last value wins.
-            int num; ProtoBuf.SubItemToken token; while ((num = source.ReadFieldHeader()) > 0) switch (num)
+            int fieldNumber; ProtoBuf.SubItemToken token; while ((fieldNumber = source.ReadFieldHeader()) > 0) switch (fieldNumber)
             {
                     case 1:
                     // NoteObject registers the new instance with the reader before any nested
@@ -180,7 +180,7 @@
         private static ElroRia.Hellraiser.Net.Generated.Combat.EndPvpCombat.Request Read(ElroRia.Hellraiser.Net.Generated.Combat.EndPvpCombat.Request obj, ProtoBuf.ProtoReader source)
         {
             ElroRia.Hellraiser.Net.Generated.CombatCommon.TrackingPlayerControlState trackingPlayerControlState = default;
-            int num; while ((num = source.ReadFieldHeader()) > 0) switch (num)
+            int fieldNumber; while ((fieldNumber = source.ReadFieldHeader()) > 0) switch (fieldNumber)
             {
                     case 1:
                     if (obj == null) { ProtoBuf.ProtoReader.NoteObject(obj = new ElroRia.Hellraiser.Net.Generated.Combat.EndPvpCombat.Request(), source); }

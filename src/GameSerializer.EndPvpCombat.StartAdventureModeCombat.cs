@@ -126,12 +126,12 @@ using ProtoBuf;
         /// </summary>
         private static global::ElroRia.Hellraiser.Net.Generated.Combat.EndPvpCombat.Response Read(global::ElroRia.Hellraiser.Net.Generated.Combat.EndPvpCombat.Response value, global::ProtoBuf.ProtoReader reader)
         {
-            int num;
+            int fieldNumber;
             // ReadFieldHeader returns 0 at the end of the current message or sub-message, which
             // ends the loop.
-            while ((num = reader.ReadFieldHeader()) > 0)
+            while ((fieldNumber = reader.ReadFieldHeader()) > 0)
             {
-                switch (num)
+                switch (fieldNumber)
                 {
                     case 1:
                         // The instance is created lazily inside each case, so a message that has

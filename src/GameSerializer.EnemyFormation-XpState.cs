@@ -11,7 +11,7 @@ public sealed partial class GameSerializer : ProtoBuf.Meta.TypeModel
 	/// </summary>
 	private static global::ElroRia.Hellraiser.Net.Generated.CombatCommon.EnemyFormation Read(global::ElroRia.Hellraiser.Net.Generated.CombatCommon.EnemyFormation instance, ProtoBuf.ProtoReader reader)
 	{
-		int num;	while((num = reader.ReadFieldHeader()) > 0) { switch(num) {
+		int fieldNumber;	while((fieldNumber = reader.ReadFieldHeader()) > 0) { switch(fieldNumber) {
 			case 1: {
 				// The instance is created lazily on the first field. It is registered with
 				// NoteObject right after construction, so that any reference tracking in the
@@ -31,8 +31,8 @@ public sealed partial class GameSerializer : ProtoBuf.Meta.TypeModel
 			} break;
 			case 2: {
 				if(instance == null) {	instance = new global::ElroRia.Hellraiser.Net.Generated.CombatCommon.EnemyFormation();	ProtoBuf.ProtoReader.NoteObject(instance, reader); }
-				int num9 = reader.ReadInt32();
-				instance.actorXp = num9;
+				int actorXp = reader.ReadInt32();
+				instance.actorXp = actorXp;
 			} break;
 			case 3: {
 				if(instance == null) {	instance = new global::ElroRia.Hellraiser.Net.Generated.CombatCommon.EnemyFormation();	ProtoBuf.ProtoReader.NoteObject(instance, reader); }
@@ -200,7 +200,7 @@ public sealed partial class GameSerializer : ProtoBuf.Meta.TypeModel
 	/// </summary>
 	private static global::ElroRia.Hellraiser.Net.Generated.CombatCommon.HeroFormation Read(global::ElroRia.Hellraiser.Net.Generated.CombatCommon.HeroFormation instance, ProtoBuf.ProtoReader reader)
 	{
-		int num;	while((num = reader.ReadFieldHeader()) > 0) { switch(num) {
+		int fieldNumber;	while((fieldNumber = reader.ReadFieldHeader()) > 0) { switch(fieldNumber) {
 			case 1: {
 				if(instance == null) {	instance = new global::ElroRia.Hellraiser.Net.Generated.CombatCommon.HeroFormation();	ProtoBuf.ProtoReader.NoteObject(instance, reader); }
 				int num8 = reader.ReadInt32();
@@ -350,7 +350,7 @@ public sealed partial class GameSerializer : ProtoBuf.Meta.TypeModel
 	/// </summary>
 	private static global::ElroRia.Hellraiser.Net.Generated.CombatCommon.XpState Read(global::ElroRia.Hellraiser.Net.Generated.CombatCommon.XpState instance, ProtoBuf.ProtoReader reader)
 	{
-		int num;	while((num = reader.ReadFieldHeader()) > 0) { switch(num) {
+		int fieldNumber;	while((fieldNumber = reader.ReadFieldHeader()) > 0) { switch(fieldNumber) {
 			case 1: {
 				if(instance == null) {	instance = new global::ElroRia.Hellraiser.Net.Generated.CombatCommon.XpState();	ProtoBuf.ProtoReader.NoteObject(instance, reader); }
 				ProtoBuf.SubItemToken token = ProtoBuf.ProtoReader.StartSubItem(reader);
@@ -367,15 +367,15 @@ public sealed partial class GameSerializer : ProtoBuf.Meta.TypeModel
 			} break;
 			case 2: {
 				if(instance == null) {	instance = new global::ElroRia.Hellraiser.Net.Generated.CombatCommon.XpState();	ProtoBuf.ProtoReader.NoteObject(instance, reader); }
-				int num8 = reader.ReadInt32();
-				instance.level = num8;
+				int level = reader.ReadInt32();
+				instance.level = level;
 			} break;
 			case 3: {
 				if(instance == null) {	instance = new global::ElroRia.Hellraiser.Net.Generated.CombatCommon.XpState();	ProtoBuf.ProtoReader.NoteObject(instance, reader); }
 				// ReadInt64 matches the WriteInt64 call in the writer. Reading this field as int32
 				// instead would truncate large xp values.
-				long num9 = reader.ReadInt64();
-				instance.xp = num9;
+				long xp = reader.ReadInt64();
+				instance.xp = xp;
 			} break;
 			// Unknown fields are kept as extension data so they survive a read followed by a
 			// write.

@@ -8,10 +8,10 @@ public sealed partial class GameSerializer : TypeModel
   /// one.
   /// </summary>
   private static global::ElroRia.Hellraiser.Net.Generated.EquipmentSlot Read(global::ElroRia.Hellraiser.Net.Generated.EquipmentSlot instance, ProtoReader source) {
-    int num;
+    int fieldNumber;
     // ReadFieldHeader returns 0 at the end of the message or group, which ends the loop. Fields
     // may arrive in any order and may repeat. A repeated field overwrites the value read earlier.
-    while((num = source.ReadFieldHeader()) > 0) switch(num) {
+    while((fieldNumber = source.ReadFieldHeader()) > 0) switch(fieldNumber) {
       // The instance is created lazily in every branch so that a caller-supplied instance is
       // merged into rather than replaced. NoteObject registers a new instance with the reader
       // before any field is set on it.

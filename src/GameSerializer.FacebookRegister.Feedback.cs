@@ -231,11 +231,11 @@ public sealed partial class GameSerializer : TypeModel
         // present, so a stream without field 1 leaves the existing error untouched.
         ErrorCodes errorCodes2 = default(ErrorCodes);
         // ReadFieldHeader returns 0 or less at the end of the message, which ends the loop.
-        for (int num = reader.ReadFieldHeader(); num > 0; num = reader.ReadFieldHeader())
+        for (int fieldNumber = reader.ReadFieldHeader(); fieldNumber > 0; fieldNumber = reader.ReadFieldHeader())
         {
             // Any field other than 1, whatever its wire type, is kept as extension data instead of
             // being skipped.
-            if (num != 1)
+            if (fieldNumber != 1)
             {
                 // The instance is created lazily and registered with NoteObject before it is
                 // filled, so reference tracking in the reader sees it.
@@ -500,11 +500,11 @@ public sealed partial class GameSerializer : TypeModel
     {
         while (true)
         {
-            int num = reader.ReadFieldHeader();
+            int fieldNumber = reader.ReadFieldHeader();
             // A header of 0 or less marks the end of this message.
-            if (num <= 0)
+            if (fieldNumber <= 0)
                 break;
-            switch (num)
+            switch (fieldNumber)
             {
                 case 1:
                 {
@@ -534,9 +534,9 @@ public sealed partial class GameSerializer : TypeModel
                         ProtoReader.NoteObject(request, reader);
                         message = request;
                     }
-                    int num2 = reader.ReadInt32();
+                    int sourceId = reader.ReadInt32();
                     // With a repeated field 2, the last value read wins.
-                    message.sourceId = num2;
+                    message.sourceId = sourceId;
                     continue;
                 }
                 case 3:
@@ -547,12 +547,12 @@ public sealed partial class GameSerializer : TypeModel
                         ProtoReader.NoteObject(request, reader);
                         message = request;
                     }
-                    string str2 = reader.ReadString();
+                    string text = reader.ReadString();
                     // The same rule applies to text as to language: only a non-null string
                     // replaces the current value.
-                    if (str2 != null)
+                    if (text != null)
                     {
-                        message.text = str2;
+                        message.text = text;
                         continue;
                     }
                     continue;

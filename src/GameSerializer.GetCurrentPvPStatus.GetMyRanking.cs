@@ -18,10 +18,10 @@ public sealed partial class GameSerializer : TypeModel
 		// Holds the last decoded error. It is only copied into obj.error once a known code has been
 		// matched in field 1.
 		ErrorCodes errorCodes = default(ErrorCodes);
-		int num;
-		while ((num = reader.ReadFieldHeader()) > 0)
+		int fieldNumber;
+		while ((fieldNumber = reader.ReadFieldHeader()) > 0)
 		{
-			switch (num)
+			switch (fieldNumber)
 			{
 			case 1:
 			{
@@ -394,8 +394,8 @@ public sealed partial class GameSerializer : TypeModel
 	/// </summary>
 	private static GetMyRanking.Request Read(GetMyRanking.Request obj, ProtoReader reader)
 	{
-		int num;
-		while ((num = reader.ReadFieldHeader()) > 0)
+		int fieldNumber;
+		while ((fieldNumber = reader.ReadFieldHeader()) > 0)
 		{
 			if (obj == null)
 			{

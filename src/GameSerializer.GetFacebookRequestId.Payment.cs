@@ -148,10 +148,10 @@ public sealed partial class GameSerializer : ProtoBuf.Meta.TypeModel {
     }
     private static ElroRia.Hellraiser.Net.Generated.Shop.GetFacebookRequestId.Response Read(ElroRia.Hellraiser.Net.Generated.Shop.GetFacebookRequestId.Response value, ProtoBuf.ProtoReader source) {
         ElroRia.Hellraiser.Net.Generated.ErrorCodes error = default(ElroRia.Hellraiser.Net.Generated.ErrorCodes);
-        int num;
-        while((num = source.ReadFieldHeader()) > 0) {
-            if(num != 1) {
-                if(num != 2) {
+        int fieldNumber;
+        while((fieldNumber = source.ReadFieldHeader()) > 0) {
+            if(fieldNumber != 1) {
+                if(fieldNumber != 2) {
                     if(value == null) {
                         var localinst = new ElroRia.Hellraiser.Net.Generated.Shop.GetFacebookRequestId.Response();
                         ProtoBuf.ProtoReader.NoteObject(localinst, source);
@@ -317,8 +317,8 @@ public sealed partial class GameSerializer : ProtoBuf.Meta.TypeModel {
         ProtoBuf.ProtoWriter.AppendExtensionData(value, dest);
     }
     private static ElroRia.Hellraiser.Net.Generated.Shop.Payment.Request Read(ElroRia.Hellraiser.Net.Generated.Shop.Payment.Request value, ProtoBuf.ProtoReader source) {
-        int num;
-        while((num = source.ReadFieldHeader()) > 0) {
+        int fieldNumber;
+        while((fieldNumber = source.ReadFieldHeader()) > 0) {
             if(value == null) {
                 var localinst = new ElroRia.Hellraiser.Net.Generated.Shop.Payment.Request();
                 ProtoBuf.ProtoReader.NoteObject(localinst, source);

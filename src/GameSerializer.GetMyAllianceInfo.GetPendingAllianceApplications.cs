@@ -14,17 +14,17 @@ public sealed partial class GameSerializer : TypeModel
 		// ReadFieldHeader returns 0 at the end of the current message or sub-message, which ends
 		// the loop. Fields may arrive in any order and may repeat. For a repeated scalar, the last
 		// value wins.
-		for (int num = reader.ReadFieldHeader(); num > 0; num = reader.ReadFieldHeader())
+		for (int fieldNumber = reader.ReadFieldHeader(); fieldNumber > 0; fieldNumber = reader.ReadFieldHeader())
 		{
-			if (num != 1)
+			if (fieldNumber != 1)
 			{
-				if (num != 2)
+				if (fieldNumber != 2)
 				{
-					if (num != 3)
+					if (fieldNumber != 3)
 					{
-						if (num != 4)
+						if (fieldNumber != 4)
 						{
-							if (num != 5)
+							if (fieldNumber != 5)
 							{
 								// The instance is created lazily, only once a field actually
 								// arrives. NoteObject must run before any field is stored, so the
@@ -32,9 +32,9 @@ public sealed partial class GameSerializer : TypeModel
 								// fields fill in.
 								if (obj == null)
 								{
-									global::ElroRia.Hellraiser.Net.Generated.Alliance.GetMyAllianceInfo.Response obj2 = new global::ElroRia.Hellraiser.Net.Generated.Alliance.GetMyAllianceInfo.Response();
-									global::ProtoBuf.ProtoReader.NoteObject(obj2, reader);
-									obj = obj2;
+									global::ElroRia.Hellraiser.Net.Generated.Alliance.GetMyAllianceInfo.Response created = new global::ElroRia.Hellraiser.Net.Generated.Alliance.GetMyAllianceInfo.Response();
+									global::ProtoBuf.ProtoReader.NoteObject(created, reader);
+									obj = created;
 								}
 								// Unknown field numbers are kept as extension data on the object
 								// instead of being dropped. This lets a message from a newer peer
@@ -46,9 +46,9 @@ public sealed partial class GameSerializer : TypeModel
 							{
 								if (obj == null)
 								{
-									global::ElroRia.Hellraiser.Net.Generated.Alliance.GetMyAllianceInfo.Response obj2 = new global::ElroRia.Hellraiser.Net.Generated.Alliance.GetMyAllianceInfo.Response();
-									global::ProtoBuf.ProtoReader.NoteObject(obj2, reader);
-									obj = obj2;
+									global::ElroRia.Hellraiser.Net.Generated.Alliance.GetMyAllianceInfo.Response created = new global::ElroRia.Hellraiser.Net.Generated.Alliance.GetMyAllianceInfo.Response();
+									global::ProtoBuf.ProtoReader.NoteObject(created, reader);
+									obj = created;
 								}
 								// The existing allianceMembers value is passed into the nested
 								// Read, so a second field 5 in the same stream merges into the
@@ -62,12 +62,12 @@ public sealed partial class GameSerializer : TypeModel
 								global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoReader.StartSubItem(reader);
 								global::ElroRia.Hellraiser.Net.Generated.AllianceCommon.AllianceMemberResults allianceMemberResults2 = GameSerializer.Read(allianceMemberResults, reader);
 								global::ProtoBuf.ProtoReader.EndSubItem(token, reader);
-								global::ElroRia.Hellraiser.Net.Generated.AllianceCommon.AllianceMemberResults obj3 = allianceMemberResults2;
+								global::ElroRia.Hellraiser.Net.Generated.AllianceCommon.AllianceMemberResults allianceMembers = allianceMemberResults2;
 								// A null result leaves the current value in place, so a nested
 								// read can never clear a member list that is already set.
-								if (obj3 != null)
+								if (allianceMembers != null)
 								{
-									obj.allianceMembers = obj3;
+									obj.allianceMembers = allianceMembers;
 								}
 							}
 						}
@@ -75,9 +75,9 @@ public sealed partial class GameSerializer : TypeModel
 						{
 							if (obj == null)
 							{
-								global::ElroRia.Hellraiser.Net.Generated.Alliance.GetMyAllianceInfo.Response obj2 = new global::ElroRia.Hellraiser.Net.Generated.Alliance.GetMyAllianceInfo.Response();
-								global::ProtoBuf.ProtoReader.NoteObject(obj2, reader);
-								obj = obj2;
+								global::ElroRia.Hellraiser.Net.Generated.Alliance.GetMyAllianceInfo.Response created = new global::ElroRia.Hellraiser.Net.Generated.Alliance.GetMyAllianceInfo.Response();
+								global::ProtoBuf.ProtoReader.NoteObject(created, reader);
+								obj = created;
 							}
 							// Same merge pattern as field 5. Any allianceInfo already present is
 							// the target of the nested read, and a null result keeps it unchanged.
@@ -85,10 +85,10 @@ public sealed partial class GameSerializer : TypeModel
 							global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoReader.StartSubItem(reader);
 							global::ElroRia.Hellraiser.Net.Generated.AllianceCommon.AllianceBasicData allianceBasicData2 = GameSerializer.Read(allianceBasicData, reader);
 							global::ProtoBuf.ProtoReader.EndSubItem(token, reader);
-							global::ElroRia.Hellraiser.Net.Generated.AllianceCommon.AllianceBasicData obj4 = allianceBasicData2;
-							if (obj4 != null)
+							global::ElroRia.Hellraiser.Net.Generated.AllianceCommon.AllianceBasicData allianceInfo = allianceBasicData2;
+							if (allianceInfo != null)
 							{
-								obj.allianceInfo = obj4;
+								obj.allianceInfo = allianceInfo;
 							}
 						}
 					}
@@ -96,9 +96,9 @@ public sealed partial class GameSerializer : TypeModel
 					{
 						if (obj == null)
 						{
-							global::ElroRia.Hellraiser.Net.Generated.Alliance.GetMyAllianceInfo.Response obj2 = new global::ElroRia.Hellraiser.Net.Generated.Alliance.GetMyAllianceInfo.Response();
-							global::ProtoBuf.ProtoReader.NoteObject(obj2, reader);
-							obj = obj2;
+							global::ElroRia.Hellraiser.Net.Generated.Alliance.GetMyAllianceInfo.Response created = new global::ElroRia.Hellraiser.Net.Generated.Alliance.GetMyAllianceInfo.Response();
+							global::ProtoBuf.ProtoReader.NoteObject(created, reader);
+							obj = created;
 						}
 						// The status enum is sent as its wire number. Only 1, 2 and 3 are
 						// accepted. A value of 0, which is also what an unset proto default would
@@ -131,23 +131,23 @@ public sealed partial class GameSerializer : TypeModel
 				{
 					if (obj == null)
 					{
-						global::ElroRia.Hellraiser.Net.Generated.Alliance.GetMyAllianceInfo.Response obj2 = new global::ElroRia.Hellraiser.Net.Generated.Alliance.GetMyAllianceInfo.Response();
-						global::ProtoBuf.ProtoReader.NoteObject(obj2, reader);
-						obj = obj2;
+						global::ElroRia.Hellraiser.Net.Generated.Alliance.GetMyAllianceInfo.Response created = new global::ElroRia.Hellraiser.Net.Generated.Alliance.GetMyAllianceInfo.Response();
+						global::ProtoBuf.ProtoReader.NoteObject(created, reader);
+						obj = created;
 					}
 					// roleId is stored as the raw int with no range check. Any value the peer
 					// sends, including negative ones, reaches the object as is.
-					int num2 = reader.ReadInt32();
-					obj.roleId = num2;
+					int roleId = reader.ReadInt32();
+					obj.roleId = roleId;
 				}
 			}
 			else
 			{
 				if (obj == null)
 				{
-					global::ElroRia.Hellraiser.Net.Generated.Alliance.GetMyAllianceInfo.Response obj2 = new global::ElroRia.Hellraiser.Net.Generated.Alliance.GetMyAllianceInfo.Response();
-					global::ProtoBuf.ProtoReader.NoteObject(obj2, reader);
-					obj = obj2;
+					global::ElroRia.Hellraiser.Net.Generated.Alliance.GetMyAllianceInfo.Response created = new global::ElroRia.Hellraiser.Net.Generated.Alliance.GetMyAllianceInfo.Response();
+					global::ProtoBuf.ProtoReader.NoteObject(created, reader);
+					obj = created;
 				}
 				// The error code is sent as its wire number from 0 through 59. This table must
 				// stay in step with the mapping in the GetPendingAllianceApplications.Response
@@ -353,9 +353,9 @@ public sealed partial class GameSerializer : TypeModel
 		// result.
 		if (obj == null)
 		{
-			global::ElroRia.Hellraiser.Net.Generated.Alliance.GetMyAllianceInfo.Response obj2 = new global::ElroRia.Hellraiser.Net.Generated.Alliance.GetMyAllianceInfo.Response();
-			global::ProtoBuf.ProtoReader.NoteObject(obj2, reader);
-			obj = obj2;
+			global::ElroRia.Hellraiser.Net.Generated.Alliance.GetMyAllianceInfo.Response created = new global::ElroRia.Hellraiser.Net.Generated.Alliance.GetMyAllianceInfo.Response();
+			global::ProtoBuf.ProtoReader.NoteObject(created, reader);
+			obj = created;
 		}
 		return obj;
 	}
@@ -386,15 +386,15 @@ public sealed partial class GameSerializer : TypeModel
 	/// </summary>
 	private static global::ElroRia.Hellraiser.Net.Generated.Alliance.GetPendingAllianceApplications.Request Read(global::ElroRia.Hellraiser.Net.Generated.Alliance.GetPendingAllianceApplications.Request obj, global::ProtoBuf.ProtoReader reader)
 	{
-		for (int num = reader.ReadFieldHeader(); num > 0; num = reader.ReadFieldHeader())
+		for (int fieldNumber = reader.ReadFieldHeader(); fieldNumber > 0; fieldNumber = reader.ReadFieldHeader())
 		{
 			// The lazy creation and NoteObject order follow the same rule as in the response
 			// reader: register the instance before storing anything into it.
 			if (obj == null)
 			{
-				global::ElroRia.Hellraiser.Net.Generated.Alliance.GetPendingAllianceApplications.Request obj2 = new global::ElroRia.Hellraiser.Net.Generated.Alliance.GetPendingAllianceApplications.Request();
-				global::ProtoBuf.ProtoReader.NoteObject(obj2, reader);
-				obj = obj2;
+				global::ElroRia.Hellraiser.Net.Generated.Alliance.GetPendingAllianceApplications.Request created = new global::ElroRia.Hellraiser.Net.Generated.Alliance.GetPendingAllianceApplications.Request();
+				global::ProtoBuf.ProtoReader.NoteObject(created, reader);
+				obj = created;
 			}
 			reader.AppendExtensionData(obj);
 		}
@@ -402,9 +402,9 @@ public sealed partial class GameSerializer : TypeModel
 		// instance.
 		if (obj == null)
 		{
-			global::ElroRia.Hellraiser.Net.Generated.Alliance.GetPendingAllianceApplications.Request obj2 = new global::ElroRia.Hellraiser.Net.Generated.Alliance.GetPendingAllianceApplications.Request();
-			global::ProtoBuf.ProtoReader.NoteObject(obj2, reader);
-			obj = obj2;
+			global::ElroRia.Hellraiser.Net.Generated.Alliance.GetPendingAllianceApplications.Request created = new global::ElroRia.Hellraiser.Net.Generated.Alliance.GetPendingAllianceApplications.Request();
+			global::ProtoBuf.ProtoReader.NoteObject(created, reader);
+			obj = created;
 		}
 		return obj;
 	}

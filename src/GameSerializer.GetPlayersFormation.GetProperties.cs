@@ -478,14 +478,14 @@ public sealed partial class GameSerializer : TypeModel
 		// The decoded error is kept in a local and only stored once it has been matched. An
 		// unknown code therefore throws before the object is touched.
 		ErrorCodes error = default(ErrorCodes);
-		int num;
+		int fieldNumber;
 		// A header value of zero or less means the message has ended, which also covers the end of
 		// a nested sub-item.
-		while ((num = reader.ReadFieldHeader()) > 0)
+		while ((fieldNumber = reader.ReadFieldHeader()) > 0)
 		{
-			if (num != 1)
+			if (fieldNumber != 1)
 			{
-				if (num != 2)
+				if (fieldNumber != 2)
 				{
 					// The reply is created on the first field, whatever that field is. It is also
 					// registered with the reader so that reference tracking can find it.
@@ -997,8 +997,8 @@ public sealed partial class GameSerializer : TypeModel
 	/// </summary>
 	private static ElroRia.Hellraiser.Net.Generated.Account.GetProperties.Request Read(ElroRia.Hellraiser.Net.Generated.Account.GetProperties.Request obj, ProtoReader reader)
 	{
-		int num;
-		while ((num = reader.ReadFieldHeader()) > 0)
+		int fieldNumber;
+		while ((fieldNumber = reader.ReadFieldHeader()) > 0)
 		{
 			// The request is only created once a field arrives, and it is registered with the
 			// reader for reference tracking.

@@ -176,7 +176,7 @@ public sealed partial class GameSerializer : TypeModel
 					// that merging into a caller's object works. NoteObject registers the new
 					// object with the reader before any of its fields are read.
 					if(obj == null) { ElroRia.Hellraiser.Net.Generated.Pvp.GetPvpOpponents.Response tmp = new ElroRia.Hellraiser.Net.Generated.Pvp.GetPvpOpponents.Response(); global::ProtoBuf.ProtoReader.NoteObject(tmp, reader); obj = tmp; }
-					ElroRia.Hellraiser.Net.Generated.ErrorCodes tmgiElroRiaHellraiserNetGeneratedPvpGetPvpOpponentsResponseError = default(ElroRia.Hellraiser.Net.Generated.ErrorCodes);
+					ElroRia.Hellraiser.Net.Generated.ErrorCodes error = default(ElroRia.Hellraiser.Net.Generated.ErrorCodes);
 					// An error code is read as a plain int. Only values listed below are accepted.
 					int gEnumValue = reader.ReadInt32();
 					switch(gEnumValue)
@@ -184,78 +184,78 @@ public sealed partial class GameSerializer : TypeModel
 						// Each case compares against the enum's own underlying value, while Write
 						// uses its fixed table. The two agree only while every member's value
 						// equals the number that Write emits for it.
-						case (int)ElroRia.Hellraiser.Net.Generated.ErrorCodes.Ok: tmgiElroRiaHellraiserNetGeneratedPvpGetPvpOpponentsResponseError = ElroRia.Hellraiser.Net.Generated.ErrorCodes.Ok; break;
-						case (int)ElroRia.Hellraiser.Net.Generated.ErrorCodes.BadPackage: tmgiElroRiaHellraiserNetGeneratedPvpGetPvpOpponentsResponseError = ElroRia.Hellraiser.Net.Generated.ErrorCodes.BadPackage; break;
-						case (int)ElroRia.Hellraiser.Net.Generated.ErrorCodes.BAD_ARGUMENT: tmgiElroRiaHellraiserNetGeneratedPvpGetPvpOpponentsResponseError = ElroRia.Hellraiser.Net.Generated.ErrorCodes.BAD_ARGUMENT; break;
-						case (int)ElroRia.Hellraiser.Net.Generated.ErrorCodes.ERR_REQUEST_INVALID: tmgiElroRiaHellraiserNetGeneratedPvpGetPvpOpponentsResponseError = ElroRia.Hellraiser.Net.Generated.ErrorCodes.ERR_REQUEST_INVALID; break;
-						case (int)ElroRia.Hellraiser.Net.Generated.ErrorCodes.TableNotFound: tmgiElroRiaHellraiserNetGeneratedPvpGetPvpOpponentsResponseError = ElroRia.Hellraiser.Net.Generated.ErrorCodes.TableNotFound; break;
-						case (int)ElroRia.Hellraiser.Net.Generated.ErrorCodes.NotAuthorized: tmgiElroRiaHellraiserNetGeneratedPvpGetPvpOpponentsResponseError = ElroRia.Hellraiser.Net.Generated.ErrorCodes.NotAuthorized; break;
-						case (int)ElroRia.Hellraiser.Net.Generated.ErrorCodes.ServerUnavailable: tmgiElroRiaHellraiserNetGeneratedPvpGetPvpOpponentsResponseError = ElroRia.Hellraiser.Net.Generated.ErrorCodes.ServerUnavailable; break;
-						case (int)ElroRia.Hellraiser.Net.Generated.ErrorCodes.InternalHeroError: tmgiElroRiaHellraiserNetGeneratedPvpGetPvpOpponentsResponseError = ElroRia.Hellraiser.Net.Generated.ErrorCodes.InternalHeroError; break;
-						case (int)ElroRia.Hellraiser.Net.Generated.ErrorCodes.InternalItemError: tmgiElroRiaHellraiserNetGeneratedPvpGetPvpOpponentsResponseError = ElroRia.Hellraiser.Net.Generated.ErrorCodes.InternalItemError; break;
-						case (int)ElroRia.Hellraiser.Net.Generated.ErrorCodes.InternalPvpError: tmgiElroRiaHellraiserNetGeneratedPvpGetPvpOpponentsResponseError = ElroRia.Hellraiser.Net.Generated.ErrorCodes.InternalPvpError; break;
-						case (int)ElroRia.Hellraiser.Net.Generated.ErrorCodes.InternalBattleError: tmgiElroRiaHellraiserNetGeneratedPvpGetPvpOpponentsResponseError = ElroRia.Hellraiser.Net.Generated.ErrorCodes.InternalBattleError; break;
-						case (int)ElroRia.Hellraiser.Net.Generated.ErrorCodes.InvalidPlayerId: tmgiElroRiaHellraiserNetGeneratedPvpGetPvpOpponentsResponseError = ElroRia.Hellraiser.Net.Generated.ErrorCodes.InvalidPlayerId; break;
-						case (int)ElroRia.Hellraiser.Net.Generated.ErrorCodes.InternalBuildingError: tmgiElroRiaHellraiserNetGeneratedPvpGetPvpOpponentsResponseError = ElroRia.Hellraiser.Net.Generated.ErrorCodes.InternalBuildingError; break;
-						case (int)ElroRia.Hellraiser.Net.Generated.ErrorCodes.InvalidPlayerName: tmgiElroRiaHellraiserNetGeneratedPvpGetPvpOpponentsResponseError = ElroRia.Hellraiser.Net.Generated.ErrorCodes.InvalidPlayerName; break;
-						case (int)ElroRia.Hellraiser.Net.Generated.ErrorCodes.AlreadyRegistered: tmgiElroRiaHellraiserNetGeneratedPvpGetPvpOpponentsResponseError = ElroRia.Hellraiser.Net.Generated.ErrorCodes.AlreadyRegistered; break;
-						case (int)ElroRia.Hellraiser.Net.Generated.ErrorCodes.InvalidSessionId: tmgiElroRiaHellraiserNetGeneratedPvpGetPvpOpponentsResponseError = ElroRia.Hellraiser.Net.Generated.ErrorCodes.InvalidSessionId; break;
-						case (int)ElroRia.Hellraiser.Net.Generated.ErrorCodes.NotRegistered: tmgiElroRiaHellraiserNetGeneratedPvpGetPvpOpponentsResponseError = ElroRia.Hellraiser.Net.Generated.ErrorCodes.NotRegistered; break;
-						case (int)ElroRia.Hellraiser.Net.Generated.ErrorCodes.SessionTimedOut: tmgiElroRiaHellraiserNetGeneratedPvpGetPvpOpponentsResponseError = ElroRia.Hellraiser.Net.Generated.ErrorCodes.SessionTimedOut; break;
-						case (int)ElroRia.Hellraiser.Net.Generated.ErrorCodes.LoginGeneralError: tmgiElroRiaHellraiserNetGeneratedPvpGetPvpOpponentsResponseError = ElroRia.Hellraiser.Net.Generated.ErrorCodes.LoginGeneralError; break;
-						case (int)ElroRia.Hellraiser.Net.Generated.ErrorCodes.ServerOverloaded: tmgiElroRiaHellraiserNetGeneratedPvpGetPvpOpponentsResponseError = ElroRia.Hellraiser.Net.Generated.ErrorCodes.ServerOverloaded; break;
-						case (int)ElroRia.Hellraiser.Net.Generated.ErrorCodes.ServerUpdating: tmgiElroRiaHellraiserNetGeneratedPvpGetPvpOpponentsResponseError = ElroRia.Hellraiser.Net.Generated.ErrorCodes.ServerUpdating; break;
-						case (int)ElroRia.Hellraiser.Net.Generated.ErrorCodes.ServerConnectionProblem: tmgiElroRiaHellraiserNetGeneratedPvpGetPvpOpponentsResponseError = ElroRia.Hellraiser.Net.Generated.ErrorCodes.ServerConnectionProblem; break;
-						case (int)ElroRia.Hellraiser.Net.Generated.ErrorCodes.ArchiveSessionMissing: tmgiElroRiaHellraiserNetGeneratedPvpGetPvpOpponentsResponseError = ElroRia.Hellraiser.Net.Generated.ErrorCodes.ArchiveSessionMissing; break;
-						case (int)ElroRia.Hellraiser.Net.Generated.ErrorCodes.TooManySessions: tmgiElroRiaHellraiserNetGeneratedPvpGetPvpOpponentsResponseError = ElroRia.Hellraiser.Net.Generated.ErrorCodes.TooManySessions; break;
-						case (int)ElroRia.Hellraiser.Net.Generated.ErrorCodes.SessionNotPersistedYet: tmgiElroRiaHellraiserNetGeneratedPvpGetPvpOpponentsResponseError = ElroRia.Hellraiser.Net.Generated.ErrorCodes.SessionNotPersistedYet; break;
-						case (int)ElroRia.Hellraiser.Net.Generated.ErrorCodes.CheatDetected: tmgiElroRiaHellraiserNetGeneratedPvpGetPvpOpponentsResponseError = ElroRia.Hellraiser.Net.Generated.ErrorCodes.CheatDetected; break;
-						case (int)ElroRia.Hellraiser.Net.Generated.ErrorCodes.CheatBlocked: tmgiElroRiaHellraiserNetGeneratedPvpGetPvpOpponentsResponseError = ElroRia.Hellraiser.Net.Generated.ErrorCodes.CheatBlocked; break;
-						case (int)ElroRia.Hellraiser.Net.Generated.ErrorCodes.LoginBlocked: tmgiElroRiaHellraiserNetGeneratedPvpGetPvpOpponentsResponseError = ElroRia.Hellraiser.Net.Generated.ErrorCodes.LoginBlocked; break;
-						case (int)ElroRia.Hellraiser.Net.Generated.ErrorCodes.WrongVersion_25: tmgiElroRiaHellraiserNetGeneratedPvpGetPvpOpponentsResponseError = ElroRia.Hellraiser.Net.Generated.ErrorCodes.WrongVersion_25; break;
-						case (int)ElroRia.Hellraiser.Net.Generated.ErrorCodes.NotEnoughRights: tmgiElroRiaHellraiserNetGeneratedPvpGetPvpOpponentsResponseError = ElroRia.Hellraiser.Net.Generated.ErrorCodes.NotEnoughRights; break;
-						case (int)ElroRia.Hellraiser.Net.Generated.ErrorCodes.NameRejectedByFilter: tmgiElroRiaHellraiserNetGeneratedPvpGetPvpOpponentsResponseError = ElroRia.Hellraiser.Net.Generated.ErrorCodes.NameRejectedByFilter; break;
-						case (int)ElroRia.Hellraiser.Net.Generated.ErrorCodes.NameAlreadyInUse: tmgiElroRiaHellraiserNetGeneratedPvpGetPvpOpponentsResponseError = ElroRia.Hellraiser.Net.Generated.ErrorCodes.NameAlreadyInUse; break;
-						case (int)ElroRia.Hellraiser.Net.Generated.ErrorCodes.InviteCodeNotFound: tmgiElroRiaHellraiserNetGeneratedPvpGetPvpOpponentsResponseError = ElroRia.Hellraiser.Net.Generated.ErrorCodes.InviteCodeNotFound; break;
-						case (int)ElroRia.Hellraiser.Net.Generated.ErrorCodes.InviteCodeAlreadyRedeemed: tmgiElroRiaHellraiserNetGeneratedPvpGetPvpOpponentsResponseError = ElroRia.Hellraiser.Net.Generated.ErrorCodes.InviteCodeAlreadyRedeemed; break;
-						case (int)ElroRia.Hellraiser.Net.Generated.ErrorCodes.InviteCodeExpired: tmgiElroRiaHellraiserNetGeneratedPvpGetPvpOpponentsResponseError = ElroRia.Hellraiser.Net.Generated.ErrorCodes.InviteCodeExpired; break;
-						case (int)ElroRia.Hellraiser.Net.Generated.ErrorCodes.SpawnLocationNotFound: tmgiElroRiaHellraiserNetGeneratedPvpGetPvpOpponentsResponseError = ElroRia.Hellraiser.Net.Generated.ErrorCodes.SpawnLocationNotFound; break;
-						case (int)ElroRia.Hellraiser.Net.Generated.ErrorCodes.SpawnLocationTaken: tmgiElroRiaHellraiserNetGeneratedPvpGetPvpOpponentsResponseError = ElroRia.Hellraiser.Net.Generated.ErrorCodes.SpawnLocationTaken; break;
-						case (int)ElroRia.Hellraiser.Net.Generated.ErrorCodes.MapAlreadyExists: tmgiElroRiaHellraiserNetGeneratedPvpGetPvpOpponentsResponseError = ElroRia.Hellraiser.Net.Generated.ErrorCodes.MapAlreadyExists; break;
-						case (int)ElroRia.Hellraiser.Net.Generated.ErrorCodes.InvalidMap_38: tmgiElroRiaHellraiserNetGeneratedPvpGetPvpOpponentsResponseError = ElroRia.Hellraiser.Net.Generated.ErrorCodes.InvalidMap_38; break;
-						case (int)ElroRia.Hellraiser.Net.Generated.ErrorCodes.AccountAlreadyExists: tmgiElroRiaHellraiserNetGeneratedPvpGetPvpOpponentsResponseError = ElroRia.Hellraiser.Net.Generated.ErrorCodes.AccountAlreadyExists; break;
-						case (int)ElroRia.Hellraiser.Net.Generated.ErrorCodes.ObtainableNotFound: tmgiElroRiaHellraiserNetGeneratedPvpGetPvpOpponentsResponseError = ElroRia.Hellraiser.Net.Generated.ErrorCodes.ObtainableNotFound; break;
-						case (int)ElroRia.Hellraiser.Net.Generated.ErrorCodes.ObtainableSystemError: tmgiElroRiaHellraiserNetGeneratedPvpGetPvpOpponentsResponseError = ElroRia.Hellraiser.Net.Generated.ErrorCodes.ObtainableSystemError; break;
-						case (int)ElroRia.Hellraiser.Net.Generated.ErrorCodes.InternalShopError: tmgiElroRiaHellraiserNetGeneratedPvpGetPvpOpponentsResponseError = ElroRia.Hellraiser.Net.Generated.ErrorCodes.InternalShopError; break;
-						case (int)ElroRia.Hellraiser.Net.Generated.ErrorCodes.InternalPaymentError: tmgiElroRiaHellraiserNetGeneratedPvpGetPvpOpponentsResponseError = ElroRia.Hellraiser.Net.Generated.ErrorCodes.InternalPaymentError; break;
-						case (int)ElroRia.Hellraiser.Net.Generated.ErrorCodes.StoreProductNotFound: tmgiElroRiaHellraiserNetGeneratedPvpGetPvpOpponentsResponseError = ElroRia.Hellraiser.Net.Generated.ErrorCodes.StoreProductNotFound; break;
-						case (int)ElroRia.Hellraiser.Net.Generated.ErrorCodes.VipLevelTooLow: tmgiElroRiaHellraiserNetGeneratedPvpGetPvpOpponentsResponseError = ElroRia.Hellraiser.Net.Generated.ErrorCodes.VipLevelTooLow; break;
-						case (int)ElroRia.Hellraiser.Net.Generated.ErrorCodes.HeroDescriptionItemNotFound: tmgiElroRiaHellraiserNetGeneratedPvpGetPvpOpponentsResponseError = ElroRia.Hellraiser.Net.Generated.ErrorCodes.HeroDescriptionItemNotFound; break;
-						case (int)ElroRia.Hellraiser.Net.Generated.ErrorCodes.HeroDefinitionItemNotFound: tmgiElroRiaHellraiserNetGeneratedPvpGetPvpOpponentsResponseError = ElroRia.Hellraiser.Net.Generated.ErrorCodes.HeroDefinitionItemNotFound; break;
-						case (int)ElroRia.Hellraiser.Net.Generated.ErrorCodes.BackendException: tmgiElroRiaHellraiserNetGeneratedPvpGetPvpOpponentsResponseError = ElroRia.Hellraiser.Net.Generated.ErrorCodes.BackendException; break;
-						case (int)ElroRia.Hellraiser.Net.Generated.ErrorCodes.CustormerHasCreditcard: tmgiElroRiaHellraiserNetGeneratedPvpGetPvpOpponentsResponseError = ElroRia.Hellraiser.Net.Generated.ErrorCodes.CustormerHasCreditcard; break;
-						case (int)ElroRia.Hellraiser.Net.Generated.ErrorCodes.OptimisticLockingFailure: tmgiElroRiaHellraiserNetGeneratedPvpGetPvpOpponentsResponseError = ElroRia.Hellraiser.Net.Generated.ErrorCodes.OptimisticLockingFailure; break;
-						case (int)ElroRia.Hellraiser.Net.Generated.ErrorCodes.ApplicationUpdateRequired: tmgiElroRiaHellraiserNetGeneratedPvpGetPvpOpponentsResponseError = ElroRia.Hellraiser.Net.Generated.ErrorCodes.ApplicationUpdateRequired; break;
-						case (int)ElroRia.Hellraiser.Net.Generated.ErrorCodes.TooManyVotes: tmgiElroRiaHellraiserNetGeneratedPvpGetPvpOpponentsResponseError = ElroRia.Hellraiser.Net.Generated.ErrorCodes.TooManyVotes; break;
-						case (int)ElroRia.Hellraiser.Net.Generated.ErrorCodes.SnoozingVoteNotSupported: tmgiElroRiaHellraiserNetGeneratedPvpGetPvpOpponentsResponseError = ElroRia.Hellraiser.Net.Generated.ErrorCodes.SnoozingVoteNotSupported; break;
-						case (int)ElroRia.Hellraiser.Net.Generated.ErrorCodes.GiftCodeEmpty: tmgiElroRiaHellraiserNetGeneratedPvpGetPvpOpponentsResponseError = ElroRia.Hellraiser.Net.Generated.ErrorCodes.GiftCodeEmpty; break;
-						case (int)ElroRia.Hellraiser.Net.Generated.ErrorCodes.GiftCodeAlreadyRedeemed: tmgiElroRiaHellraiserNetGeneratedPvpGetPvpOpponentsResponseError = ElroRia.Hellraiser.Net.Generated.ErrorCodes.GiftCodeAlreadyRedeemed; break;
-						case (int)ElroRia.Hellraiser.Net.Generated.ErrorCodes.GiftCodeExpired: tmgiElroRiaHellraiserNetGeneratedPvpGetPvpOpponentsResponseError = ElroRia.Hellraiser.Net.Generated.ErrorCodes.GiftCodeExpired; break;
-						case (int)ElroRia.Hellraiser.Net.Generated.ErrorCodes.GiftCodeNotFound: tmgiElroRiaHellraiserNetGeneratedPvpGetPvpOpponentsResponseError = ElroRia.Hellraiser.Net.Generated.ErrorCodes.GiftCodeNotFound; break;
-						case (int)ElroRia.Hellraiser.Net.Generated.ErrorCodes.GiftCodeSegmentMismatch: tmgiElroRiaHellraiserNetGeneratedPvpGetPvpOpponentsResponseError = ElroRia.Hellraiser.Net.Generated.ErrorCodes.GiftCodeSegmentMismatch; break;
-						case (int)ElroRia.Hellraiser.Net.Generated.ErrorCodes.GiftCodeRejected: tmgiElroRiaHellraiserNetGeneratedPvpGetPvpOpponentsResponseError = ElroRia.Hellraiser.Net.Generated.ErrorCodes.GiftCodeRejected; break;
+						case (int)ElroRia.Hellraiser.Net.Generated.ErrorCodes.Ok: error = ElroRia.Hellraiser.Net.Generated.ErrorCodes.Ok; break;
+						case (int)ElroRia.Hellraiser.Net.Generated.ErrorCodes.BadPackage: error = ElroRia.Hellraiser.Net.Generated.ErrorCodes.BadPackage; break;
+						case (int)ElroRia.Hellraiser.Net.Generated.ErrorCodes.BAD_ARGUMENT: error = ElroRia.Hellraiser.Net.Generated.ErrorCodes.BAD_ARGUMENT; break;
+						case (int)ElroRia.Hellraiser.Net.Generated.ErrorCodes.ERR_REQUEST_INVALID: error = ElroRia.Hellraiser.Net.Generated.ErrorCodes.ERR_REQUEST_INVALID; break;
+						case (int)ElroRia.Hellraiser.Net.Generated.ErrorCodes.TableNotFound: error = ElroRia.Hellraiser.Net.Generated.ErrorCodes.TableNotFound; break;
+						case (int)ElroRia.Hellraiser.Net.Generated.ErrorCodes.NotAuthorized: error = ElroRia.Hellraiser.Net.Generated.ErrorCodes.NotAuthorized; break;
+						case (int)ElroRia.Hellraiser.Net.Generated.ErrorCodes.ServerUnavailable: error = ElroRia.Hellraiser.Net.Generated.ErrorCodes.ServerUnavailable; break;
+						case (int)ElroRia.Hellraiser.Net.Generated.ErrorCodes.InternalHeroError: error = ElroRia.Hellraiser.Net.Generated.ErrorCodes.InternalHeroError; break;
+						case (int)ElroRia.Hellraiser.Net.Generated.ErrorCodes.InternalItemError: error = ElroRia.Hellraiser.Net.Generated.ErrorCodes.InternalItemError; break;
+						case (int)ElroRia.Hellraiser.Net.Generated.ErrorCodes.InternalPvpError: error = ElroRia.Hellraiser.Net.Generated.ErrorCodes.InternalPvpError; break;
+						case (int)ElroRia.Hellraiser.Net.Generated.ErrorCodes.InternalBattleError: error = ElroRia.Hellraiser.Net.Generated.ErrorCodes.InternalBattleError; break;
+						case (int)ElroRia.Hellraiser.Net.Generated.ErrorCodes.InvalidPlayerId: error = ElroRia.Hellraiser.Net.Generated.ErrorCodes.InvalidPlayerId; break;
+						case (int)ElroRia.Hellraiser.Net.Generated.ErrorCodes.InternalBuildingError: error = ElroRia.Hellraiser.Net.Generated.ErrorCodes.InternalBuildingError; break;
+						case (int)ElroRia.Hellraiser.Net.Generated.ErrorCodes.InvalidPlayerName: error = ElroRia.Hellraiser.Net.Generated.ErrorCodes.InvalidPlayerName; break;
+						case (int)ElroRia.Hellraiser.Net.Generated.ErrorCodes.AlreadyRegistered: error = ElroRia.Hellraiser.Net.Generated.ErrorCodes.AlreadyRegistered; break;
+						case (int)ElroRia.Hellraiser.Net.Generated.ErrorCodes.InvalidSessionId: error = ElroRia.Hellraiser.Net.Generated.ErrorCodes.InvalidSessionId; break;
+						case (int)ElroRia.Hellraiser.Net.Generated.ErrorCodes.NotRegistered: error = ElroRia.Hellraiser.Net.Generated.ErrorCodes.NotRegistered; break;
+						case (int)ElroRia.Hellraiser.Net.Generated.ErrorCodes.SessionTimedOut: error = ElroRia.Hellraiser.Net.Generated.ErrorCodes.SessionTimedOut; break;
+						case (int)ElroRia.Hellraiser.Net.Generated.ErrorCodes.LoginGeneralError: error = ElroRia.Hellraiser.Net.Generated.ErrorCodes.LoginGeneralError; break;
+						case (int)ElroRia.Hellraiser.Net.Generated.ErrorCodes.ServerOverloaded: error = ElroRia.Hellraiser.Net.Generated.ErrorCodes.ServerOverloaded; break;
+						case (int)ElroRia.Hellraiser.Net.Generated.ErrorCodes.ServerUpdating: error = ElroRia.Hellraiser.Net.Generated.ErrorCodes.ServerUpdating; break;
+						case (int)ElroRia.Hellraiser.Net.Generated.ErrorCodes.ServerConnectionProblem: error = ElroRia.Hellraiser.Net.Generated.ErrorCodes.ServerConnectionProblem; break;
+						case (int)ElroRia.Hellraiser.Net.Generated.ErrorCodes.ArchiveSessionMissing: error = ElroRia.Hellraiser.Net.Generated.ErrorCodes.ArchiveSessionMissing; break;
+						case (int)ElroRia.Hellraiser.Net.Generated.ErrorCodes.TooManySessions: error = ElroRia.Hellraiser.Net.Generated.ErrorCodes.TooManySessions; break;
+						case (int)ElroRia.Hellraiser.Net.Generated.ErrorCodes.SessionNotPersistedYet: error = ElroRia.Hellraiser.Net.Generated.ErrorCodes.SessionNotPersistedYet; break;
+						case (int)ElroRia.Hellraiser.Net.Generated.ErrorCodes.CheatDetected: error = ElroRia.Hellraiser.Net.Generated.ErrorCodes.CheatDetected; break;
+						case (int)ElroRia.Hellraiser.Net.Generated.ErrorCodes.CheatBlocked: error = ElroRia.Hellraiser.Net.Generated.ErrorCodes.CheatBlocked; break;
+						case (int)ElroRia.Hellraiser.Net.Generated.ErrorCodes.LoginBlocked: error = ElroRia.Hellraiser.Net.Generated.ErrorCodes.LoginBlocked; break;
+						case (int)ElroRia.Hellraiser.Net.Generated.ErrorCodes.WrongVersion_25: error = ElroRia.Hellraiser.Net.Generated.ErrorCodes.WrongVersion_25; break;
+						case (int)ElroRia.Hellraiser.Net.Generated.ErrorCodes.NotEnoughRights: error = ElroRia.Hellraiser.Net.Generated.ErrorCodes.NotEnoughRights; break;
+						case (int)ElroRia.Hellraiser.Net.Generated.ErrorCodes.NameRejectedByFilter: error = ElroRia.Hellraiser.Net.Generated.ErrorCodes.NameRejectedByFilter; break;
+						case (int)ElroRia.Hellraiser.Net.Generated.ErrorCodes.NameAlreadyInUse: error = ElroRia.Hellraiser.Net.Generated.ErrorCodes.NameAlreadyInUse; break;
+						case (int)ElroRia.Hellraiser.Net.Generated.ErrorCodes.InviteCodeNotFound: error = ElroRia.Hellraiser.Net.Generated.ErrorCodes.InviteCodeNotFound; break;
+						case (int)ElroRia.Hellraiser.Net.Generated.ErrorCodes.InviteCodeAlreadyRedeemed: error = ElroRia.Hellraiser.Net.Generated.ErrorCodes.InviteCodeAlreadyRedeemed; break;
+						case (int)ElroRia.Hellraiser.Net.Generated.ErrorCodes.InviteCodeExpired: error = ElroRia.Hellraiser.Net.Generated.ErrorCodes.InviteCodeExpired; break;
+						case (int)ElroRia.Hellraiser.Net.Generated.ErrorCodes.SpawnLocationNotFound: error = ElroRia.Hellraiser.Net.Generated.ErrorCodes.SpawnLocationNotFound; break;
+						case (int)ElroRia.Hellraiser.Net.Generated.ErrorCodes.SpawnLocationTaken: error = ElroRia.Hellraiser.Net.Generated.ErrorCodes.SpawnLocationTaken; break;
+						case (int)ElroRia.Hellraiser.Net.Generated.ErrorCodes.MapAlreadyExists: error = ElroRia.Hellraiser.Net.Generated.ErrorCodes.MapAlreadyExists; break;
+						case (int)ElroRia.Hellraiser.Net.Generated.ErrorCodes.InvalidMap_38: error = ElroRia.Hellraiser.Net.Generated.ErrorCodes.InvalidMap_38; break;
+						case (int)ElroRia.Hellraiser.Net.Generated.ErrorCodes.AccountAlreadyExists: error = ElroRia.Hellraiser.Net.Generated.ErrorCodes.AccountAlreadyExists; break;
+						case (int)ElroRia.Hellraiser.Net.Generated.ErrorCodes.ObtainableNotFound: error = ElroRia.Hellraiser.Net.Generated.ErrorCodes.ObtainableNotFound; break;
+						case (int)ElroRia.Hellraiser.Net.Generated.ErrorCodes.ObtainableSystemError: error = ElroRia.Hellraiser.Net.Generated.ErrorCodes.ObtainableSystemError; break;
+						case (int)ElroRia.Hellraiser.Net.Generated.ErrorCodes.InternalShopError: error = ElroRia.Hellraiser.Net.Generated.ErrorCodes.InternalShopError; break;
+						case (int)ElroRia.Hellraiser.Net.Generated.ErrorCodes.InternalPaymentError: error = ElroRia.Hellraiser.Net.Generated.ErrorCodes.InternalPaymentError; break;
+						case (int)ElroRia.Hellraiser.Net.Generated.ErrorCodes.StoreProductNotFound: error = ElroRia.Hellraiser.Net.Generated.ErrorCodes.StoreProductNotFound; break;
+						case (int)ElroRia.Hellraiser.Net.Generated.ErrorCodes.VipLevelTooLow: error = ElroRia.Hellraiser.Net.Generated.ErrorCodes.VipLevelTooLow; break;
+						case (int)ElroRia.Hellraiser.Net.Generated.ErrorCodes.HeroDescriptionItemNotFound: error = ElroRia.Hellraiser.Net.Generated.ErrorCodes.HeroDescriptionItemNotFound; break;
+						case (int)ElroRia.Hellraiser.Net.Generated.ErrorCodes.HeroDefinitionItemNotFound: error = ElroRia.Hellraiser.Net.Generated.ErrorCodes.HeroDefinitionItemNotFound; break;
+						case (int)ElroRia.Hellraiser.Net.Generated.ErrorCodes.BackendException: error = ElroRia.Hellraiser.Net.Generated.ErrorCodes.BackendException; break;
+						case (int)ElroRia.Hellraiser.Net.Generated.ErrorCodes.CustormerHasCreditcard: error = ElroRia.Hellraiser.Net.Generated.ErrorCodes.CustormerHasCreditcard; break;
+						case (int)ElroRia.Hellraiser.Net.Generated.ErrorCodes.OptimisticLockingFailure: error = ElroRia.Hellraiser.Net.Generated.ErrorCodes.OptimisticLockingFailure; break;
+						case (int)ElroRia.Hellraiser.Net.Generated.ErrorCodes.ApplicationUpdateRequired: error = ElroRia.Hellraiser.Net.Generated.ErrorCodes.ApplicationUpdateRequired; break;
+						case (int)ElroRia.Hellraiser.Net.Generated.ErrorCodes.TooManyVotes: error = ElroRia.Hellraiser.Net.Generated.ErrorCodes.TooManyVotes; break;
+						case (int)ElroRia.Hellraiser.Net.Generated.ErrorCodes.SnoozingVoteNotSupported: error = ElroRia.Hellraiser.Net.Generated.ErrorCodes.SnoozingVoteNotSupported; break;
+						case (int)ElroRia.Hellraiser.Net.Generated.ErrorCodes.GiftCodeEmpty: error = ElroRia.Hellraiser.Net.Generated.ErrorCodes.GiftCodeEmpty; break;
+						case (int)ElroRia.Hellraiser.Net.Generated.ErrorCodes.GiftCodeAlreadyRedeemed: error = ElroRia.Hellraiser.Net.Generated.ErrorCodes.GiftCodeAlreadyRedeemed; break;
+						case (int)ElroRia.Hellraiser.Net.Generated.ErrorCodes.GiftCodeExpired: error = ElroRia.Hellraiser.Net.Generated.ErrorCodes.GiftCodeExpired; break;
+						case (int)ElroRia.Hellraiser.Net.Generated.ErrorCodes.GiftCodeNotFound: error = ElroRia.Hellraiser.Net.Generated.ErrorCodes.GiftCodeNotFound; break;
+						case (int)ElroRia.Hellraiser.Net.Generated.ErrorCodes.GiftCodeSegmentMismatch: error = ElroRia.Hellraiser.Net.Generated.ErrorCodes.GiftCodeSegmentMismatch; break;
+						case (int)ElroRia.Hellraiser.Net.Generated.ErrorCodes.GiftCodeRejected: error = ElroRia.Hellraiser.Net.Generated.ErrorCodes.GiftCodeRejected; break;
 						// An unknown error code, such as one added on the server after this table,
 						// makes the whole read fail rather than storing an unnamed value.
 						default: reader.ThrowEnumException(typeof(ElroRia.Hellraiser.Net.Generated.ErrorCodes), gEnumValue); break;
 					}
-					obj.error = tmgiElroRiaHellraiserNetGeneratedPvpGetPvpOpponentsResponseError;
+					obj.error = error;
 					continue;
 				}
 				case 2:
 				{
 					if(obj == null) { ElroRia.Hellraiser.Net.Generated.Pvp.GetPvpOpponents.Response tmp = new ElroRia.Hellraiser.Net.Generated.Pvp.GetPvpOpponents.Response(); global::ProtoBuf.ProtoReader.NoteObject(tmp, reader); obj = tmp; }
-					int tmpElroRiaHellraiserNetGeneratedPvpGetPvpOpponentsResponseTierRefreshTimeLeftS = reader.ReadInt32();
-					obj.tierRefreshTimeLeftS = tmpElroRiaHellraiserNetGeneratedPvpGetPvpOpponentsResponseTierRefreshTimeLeftS;
+					int tierRefreshTimeLeftS = reader.ReadInt32();
+					obj.tierRefreshTimeLeftS = tierRefreshTimeLeftS;
 					continue;
 				}
 				case 3:
@@ -264,28 +264,28 @@ public sealed partial class GameSerializer : TypeModel
 					// The existing tierObtainedProducts is passed to the nested Read so it is
 					// merged into. A second field 3 in the same message updates the same object
 					// rather than replacing it.
-					ElroRia.Hellraiser.Net.Generated.ObtainedProducts tmgiElroRiaHellraiserNetGeneratedPvpGetPvpOpponentsResponseTierObtainedProducts = obj.tierObtainedProducts;
+					ElroRia.Hellraiser.Net.Generated.ObtainedProducts tierObtainedProducts = obj.tierObtainedProducts;
 					// StartSubItem limits the nested Read to the length prefix of this field.
 					// EndSubItem then checks that the nested Read consumed exactly that many
 					// bytes.
 					global::ProtoBuf.SubItemToken mbiToken0 = global::ProtoBuf.ProtoReader.StartSubItem(reader);
-					ElroRia.Hellraiser.Net.Generated.ObtainedProducts nextValue = Read(tmgiElroRiaHellraiserNetGeneratedPvpGetPvpOpponentsResponseTierObtainedProducts, reader);
+					ElroRia.Hellraiser.Net.Generated.ObtainedProducts nextValue = Read(tierObtainedProducts, reader);
 					global::ProtoBuf.ProtoReader.EndSubItem(mbiToken0, reader);
-					tmgiElroRiaHellraiserNetGeneratedPvpGetPvpOpponentsResponseTierObtainedProducts = nextValue;
+					tierObtainedProducts = nextValue;
 					// This guard keeps the earlier value if the nested Read returns null. The Read
 					// overloads never return null, so in practice this is a plain
 					// assignment.
-					if(tmgiElroRiaHellraiserNetGeneratedPvpGetPvpOpponentsResponseTierObtainedProducts != null)
+					if(tierObtainedProducts != null)
 					{
-						obj.tierObtainedProducts = tmgiElroRiaHellraiserNetGeneratedPvpGetPvpOpponentsResponseTierObtainedProducts;
+						obj.tierObtainedProducts = tierObtainedProducts;
 					}
 					continue;
 				}
 				case 4:
 				{
 					if(obj == null) { ElroRia.Hellraiser.Net.Generated.Pvp.GetPvpOpponents.Response tmp = new ElroRia.Hellraiser.Net.Generated.Pvp.GetPvpOpponents.Response(); global::ProtoBuf.ProtoReader.NoteObject(tmp, reader); obj = tmp; }
-					int tmpElroRiaHellraiserNetGeneratedPvpGetPvpOpponentsResponseTierID = reader.ReadInt32();
-					obj.tierID = tmpElroRiaHellraiserNetGeneratedPvpGetPvpOpponentsResponseTierID;
+					int tierID = reader.ReadInt32();
+					obj.tierID = tierID;
 					continue;
 				}
 				case 5:
@@ -322,22 +322,22 @@ public sealed partial class GameSerializer : TypeModel
 				case 6:
 				{
 					if(obj == null) { ElroRia.Hellraiser.Net.Generated.Pvp.GetPvpOpponents.Response tmp = new ElroRia.Hellraiser.Net.Generated.Pvp.GetPvpOpponents.Response(); global::ProtoBuf.ProtoReader.NoteObject(tmp, reader); obj = tmp; }
-					int tmpElroRiaHellraiserNetGeneratedPvpGetPvpOpponentsResponseRefreshCost = reader.ReadInt32();
-					obj.refreshCost = tmpElroRiaHellraiserNetGeneratedPvpGetPvpOpponentsResponseRefreshCost;
+					int refreshCost = reader.ReadInt32();
+					obj.refreshCost = refreshCost;
 					continue;
 				}
 				case 7:
 				{
 					if(obj == null) { ElroRia.Hellraiser.Net.Generated.Pvp.GetPvpOpponents.Response tmp = new ElroRia.Hellraiser.Net.Generated.Pvp.GetPvpOpponents.Response(); global::ProtoBuf.ProtoReader.NoteObject(tmp, reader); obj = tmp; }
-					int tmpElroRiaHellraiserNetGeneratedPvpGetPvpOpponentsResponseDailyTierResetTimeLeftS = reader.ReadInt32();
-					obj.dailyTierResetTimeLeftS = tmpElroRiaHellraiserNetGeneratedPvpGetPvpOpponentsResponseDailyTierResetTimeLeftS;
+					int dailyTierResetTimeLeftS = reader.ReadInt32();
+					obj.dailyTierResetTimeLeftS = dailyTierResetTimeLeftS;
 					continue;
 				}
 				case 8:
 				{
 					if(obj == null) { ElroRia.Hellraiser.Net.Generated.Pvp.GetPvpOpponents.Response tmp = new ElroRia.Hellraiser.Net.Generated.Pvp.GetPvpOpponents.Response(); global::ProtoBuf.ProtoReader.NoteObject(tmp, reader); obj = tmp; }
-					int tmpElroRiaHellraiserNetGeneratedPvpGetPvpOpponentsResponsePlayerPvPRanking = reader.ReadInt32();
-					obj.playerPvPRanking = tmpElroRiaHellraiserNetGeneratedPvpGetPvpOpponentsResponsePlayerPvPRanking;
+					int playerPvPRanking = reader.ReadInt32();
+					obj.playerPvPRanking = playerPvPRanking;
 					continue;
 				}
 				default:

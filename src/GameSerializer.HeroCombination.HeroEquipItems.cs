@@ -9,11 +9,11 @@ public sealed partial class GameSerializer : ProtoBuf.Meta.TypeModel
         /// non-null result unless an error code outside 0 to 59 raises an exception.
         /// </summary>
         private static ElroRia.Hellraiser.Net.Generated.HeroManagement.HeroCombination.Response Read(ElroRia.Hellraiser.Net.Generated.HeroManagement.HeroCombination.Response instance, ProtoBuf.ProtoReader source)
-        { int num;
+        { int fieldNumber;
             // ReadFieldHeader returns 0 at the end of the message or of the current sub-item,
             // which ends the loop. Fields may arrive in any order and may repeat. A repeated field
             // 1 replaces the error code, so the last value wins.
-            while ((num = source.ReadFieldHeader()) > 0) switch (num)
+            while ((fieldNumber = source.ReadFieldHeader()) > 0) switch (fieldNumber)
                 { case 1:
                         if (instance == null) { instance = new ElroRia.Hellraiser.Net.Generated.HeroManagement.HeroCombination.Response(); ProtoBuf.ProtoReader.NoteObject(instance, source); }
                         // The value read here is the raw integer from the wire, and it has not
@@ -296,10 +296,10 @@ public sealed partial class GameSerializer : ProtoBuf.Meta.TypeModel
     /// HeroCombination.Response.
     /// </summary>
     private static ElroRia.Hellraiser.Net.Generated.HeroManagement.HeroEquipItems.Request Read(ElroRia.Hellraiser.Net.Generated.HeroManagement.HeroEquipItems.Request instance, ProtoBuf.ProtoReader source)
-    { int num;
+    { int fieldNumber;
         // Fields are handled in whatever order they arrive. A later field 2 or field 3 overwrites
         // an earlier one, so the last value wins.
-        while ((num = source.ReadFieldHeader()) > 0) switch (num)
+        while ((fieldNumber = source.ReadFieldHeader()) > 0) switch (fieldNumber)
             { case 1:
                     if (instance == null) { instance = new ElroRia.Hellraiser.Net.Generated.HeroManagement.HeroEquipItems.Request(); ProtoBuf.ProtoReader.NoteObject(instance, source); }
                     // The current heroId is handed to the nested reader, so repeated field 1

@@ -22,9 +22,9 @@ public sealed partial class GameSerializer
 						// reference tracking needs.
 						if (obj is null)
 						{
-							var __rh2 = new global::ElroRia.Hellraiser.Net.Generated.HeroManagement.HeroEvolution.Response();
-							ProtoBuf.ProtoReader.NoteObject(__rh2, reader);
-							obj = __rh2;
+							var created = new global::ElroRia.Hellraiser.Net.Generated.HeroManagement.HeroEvolution.Response();
+							ProtoBuf.ProtoReader.NoteObject(created, reader);
+							obj = created;
 						}
 						var __rv2 = reader.ReadInt32();
 						switch (__rv2)
@@ -224,9 +224,9 @@ public sealed partial class GameSerializer
 					{
 						if (obj is null)
 						{
-							var __rh3 = new global::ElroRia.Hellraiser.Net.Generated.HeroManagement.HeroEvolution.Response();
-							ProtoBuf.ProtoReader.NoteObject(__rh3, reader);
-							obj = __rh3;
+							var created = new global::ElroRia.Hellraiser.Net.Generated.HeroManagement.HeroEvolution.Response();
+							ProtoBuf.ProtoReader.NoteObject(created, reader);
+							obj = created;
 						}
 						// The existing hero, if any, is passed in so that a second field 2 merges
 						// into it instead of replacing it. A null result keeps the previous value.
@@ -245,9 +245,9 @@ public sealed partial class GameSerializer
 					{
 						if (obj is null)
 						{
-							var __rh4 = new global::ElroRia.Hellraiser.Net.Generated.HeroManagement.HeroEvolution.Response();
-							ProtoBuf.ProtoReader.NoteObject(__rh4, reader);
-							obj = __rh4;
+							var created = new global::ElroRia.Hellraiser.Net.Generated.HeroManagement.HeroEvolution.Response();
+							ProtoBuf.ProtoReader.NoteObject(created, reader);
+							obj = created;
 						}
 						// Like the hero above, obtainedProducts merges with an earlier occurrence
 						// of field 3 rather than being overwritten.
@@ -268,9 +268,9 @@ public sealed partial class GameSerializer
 					{
 						if (obj is null)
 						{
-							var __rh5 = new global::ElroRia.Hellraiser.Net.Generated.HeroManagement.HeroEvolution.Response();
-							ProtoBuf.ProtoReader.NoteObject(__rh5, reader);
-							obj = __rh5;
+							var created = new global::ElroRia.Hellraiser.Net.Generated.HeroManagement.HeroEvolution.Response();
+							ProtoBuf.ProtoReader.NoteObject(created, reader);
+							obj = created;
 						}
 						reader.AppendExtensionData(obj);
 						break;
@@ -281,9 +281,9 @@ public sealed partial class GameSerializer
 		// never receive null from this method.
 		if (obj is null)
 		{
-			var __rh6 = new global::ElroRia.Hellraiser.Net.Generated.HeroManagement.HeroEvolution.Response();
-			ProtoBuf.ProtoReader.NoteObject(__rh6, reader);
-			obj = __rh6;
+			var created = new global::ElroRia.Hellraiser.Net.Generated.HeroManagement.HeroEvolution.Response();
+			ProtoBuf.ProtoReader.NoteObject(created, reader);
+			obj = created;
 		}
 		return obj;
 	}
@@ -353,9 +353,9 @@ public sealed partial class GameSerializer
 					{
 						if (obj is null)
 						{
-							var __rh2 = new global::ElroRia.Hellraiser.Net.Generated.HeroManagement.HeroFusion.Request();
-							ProtoBuf.ProtoReader.NoteObject(__rh2, reader);
-							obj = __rh2;
+							var created = new global::ElroRia.Hellraiser.Net.Generated.HeroManagement.HeroFusion.Request();
+							ProtoBuf.ProtoReader.NoteObject(created, reader);
+							obj = created;
 						}
 						// A repeated field 1 merges into the toFuse already read rather than
 						// starting over.
@@ -374,9 +374,9 @@ public sealed partial class GameSerializer
 					{
 						if (obj is null)
 						{
-							var __rh3 = new global::ElroRia.Hellraiser.Net.Generated.HeroManagement.HeroFusion.Request();
-							ProtoBuf.ProtoReader.NoteObject(__rh3, reader);
-							obj = __rh3;
+							var created = new global::ElroRia.Hellraiser.Net.Generated.HeroManagement.HeroFusion.Request();
+							ProtoBuf.ProtoReader.NoteObject(created, reader);
+							obj = created;
 						}
 						var __rv3 = obj.toSacrifice;
 						if (__rv3 is null)
@@ -406,23 +406,23 @@ public sealed partial class GameSerializer
 					{
 						if (obj is null)
 						{
-							var __rh5 = new global::ElroRia.Hellraiser.Net.Generated.HeroManagement.HeroFusion.Request();
-							ProtoBuf.ProtoReader.NoteObject(__rh5, reader);
-							obj = __rh5;
+							var created = new global::ElroRia.Hellraiser.Net.Generated.HeroManagement.HeroFusion.Request();
+							ProtoBuf.ProtoReader.NoteObject(created, reader);
+							obj = created;
 						}
 						// Any int32 is accepted here, including zero and negatives. No range check
 						// is made on the expected compensation.
-						var __rh6 = reader.ReadInt32();
-						obj.expectedHc1Compensation = __rh6;
+						var expectedHc1Compensation = reader.ReadInt32();
+						obj.expectedHc1Compensation = expectedHc1Compensation;
 						break;
 					}
 				default:
 					{
 						if (obj is null)
 						{
-							var __rh7 = new global::ElroRia.Hellraiser.Net.Generated.HeroManagement.HeroFusion.Request();
-							ProtoBuf.ProtoReader.NoteObject(__rh7, reader);
-							obj = __rh7;
+							var created = new global::ElroRia.Hellraiser.Net.Generated.HeroManagement.HeroFusion.Request();
+							ProtoBuf.ProtoReader.NoteObject(created, reader);
+							obj = created;
 						}
 						reader.AppendExtensionData(obj);
 						break;
@@ -432,9 +432,9 @@ public sealed partial class GameSerializer
 		// Same as in the evolution reader: an empty request yields a fresh instance, never null.
 		if (obj is null)
 		{
-			var __rh8 = new global::ElroRia.Hellraiser.Net.Generated.HeroManagement.HeroFusion.Request();
-			ProtoBuf.ProtoReader.NoteObject(__rh8, reader);
-			obj = __rh8;
+			var created = new global::ElroRia.Hellraiser.Net.Generated.HeroManagement.HeroFusion.Request();
+			ProtoBuf.ProtoReader.NoteObject(created, reader);
+			obj = created;
 		}
 		return obj;
 	}

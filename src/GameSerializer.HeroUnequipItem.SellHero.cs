@@ -40,12 +40,12 @@ public sealed partial class GameSerializer: TypeModel
                         var tmp2 = Read(tmp0, source);
                         global::ProtoBuf.ProtoReader.EndSubItem(tmp1, source);
 
-                        var tmp3 = tmp2;
+                        var heroId = tmp2;
                         // A null result leaves the existing heroId untouched, so a null from Read
                         // never clears a value that is already set.
-                        if(tmp3 != (ElroRia.Hellraiser.Net.Generated.HeroId)null)
+                        if(heroId != (ElroRia.Hellraiser.Net.Generated.HeroId)null)
                         {
-                            value.heroId = tmp3;
+                            value.heroId = heroId;
                         }
                                     
                         continue;
@@ -57,8 +57,8 @@ public sealed partial class GameSerializer: TypeModel
                 case 2:
                     {
                         if(value == null) { value = new global::ElroRia.Hellraiser.Net.Generated.HeroManagement.HeroUnequipItem.Request(); global::ProtoBuf.ProtoReader.NoteObject(value, source); }
-                        System.Int32 tmp0 = source.ReadInt32();
-                        value.slotIndex = tmp0;
+                        System.Int32 slotIndex = source.ReadInt32();
+                        value.slotIndex = slotIndex;
                         continue;
                         
                     }
@@ -67,8 +67,8 @@ public sealed partial class GameSerializer: TypeModel
                 case 3:
                     {
                         if(value == null) { value = new global::ElroRia.Hellraiser.Net.Generated.HeroManagement.HeroUnequipItem.Request(); global::ProtoBuf.ProtoReader.NoteObject(value, source); }
-                        System.Int32 tmp0 = source.ReadInt32();
-                        value.expectedHc1Compensation = tmp0;
+                        System.Int32 expectedHc1Compensation = source.ReadInt32();
+                        value.expectedHc1Compensation = expectedHc1Compensation;
                         continue;
                         
                     }
@@ -506,9 +506,9 @@ public sealed partial class GameSerializer: TypeModel
                         {
                             tmp0 = (ElroRia.Hellraiser.Net.Generated.ErrorCodes)59;
                         } else source.ThrowEnumException(typeof(ElroRia.Hellraiser.Net.Generated.ErrorCodes), tmp1);
-                        global::ElroRia.Hellraiser.Net.Generated.ErrorCodes tmp2 = tmp0;
+                        global::ElroRia.Hellraiser.Net.Generated.ErrorCodes error = tmp0;
                         // If field 1 is repeated, the last valid code wins.
-                        value.error = tmp2;
+                        value.error = error;
                         continue;
                         
                     }

@@ -515,8 +515,8 @@ public sealed partial class GameSerializer : TypeModel {
                     if(obj == null) ProtoReader.NoteObject(obj = new global::ElroRia.Hellraiser.Net.Generated.Equipment.LevelUpEquipmentItem.Request(), reader);
                     // An absent field 2 leaves expectedHc1Compensation untouched, which for a
                     // fresh object is 0. This matches the writer, which omits 0.
-                    int val1 = reader.ReadInt32();
-                    obj.expectedHc1Compensation = val1;
+                    int expectedHc1Compensation = reader.ReadInt32();
+                    obj.expectedHc1Compensation = expectedHc1Compensation;
                     break;
                 // Unknown fields are stored on obj so that a later Write can pass them through.
                 default:

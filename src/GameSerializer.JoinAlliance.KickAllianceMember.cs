@@ -14,12 +14,12 @@ using ProtoBuf.Meta;
         private static global::ElroRia.Hellraiser.Net.Generated.Alliance.JoinAlliance.Response Read(global::ElroRia.Hellraiser.Net.Generated.Alliance.JoinAlliance.Response
         instance, global::ProtoBuf.ProtoReader source)
         {
-            int num;
+            int fieldNumber;
             // ReadFieldHeader returns zero at the end of the current message or sub-message. The
             // loop therefore stops at the message boundary rather than reading past it.
-            while ((num = source.ReadFieldHeader()) > 0)
+            while ((fieldNumber = source.ReadFieldHeader()) > 0)
             {
-                switch (num)
+                switch (fieldNumber)
                 {
                     case 1:
                         // The object is created lazily, on the first field that needs it.
@@ -348,10 +348,10 @@ using ProtoBuf.Meta;
         private static global::ElroRia.Hellraiser.Net.Generated.Alliance.KickAllianceMember.Request Read(global::ElroRia.Hellraiser.Net.Generated.Alliance.KickAllianceMember.Request
         instance, global::ProtoBuf.ProtoReader source)
         {
-            int num;
-            while ((num = source.ReadFieldHeader()) > 0)
+            int fieldNumber;
+            while ((fieldNumber = source.ReadFieldHeader()) > 0)
             {
-                switch (num)
+                switch (fieldNumber)
                 {
                     case 1:
                         if (instance == null)

@@ -15,15 +15,15 @@ using ElroRia.Hellraiser.Net.Generated.Alliance.LeaveAlliance;
 			// This starts at the enum default and is overwritten by each field 1 read before it is
 			// stored, so the starting value never reaches obj.
 			global::ElroRia.Hellraiser.Net.Generated.ErrorCodes val = default(global::ElroRia.Hellraiser.Net.Generated.ErrorCodes);
-			int num;
+			int fieldNumber;
 			// ReadFieldHeader returns 0 at the end of the message, which ends the loop. An empty
 			// payload therefore never enters the loop and goes straight to the fallback creation
 			// below.
-			while ((num = reader.ReadFieldHeader()) > 0)
+			while ((fieldNumber = reader.ReadFieldHeader()) > 0)
 			{
 				// Every field number except 1 goes to extension data. That includes numbers a
 				// newer schema may add, so unknown content still round-trips.
-				if (num != 1)
+				if (fieldNumber != 1)
 				{
 					// The target object is created only once some field is seen, and only if the
 					// caller passed null. If the caller passed an existing object, it is filled in
@@ -280,8 +280,8 @@ using ElroRia.Hellraiser.Net.Generated.Alliance.LeaveAlliance;
         /// </summary>
         private static global::ElroRia.Hellraiser.Net.Generated.Alliance.LeaveAlliance.Request Read(global::ElroRia.Hellraiser.Net.Generated.Alliance.LeaveAlliance.Request obj, ProtoReader reader)
 		{
-			int num;
-			while ((num = reader.ReadFieldHeader()) > 0)
+			int fieldNumber;
+			while ((fieldNumber = reader.ReadFieldHeader()) > 0)
 			{
 				// The object is created on the first field, or after the loop if there are no
 				// fields, and registered each time. A null input therefore still returns an

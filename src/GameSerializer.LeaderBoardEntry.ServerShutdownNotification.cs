@@ -67,8 +67,8 @@ public sealed partial class GameSerializer : TypeModel
 					// any of its fields are read.
 					ProtoReader.NoteObject(instance, source);
 				}
-				int num = source.ReadInt32();
-				instance.rank = num;
+				int rank = source.ReadInt32();
+				instance.rank = rank;
 				break;
 			}
 			case 2:
@@ -112,8 +112,8 @@ public sealed partial class GameSerializer : TypeModel
 					instance = new LeaderBoardEntry();
 					ProtoReader.NoteObject(instance, source);
 				}
-				int num2 = source.ReadInt32();
-				instance.scoreValue = num2;
+				int scoreValue = source.ReadInt32();
+				instance.scoreValue = scoreValue;
 				break;
 			}
 			default:

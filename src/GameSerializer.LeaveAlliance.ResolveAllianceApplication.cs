@@ -195,9 +195,9 @@ public sealed partial class GameSerializer : TypeModel
 				var token = ProtoReader.StartSubItem(source);
 				var obj = Read(value, source);
 				ProtoReader.EndSubItem(token, source);
-				var __tmp_playerId = obj;
+				var playerId = obj;
 				// A null result never clears an id that is already set.
-				if (__tmp_playerId != null) instance.playerId = __tmp_playerId;
+				if (playerId != null) instance.playerId = playerId;
 				break;
 				}
 			case 2:

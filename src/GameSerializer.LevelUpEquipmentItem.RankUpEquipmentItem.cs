@@ -706,21 +706,21 @@ public sealed partial class GameSerializer : TypeModel
                     {
                         if (obj == null)
                         {
-                            ElroRia.Hellraiser.Net.Generated.Equipment.LevelUpEquipmentItem.Response val3 = new ElroRia.Hellraiser.Net.Generated.Equipment.LevelUpEquipmentItem.Response();
-                            ProtoBuf.ProtoReader.NoteObject(val3, reader);
-                            obj = val3;
+                            ElroRia.Hellraiser.Net.Generated.Equipment.LevelUpEquipmentItem.Response created = new ElroRia.Hellraiser.Net.Generated.Equipment.LevelUpEquipmentItem.Response();
+                            ProtoBuf.ProtoReader.NoteObject(created, reader);
+                            obj = created;
                         }
-                        int num2 = reader.ReadInt32();
-                        obj.newLevel = num2;
+                        int newLevel = reader.ReadInt32();
+                        obj.newLevel = newLevel;
                         break;
                     }
                 case 3:
                     {
                         if (obj == null)
                         {
-                            ElroRia.Hellraiser.Net.Generated.Equipment.LevelUpEquipmentItem.Response val4 = new ElroRia.Hellraiser.Net.Generated.Equipment.LevelUpEquipmentItem.Response();
-                            ProtoBuf.ProtoReader.NoteObject(val4, reader);
-                            obj = val4;
+                            ElroRia.Hellraiser.Net.Generated.Equipment.LevelUpEquipmentItem.Response created = new ElroRia.Hellraiser.Net.Generated.Equipment.LevelUpEquipmentItem.Response();
+                            ProtoBuf.ProtoReader.NoteObject(created, reader);
+                            obj = created;
                         }
                         ElroRia.Hellraiser.Net.Generated.ObtainedProducts obtainedProducts = obj.obtainedProducts;
                         // StartSubItem reads the length prefix and limits the nested Read to that
@@ -745,9 +745,9 @@ public sealed partial class GameSerializer : TypeModel
                     {
                         if (obj == null)
                         {
-                            ElroRia.Hellraiser.Net.Generated.Equipment.LevelUpEquipmentItem.Response val7 = new ElroRia.Hellraiser.Net.Generated.Equipment.LevelUpEquipmentItem.Response();
-                            ProtoBuf.ProtoReader.NoteObject(val7, reader);
-                            obj = val7;
+                            ElroRia.Hellraiser.Net.Generated.Equipment.LevelUpEquipmentItem.Response created = new ElroRia.Hellraiser.Net.Generated.Equipment.LevelUpEquipmentItem.Response();
+                            ProtoBuf.ProtoReader.NoteObject(created, reader);
+                            obj = created;
                         }
                         // Unknown field numbers are kept as extension data instead of being
                         // dropped, so they can be written out again by AppendExtensionData in
@@ -761,9 +761,9 @@ public sealed partial class GameSerializer : TypeModel
         // always get a non-null response, with error at its default of 0 and newLevel at 0.
         if (obj == null)
         {
-            ElroRia.Hellraiser.Net.Generated.Equipment.LevelUpEquipmentItem.Response val8 = new ElroRia.Hellraiser.Net.Generated.Equipment.LevelUpEquipmentItem.Response();
-            ProtoBuf.ProtoReader.NoteObject(val8, reader);
-            obj = val8;
+            ElroRia.Hellraiser.Net.Generated.Equipment.LevelUpEquipmentItem.Response created = new ElroRia.Hellraiser.Net.Generated.Equipment.LevelUpEquipmentItem.Response();
+            ProtoBuf.ProtoReader.NoteObject(created, reader);
+            obj = created;
         }
         return obj;
     }

@@ -235,12 +235,12 @@ public sealed partial class GameSerializer : ProtoBuf.Meta.TypeModel
         // field 1 is present. A missing field 1 therefore leaves value.error unchanged on an existing
         // instance.
         ElroRia.Hellraiser.Net.Generated.ErrorCodes error = new ElroRia.Hellraiser.Net.Generated.ErrorCodes();
-        int num;
+        int fieldNumber;
         // Fields may arrive in any order, and a repeated field 1 simply overwrites the earlier
         // value, because the last one read wins.
-        while ((num = reader.ReadFieldHeader()) > 0)
+        while ((fieldNumber = reader.ReadFieldHeader()) > 0)
         {
-            switch (num)
+            switch (fieldNumber)
             {
                 case 1:
                     // Each branch registers the new object with NoteObject before filling it. The
@@ -511,8 +511,8 @@ public sealed partial class GameSerializer : ProtoBuf.Meta.TypeModel
     private static ElroRia.Hellraiser.Net.Generated.Shop.PrimeDay.Request Read(ElroRia.Hellraiser.Net.Generated.Shop.PrimeDay.Request obj, ProtoBuf.ProtoReader reader)
     {
         ElroRia.Hellraiser.Net.Generated.Shop.PrimeDay.Request request;
-        int num;
-        while ((num = reader.ReadFieldHeader()) > 0)
+        int fieldNumber;
+        while ((fieldNumber = reader.ReadFieldHeader()) > 0)
         {
             // The instance is created and noted on the first field only, and later iterations
             // reuse it.

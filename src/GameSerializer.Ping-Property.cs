@@ -23,12 +23,12 @@ public sealed partial class GameSerializer : TypeModel
 
   private static ElroRia.Hellraiser.Net.Generated.Ping.Response Read(ElroRia.Hellraiser.Net.Generated.Ping.Response obj, ProtoReader source)
   {
-    int num;
+    int fieldNumber;
     // ReadFieldHeader returns 0 at the end of the message or the current sub-item, which ends the
     // loop. If a field number repeats, the later value overwrites the earlier one.
-    while ((num = source.ReadFieldHeader()) > 0)
+    while ((fieldNumber = source.ReadFieldHeader()) > 0)
     {
-      if (num == 1)
+      if (fieldNumber == 1)
       {
         // The instance is created on the first field read. A non-null obj passed in by the caller
         // is filled in place, so fields absent from the stream keep the caller's values.
@@ -244,10 +244,10 @@ public sealed partial class GameSerializer : TypeModel
   /// </summary>
   private static ElroRia.Hellraiser.Net.Generated.PlayerProfile Read(ElroRia.Hellraiser.Net.Generated.PlayerProfile obj, ProtoReader source)
   {
-    int num;
-    while ((num = source.ReadFieldHeader()) > 0)
+    int fieldNumber;
+    while ((fieldNumber = source.ReadFieldHeader()) > 0)
     {
-      if (num == 1)
+      if (fieldNumber == 1)
       {
         if (obj == null)
         {
@@ -258,7 +258,7 @@ public sealed partial class GameSerializer : TypeModel
         int objValue = source.ReadInt32();
         obj.command = objValue;
       }
-      else if (num == 2)
+      else if (fieldNumber == 2)
       {
         if (obj == null)
         {
@@ -278,7 +278,7 @@ public sealed partial class GameSerializer : TypeModel
         if (objValue != null)
           obj.requestingAccountId = objValue;
       }
-      else if (num == 3)
+      else if (fieldNumber == 3)
       {
         if (obj == null)
         {
@@ -291,7 +291,7 @@ public sealed partial class GameSerializer : TypeModel
         if (objValue != null)
           obj.name = objValue;
       }
-      else if (num == 4)
+      else if (fieldNumber == 4)
       {
         if (obj == null)
         {
@@ -302,7 +302,7 @@ public sealed partial class GameSerializer : TypeModel
         int objValue = source.ReadInt32();
         obj.level = objValue;
       }
-      else if (num == 5)
+      else if (fieldNumber == 5)
       {
         if (obj == null)
         {
@@ -313,7 +313,7 @@ public sealed partial class GameSerializer : TypeModel
         long objValue = source.ReadInt64();
         obj.xp = objValue;
       }
-      else if (num == 6)
+      else if (fieldNumber == 6)
       {
         if (obj == null)
         {
@@ -324,7 +324,7 @@ public sealed partial class GameSerializer : TypeModel
         int objValue = source.ReadInt32();
         obj.infamyPoints = objValue;
       }
-      else if (num == 7)
+      else if (fieldNumber == 7)
       {
         if (obj == null)
         {
@@ -335,7 +335,7 @@ public sealed partial class GameSerializer : TypeModel
         int objValue = source.ReadInt32();
         obj.infamyRank = objValue;
       }
-      else if (num == 8)
+      else if (fieldNumber == 8)
       {
         if (obj == null)
         {
@@ -346,7 +346,7 @@ public sealed partial class GameSerializer : TypeModel
         int objValue = source.ReadInt32();
         obj.fightingPitPoints = objValue;
       }
-      else if (num == 9)
+      else if (fieldNumber == 9)
       {
         if (obj == null)
         {
@@ -357,7 +357,7 @@ public sealed partial class GameSerializer : TypeModel
         int objValue = source.ReadInt32();
         obj.fightingPitRank = objValue;
       }
-      else if (num == 10)
+      else if (fieldNumber == 10)
       {
         if (obj == null)
         {
@@ -368,7 +368,7 @@ public sealed partial class GameSerializer : TypeModel
         int objValue = source.ReadInt32();
         obj.adventureModeStageOwnedStars = objValue;
       }
-      else if (num == 11)
+      else if (fieldNumber == 11)
       {
         if (obj == null)
         {
@@ -379,7 +379,7 @@ public sealed partial class GameSerializer : TypeModel
         int objValue = source.ReadInt32();
         obj.adventureModeStageTotalStars = objValue;
       }
-      else if (num == 12)
+      else if (fieldNumber == 12)
       {
         if (obj == null)
         {
@@ -395,7 +395,7 @@ public sealed partial class GameSerializer : TypeModel
         if (objValue != null)
           obj.allianceId = objValue;
       }
-      else if (num == 13)
+      else if (fieldNumber == 13)
       {
         if (obj == null)
         {
@@ -411,7 +411,7 @@ public sealed partial class GameSerializer : TypeModel
         if (objValue != null)
           obj.accountId = objValue;
       }
-      else if (num == 14)
+      else if (fieldNumber == 14)
       {
         if (obj == null)
         {
@@ -423,7 +423,7 @@ public sealed partial class GameSerializer : TypeModel
         if (objValue != null)
           obj.allianceName = objValue;
       }
-      else if (num == 15)
+      else if (fieldNumber == 15)
       {
         if (obj == null)
         {
@@ -435,7 +435,7 @@ public sealed partial class GameSerializer : TypeModel
         if (objValue != null)
           obj.allianceTag = objValue;
       }
-      else if (num == 16)
+      else if (fieldNumber == 16)
       {
         if (obj == null)
         {
@@ -451,7 +451,7 @@ public sealed partial class GameSerializer : TypeModel
         if (objValue != null)
           obj.allianceCrest = objValue;
       }
-      else if (num == 17)
+      else if (fieldNumber == 17)
       {
         if (obj == null)
         {
@@ -462,7 +462,7 @@ public sealed partial class GameSerializer : TypeModel
         int objValue = source.ReadInt32();
         obj.playerAlliancePoints = objValue;
       }
-      else if (num == 18)
+      else if (fieldNumber == 18)
       {
         if (obj == null)
         {
@@ -473,7 +473,7 @@ public sealed partial class GameSerializer : TypeModel
         int objValue = source.ReadInt32();
         obj.lastSeasonAlliancePoints = objValue;
       }
-      else if (num == 19)
+      else if (fieldNumber == 19)
       {
         if (obj == null)
         {
@@ -555,10 +555,10 @@ public sealed partial class GameSerializer : TypeModel
 
   private static ElroRia.Hellraiser.Net.Generated.PotentialProduct Read(ElroRia.Hellraiser.Net.Generated.PotentialProduct obj, ProtoReader source)
   {
-    int num;
-    while ((num = source.ReadFieldHeader()) > 0)
+    int fieldNumber;
+    while ((fieldNumber = source.ReadFieldHeader()) > 0)
     {
-      if (num == 1)
+      if (fieldNumber == 1)
       {
         if (obj == null)
         {
@@ -569,7 +569,7 @@ public sealed partial class GameSerializer : TypeModel
         int objValue = source.ReadInt32();
         obj.actorDefinitionId = objValue;
       }
-      else if (num == 2)
+      else if (fieldNumber == 2)
       {
         if (obj == null)
         {
@@ -580,7 +580,7 @@ public sealed partial class GameSerializer : TypeModel
         int objValue = source.ReadInt32();
         obj.currencyId = objValue;
       }
-      else if (num == 3)
+      else if (fieldNumber == 3)
       {
         if (obj == null)
         {
@@ -591,7 +591,7 @@ public sealed partial class GameSerializer : TypeModel
         bool objValue = source.ReadBoolean();
         obj.isPlayerXp = objValue;
       }
-      else if (num == 4)
+      else if (fieldNumber == 4)
       {
         if (obj == null)
         {
@@ -602,7 +602,7 @@ public sealed partial class GameSerializer : TypeModel
         int objValue = source.ReadInt32();
         obj.amount = objValue;
       }
-      else if (num == 5)
+      else if (fieldNumber == 5)
       {
         if (obj == null)
         {
@@ -613,7 +613,7 @@ public sealed partial class GameSerializer : TypeModel
         bool objValue = source.ReadBoolean();
         obj.isEnergy = objValue;
       }
-      else if (num == 6)
+      else if (fieldNumber == 6)
       {
         if (obj == null)
         {

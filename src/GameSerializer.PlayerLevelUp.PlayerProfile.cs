@@ -246,14 +246,14 @@ public sealed partial class GameSerializer : TypeModel
 		// Starts at the enum default; it is overwritten on every field-1 read before being stored,
 		// because every path other than a listed code throws.
 		ElroRia.Hellraiser.Net.Generated.ErrorCodes errorCodes = default(ElroRia.Hellraiser.Net.Generated.ErrorCodes);
-		int num;
-		while ((num = source.ReadFieldHeader()) > 0)
+		int fieldNumber;
+		while ((fieldNumber = source.ReadFieldHeader()) > 0)
 		{
-			if (num != 1)
+			if (fieldNumber != 1)
 			{
-				if (num != 2)
+				if (fieldNumber != 2)
 				{
-					if (num != 3)
+					if (fieldNumber != 3)
 					{
 						if (value == null)
 						{
@@ -291,8 +291,8 @@ public sealed partial class GameSerializer : TypeModel
 					value = new ElroRia.Hellraiser.Net.Generated.Account.PlayerLevelUp.Response();
 					ProtoReader.NoteObject(value, source);
 				}
-				int num2 = source.ReadInt32();
-				value.newLevel = num2;
+				int newLevel = source.ReadInt32();
+				value.newLevel = newLevel;
 				continue;
 			}
 			if (value == null)
@@ -530,10 +530,10 @@ public sealed partial class GameSerializer : TypeModel
 	/// </summary>
 	private static ElroRia.Hellraiser.Net.Generated.Account.PlayerProfile.Request Read(ElroRia.Hellraiser.Net.Generated.Account.PlayerProfile.Request value, ProtoReader source)
 	{
-		int num;
-		while ((num = source.ReadFieldHeader()) > 0)
+		int fieldNumber;
+		while ((fieldNumber = source.ReadFieldHeader()) > 0)
 		{
-			if (num != 1)
+			if (fieldNumber != 1)
 			{
 				if (value == null)
 				{

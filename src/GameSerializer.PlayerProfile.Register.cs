@@ -570,8 +570,8 @@ public sealed partial class GameSerializer : TypeModel
 					obj = new global::ElroRia.Hellraiser.Net.Generated.Account.Register.Request();
 					ProtoReader.NoteObject(obj, reader);
 				}
-				long num = reader.ReadInt64();
-				obj.accountHash = num;
+				long accountHash = reader.ReadInt64();
+				obj.accountHash = accountHash;
 				break;
 			}
 			case 5:
@@ -581,8 +581,8 @@ public sealed partial class GameSerializer : TypeModel
 					obj = new global::ElroRia.Hellraiser.Net.Generated.Account.Register.Request();
 					ProtoReader.NoteObject(obj, reader);
 				}
-				int num2 = reader.ReadInt32();
-				obj.deviceId = num2;
+				int deviceId = reader.ReadInt32();
+				obj.deviceId = deviceId;
 				break;
 			}
 			default:
@@ -619,10 +619,10 @@ public sealed partial class GameSerializer : TypeModel
 					obj = new global::ElroRia.Hellraiser.Net.Generated.Account.Register.Request();
 					ProtoReader.NoteObject(obj, reader);
 				}
-				string text2 = reader.ReadString();
-				if (text2 != null)
+				string name = reader.ReadString();
+				if (name != null)
 				{
-					obj.name = text2;
+					obj.name = name;
 				}
 				break;
 			}
@@ -633,10 +633,10 @@ public sealed partial class GameSerializer : TypeModel
 					obj = new global::ElroRia.Hellraiser.Net.Generated.Account.Register.Request();
 					ProtoReader.NoteObject(obj, reader);
 				}
-				string text3 = reader.ReadString();
-				if (text3 != null)
+				string password = reader.ReadString();
+				if (password != null)
 				{
-					obj.password = text3;
+					obj.password = password;
 				}
 				break;
 			}
@@ -659,8 +659,8 @@ public sealed partial class GameSerializer : TypeModel
 					obj = new global::ElroRia.Hellraiser.Net.Generated.Account.Register.Request();
 					ProtoReader.NoteObject(obj, reader);
 				}
-				long num3 = reader.ReadInt64();
-				obj.partnerId = num3;
+				long partnerId = reader.ReadInt64();
+				obj.partnerId = partnerId;
 				break;
 			}
 			}

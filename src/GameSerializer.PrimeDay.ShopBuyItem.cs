@@ -687,54 +687,54 @@ public sealed partial class GameSerializer : TypeModel
                 case 2:
                     if (result == null)
                     {
-                        global::ElroRia.Hellraiser.Net.Generated.Shop.PrimeDay.Response obj2 = new global::ElroRia.Hellraiser.Net.Generated.Shop.PrimeDay.Response();
-                        global::ProtoBuf.ProtoReader.NoteObject(obj2, source);
-                        result = obj2;
+                        global::ElroRia.Hellraiser.Net.Generated.Shop.PrimeDay.Response created = new global::ElroRia.Hellraiser.Net.Generated.Shop.PrimeDay.Response();
+                        global::ProtoBuf.ProtoReader.NoteObject(created, source);
+                        result = created;
                     }
                     result.globalEventId = source.ReadInt32();
                     break;
                 case 3:
                     if (result == null)
                     {
-                        global::ElroRia.Hellraiser.Net.Generated.Shop.PrimeDay.Response obj3 = new global::ElroRia.Hellraiser.Net.Generated.Shop.PrimeDay.Response();
-                        global::ProtoBuf.ProtoReader.NoteObject(obj3, source);
-                        result = obj3;
+                        global::ElroRia.Hellraiser.Net.Generated.Shop.PrimeDay.Response created = new global::ElroRia.Hellraiser.Net.Generated.Shop.PrimeDay.Response();
+                        global::ProtoBuf.ProtoReader.NoteObject(created, source);
+                        result = created;
                     }
                     result.primeDayId = source.ReadInt32();
                     break;
                 case 4:
                     if (result == null)
                     {
-                        global::ElroRia.Hellraiser.Net.Generated.Shop.PrimeDay.Response obj4 = new global::ElroRia.Hellraiser.Net.Generated.Shop.PrimeDay.Response();
-                        global::ProtoBuf.ProtoReader.NoteObject(obj4, source);
-                        result = obj4;
+                        global::ElroRia.Hellraiser.Net.Generated.Shop.PrimeDay.Response created = new global::ElroRia.Hellraiser.Net.Generated.Shop.PrimeDay.Response();
+                        global::ProtoBuf.ProtoReader.NoteObject(created, source);
+                        result = created;
                     }
                     result.currentHC1 = source.ReadInt32();
                     break;
                 case 5:
                     if (result == null)
                     {
-                        global::ElroRia.Hellraiser.Net.Generated.Shop.PrimeDay.Response obj5 = new global::ElroRia.Hellraiser.Net.Generated.Shop.PrimeDay.Response();
-                        global::ProtoBuf.ProtoReader.NoteObject(obj5, source);
-                        result = obj5;
+                        global::ElroRia.Hellraiser.Net.Generated.Shop.PrimeDay.Response created = new global::ElroRia.Hellraiser.Net.Generated.Shop.PrimeDay.Response();
+                        global::ProtoBuf.ProtoReader.NoteObject(created, source);
+                        result = created;
                     }
                     result.remainingTime = source.ReadInt32();
                     break;
                 case 6:
                     if (result == null)
                     {
-                        global::ElroRia.Hellraiser.Net.Generated.Shop.PrimeDay.Response obj6 = new global::ElroRia.Hellraiser.Net.Generated.Shop.PrimeDay.Response();
-                        global::ProtoBuf.ProtoReader.NoteObject(obj6, source);
-                        result = obj6;
+                        global::ElroRia.Hellraiser.Net.Generated.Shop.PrimeDay.Response created = new global::ElroRia.Hellraiser.Net.Generated.Shop.PrimeDay.Response();
+                        global::ProtoBuf.ProtoReader.NoteObject(created, source);
+                        result = created;
                     }
                     result.duration = source.ReadInt32();
                     break;
                 case 7:
                     if (result == null)
                     {
-                        global::ElroRia.Hellraiser.Net.Generated.Shop.PrimeDay.Response obj7 = new global::ElroRia.Hellraiser.Net.Generated.Shop.PrimeDay.Response();
-                        global::ProtoBuf.ProtoReader.NoteObject(obj7, source);
-                        result = obj7;
+                        global::ElroRia.Hellraiser.Net.Generated.Shop.PrimeDay.Response created = new global::ElroRia.Hellraiser.Net.Generated.Shop.PrimeDay.Response();
+                        global::ProtoBuf.ProtoReader.NoteObject(created, source);
+                        result = created;
                     }
                     result.remainingUsageAmount = source.ReadInt32();
                     break;
@@ -742,9 +742,9 @@ public sealed partial class GameSerializer : TypeModel
                 {
                     if (result == null)
                     {
-                        global::ElroRia.Hellraiser.Net.Generated.Shop.PrimeDay.Response obj8 = new global::ElroRia.Hellraiser.Net.Generated.Shop.PrimeDay.Response();
-                        global::ProtoBuf.ProtoReader.NoteObject(obj8, source);
-                        result = obj8;
+                        global::ElroRia.Hellraiser.Net.Generated.Shop.PrimeDay.Response created = new global::ElroRia.Hellraiser.Net.Generated.Shop.PrimeDay.Response();
+                        global::ProtoBuf.ProtoReader.NoteObject(created, source);
+                        result = created;
                     }
                     // A list that is already on the instance is reused, so merging into an
                     // existing object appends to its products.
@@ -777,9 +777,9 @@ public sealed partial class GameSerializer : TypeModel
                 default:
                     if (result == null)
                     {
-                        global::ElroRia.Hellraiser.Net.Generated.Shop.PrimeDay.Response obj9 = new global::ElroRia.Hellraiser.Net.Generated.Shop.PrimeDay.Response();
-                        global::ProtoBuf.ProtoReader.NoteObject(obj9, source);
-                        result = obj9;
+                        global::ElroRia.Hellraiser.Net.Generated.Shop.PrimeDay.Response created = new global::ElroRia.Hellraiser.Net.Generated.Shop.PrimeDay.Response();
+                        global::ProtoBuf.ProtoReader.NoteObject(created, source);
+                        result = created;
                     }
                     source.AppendExtensionData(result);
                     break;
@@ -789,9 +789,9 @@ public sealed partial class GameSerializer : TypeModel
         // default Response.
         if (result == null)
         {
-            global::ElroRia.Hellraiser.Net.Generated.Shop.PrimeDay.Response obj10 = new global::ElroRia.Hellraiser.Net.Generated.Shop.PrimeDay.Response();
-            global::ProtoBuf.ProtoReader.NoteObject(obj10, source);
-            result = obj10;
+            global::ElroRia.Hellraiser.Net.Generated.Shop.PrimeDay.Response created = new global::ElroRia.Hellraiser.Net.Generated.Shop.PrimeDay.Response();
+            global::ProtoBuf.ProtoReader.NoteObject(created, source);
+            result = created;
         }
         return result;
     }

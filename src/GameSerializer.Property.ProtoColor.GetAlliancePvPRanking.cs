@@ -13,12 +13,12 @@ using ProtoBuf.Meta;
         /// </summary>
         static ElroRia.Hellraiser.Net.Generated.Property Read(ElroRia.Hellraiser.Net.Generated.Property obj, ProtoReader source)
         {
-            int num;
+            int fieldNumber;
             // ReadFieldHeader returns 0 at the end of the message or group, which ends the loop.
-            while((num = source.ReadFieldHeader()) > 0)
+            while((fieldNumber = source.ReadFieldHeader()) > 0)
             {
                 bool handled = true;
-                switch(num)
+                switch(fieldNumber)
                 {
                     case 1:
                         if(obj == null)
@@ -120,11 +120,11 @@ using ProtoBuf.Meta;
         /// </summary>
         static global::ElroRia.Hellraiser.Net.Generated.ProtoColor Read(global::ElroRia.Hellraiser.Net.Generated.ProtoColor obj, ProtoReader source)
         {
-            int num;
-            while((num = source.ReadFieldHeader()) > 0)
+            int fieldNumber;
+            while((fieldNumber = source.ReadFieldHeader()) > 0)
             {
                 bool handled = true;
-                switch(num)
+                switch(fieldNumber)
                 {
                     case 1:
                         if(obj == null)
@@ -210,11 +210,11 @@ using ProtoBuf.Meta;
         /// </summary>
         static global::ElroRia.Hellraiser.Net.Generated.Pvp.GetAlliancePvPRanking.Request Read(global::ElroRia.Hellraiser.Net.Generated.Pvp.GetAlliancePvPRanking.Request obj, ProtoReader source)
         {
-            int num;
-            while((num = source.ReadFieldHeader()) > 0)
+            int fieldNumber;
+            while((fieldNumber = source.ReadFieldHeader()) > 0)
             {
                 bool handled = true;
-                switch(num)
+                switch(fieldNumber)
                 {
                     default:
                         handled = false;

@@ -146,9 +146,9 @@ using System.Collections.Generic;
 							// resolved.
 							if (obj == null)
 							{
-								ElroRia.Hellraiser.Net.Generated.PvpCommon.PvpOpponent heapVal13 = new ElroRia.Hellraiser.Net.Generated.PvpCommon.PvpOpponent();
-								ProtoReader.NoteObject(heapVal13, source);
-								obj = heapVal13;
+								ElroRia.Hellraiser.Net.Generated.PvpCommon.PvpOpponent created = new ElroRia.Hellraiser.Net.Generated.PvpCommon.PvpOpponent();
+								ProtoReader.NoteObject(created, source);
+								obj = created;
 							}
 							ElroRia.Hellraiser.Net.Generated.UUID subHeap;
 							SubItemToken subToken;
@@ -170,14 +170,14 @@ using System.Collections.Generic;
 						{
 							if (obj == null)
 							{
-								ElroRia.Hellraiser.Net.Generated.PvpCommon.PvpOpponent heapVal25 = new ElroRia.Hellraiser.Net.Generated.PvpCommon.PvpOpponent();
-								ProtoReader.NoteObject(heapVal25, source);
-								obj = heapVal25;
+								ElroRia.Hellraiser.Net.Generated.PvpCommon.PvpOpponent created = new ElroRia.Hellraiser.Net.Generated.PvpCommon.PvpOpponent();
+								ProtoReader.NoteObject(created, source);
+								obj = created;
 							}
-							string heapVal26 = source.ReadString();
-							if (heapVal26 != null)
+							string name = source.ReadString();
+							if (name != null)
 							{
-								obj.name = heapVal26;
+								obj.name = name;
 							}
 							break;
 						}
@@ -185,45 +185,45 @@ using System.Collections.Generic;
 						{
 							if (obj == null)
 							{
-								ElroRia.Hellraiser.Net.Generated.PvpCommon.PvpOpponent heapVal27 = new ElroRia.Hellraiser.Net.Generated.PvpCommon.PvpOpponent();
-								ProtoReader.NoteObject(heapVal27, source);
-								obj = heapVal27;
+								ElroRia.Hellraiser.Net.Generated.PvpCommon.PvpOpponent created = new ElroRia.Hellraiser.Net.Generated.PvpCommon.PvpOpponent();
+								ProtoReader.NoteObject(created, source);
+								obj = created;
 							}
-							int heapVal28 = source.ReadInt32();
-							obj.level = heapVal28;
+							int level = source.ReadInt32();
+							obj.level = level;
 							break;
 						}
 					case 4:
 						{
 							if (obj == null)
 							{
-								ElroRia.Hellraiser.Net.Generated.PvpCommon.PvpOpponent heapVal28 = new ElroRia.Hellraiser.Net.Generated.PvpCommon.PvpOpponent();
-								ProtoReader.NoteObject(heapVal28, source);
-								obj = heapVal28;
+								ElroRia.Hellraiser.Net.Generated.PvpCommon.PvpOpponent created = new ElroRia.Hellraiser.Net.Generated.PvpCommon.PvpOpponent();
+								ProtoReader.NoteObject(created, source);
+								obj = created;
 							}
-							int heapVal29 = source.ReadInt32();
-							obj.pvpStrength = heapVal29;
+							int pvpStrength = source.ReadInt32();
+							obj.pvpStrength = pvpStrength;
 							break;
 						}
 					case 5:
 						{
 							if (obj == null)
 							{
-								ElroRia.Hellraiser.Net.Generated.PvpCommon.PvpOpponent heapVal29 = new ElroRia.Hellraiser.Net.Generated.PvpCommon.PvpOpponent();
-								ProtoReader.NoteObject(heapVal29, source);
-								obj = heapVal29;
+								ElroRia.Hellraiser.Net.Generated.PvpCommon.PvpOpponent created = new ElroRia.Hellraiser.Net.Generated.PvpCommon.PvpOpponent();
+								ProtoReader.NoteObject(created, source);
+								obj = created;
 							}
-							bool heapVal30 = source.ReadBoolean();
-							obj.defeated = heapVal30;
+							bool defeated = source.ReadBoolean();
+							obj.defeated = defeated;
 							break;
 						}
 					case 6:
 						{
 							if (obj == null)
 							{
-								ElroRia.Hellraiser.Net.Generated.PvpCommon.PvpOpponent heapVal30 = new ElroRia.Hellraiser.Net.Generated.PvpCommon.PvpOpponent();
-								ProtoReader.NoteObject(heapVal30, source);
-								obj = heapVal30;
+								ElroRia.Hellraiser.Net.Generated.PvpCommon.PvpOpponent created = new ElroRia.Hellraiser.Net.Generated.PvpCommon.PvpOpponent();
+								ProtoReader.NoteObject(created, source);
+								obj = created;
 							}
 							int heapVal31 = source.ReadInt32();
 							// Only 1 to 4 are accepted; any other number throws, so an unknown
@@ -266,9 +266,9 @@ using System.Collections.Generic;
 							SubItemToken subToken1;
 							if (obj == null)
 							{
-								ElroRia.Hellraiser.Net.Generated.PvpCommon.PvpOpponent heapVal31 = new ElroRia.Hellraiser.Net.Generated.PvpCommon.PvpOpponent();
-								ProtoReader.NoteObject(heapVal31, source);
-								obj = heapVal31;
+								ElroRia.Hellraiser.Net.Generated.PvpCommon.PvpOpponent created = new ElroRia.Hellraiser.Net.Generated.PvpCommon.PvpOpponent();
+								ProtoReader.NoteObject(created, source);
+								obj = created;
 							}
 							subHeap1 = obj.hero1;
 							subToken1 = ProtoReader.StartSubItem(source);
@@ -287,9 +287,9 @@ using System.Collections.Generic;
 							SubItemToken subToken1;
 							if (obj == null)
 							{
-								ElroRia.Hellraiser.Net.Generated.PvpCommon.PvpOpponent heapVal33 = new ElroRia.Hellraiser.Net.Generated.PvpCommon.PvpOpponent();
-								ProtoReader.NoteObject(heapVal33, source);
-								obj = heapVal33;
+								ElroRia.Hellraiser.Net.Generated.PvpCommon.PvpOpponent created = new ElroRia.Hellraiser.Net.Generated.PvpCommon.PvpOpponent();
+								ProtoReader.NoteObject(created, source);
+								obj = created;
 							}
 							subHeap1 = obj.hero2;
 							subToken1 = ProtoReader.StartSubItem(source);
@@ -308,9 +308,9 @@ using System.Collections.Generic;
 							SubItemToken subToken1;
 							if (obj == null)
 							{
-								ElroRia.Hellraiser.Net.Generated.PvpCommon.PvpOpponent heapVal35 = new ElroRia.Hellraiser.Net.Generated.PvpCommon.PvpOpponent();
-								ProtoReader.NoteObject(heapVal35, source);
-								obj = heapVal35;
+								ElroRia.Hellraiser.Net.Generated.PvpCommon.PvpOpponent created = new ElroRia.Hellraiser.Net.Generated.PvpCommon.PvpOpponent();
+								ProtoReader.NoteObject(created, source);
+								obj = created;
 							}
 							subHeap1 = obj.hero3;
 							subToken1 = ProtoReader.StartSubItem(source);
@@ -329,9 +329,9 @@ using System.Collections.Generic;
 							SubItemToken subToken1;
 							if (obj == null)
 							{
-								ElroRia.Hellraiser.Net.Generated.PvpCommon.PvpOpponent heapVal37 = new ElroRia.Hellraiser.Net.Generated.PvpCommon.PvpOpponent();
-								ProtoReader.NoteObject(heapVal37, source);
-								obj = heapVal37;
+								ElroRia.Hellraiser.Net.Generated.PvpCommon.PvpOpponent created = new ElroRia.Hellraiser.Net.Generated.PvpCommon.PvpOpponent();
+								ProtoReader.NoteObject(created, source);
+								obj = created;
 							}
 							subHeap1 = obj.hero4;
 							subToken1 = ProtoReader.StartSubItem(source);
@@ -350,9 +350,9 @@ using System.Collections.Generic;
 							SubItemToken subToken1;
 							if (obj == null)
 							{
-								ElroRia.Hellraiser.Net.Generated.PvpCommon.PvpOpponent heapVal39 = new ElroRia.Hellraiser.Net.Generated.PvpCommon.PvpOpponent();
-								ProtoReader.NoteObject(heapVal39, source);
-								obj = heapVal39;
+								ElroRia.Hellraiser.Net.Generated.PvpCommon.PvpOpponent created = new ElroRia.Hellraiser.Net.Generated.PvpCommon.PvpOpponent();
+								ProtoReader.NoteObject(created, source);
+								obj = created;
 							}
 							subHeap1 = obj.hero5;
 							subToken1 = ProtoReader.StartSubItem(source);
@@ -369,12 +369,12 @@ using System.Collections.Generic;
 						{
 							if (obj == null)
 							{
-								ElroRia.Hellraiser.Net.Generated.PvpCommon.PvpOpponent heapVal41 = new ElroRia.Hellraiser.Net.Generated.PvpCommon.PvpOpponent();
-								ProtoReader.NoteObject(heapVal41, source);
-								obj = heapVal41;
+								ElroRia.Hellraiser.Net.Generated.PvpCommon.PvpOpponent created = new ElroRia.Hellraiser.Net.Generated.PvpCommon.PvpOpponent();
+								ProtoReader.NoteObject(created, source);
+								obj = created;
 							}
-							int heapVal42 = source.ReadInt32();
-							obj.pvpRanking = heapVal42;
+							int pvpRanking = source.ReadInt32();
+							obj.pvpRanking = pvpRanking;
 							break;
 						}
 					// Unknown field numbers are stored on the object rather than skipped, so a
@@ -383,9 +383,9 @@ using System.Collections.Generic;
 						{
 							if (obj == null)
 							{
-								ElroRia.Hellraiser.Net.Generated.PvpCommon.PvpOpponent heapVal43 = new ElroRia.Hellraiser.Net.Generated.PvpCommon.PvpOpponent();
-								ProtoReader.NoteObject(heapVal43, source);
-								obj = heapVal43;
+								ElroRia.Hellraiser.Net.Generated.PvpCommon.PvpOpponent created = new ElroRia.Hellraiser.Net.Generated.PvpCommon.PvpOpponent();
+								ProtoReader.NoteObject(created, source);
+								obj = created;
 							}
 							source.AppendExtensionData((IExtensible)obj);
 							break;
@@ -396,9 +396,9 @@ using System.Collections.Generic;
 			// never null.
 			if (obj == null)
 			{
-				ElroRia.Hellraiser.Net.Generated.PvpCommon.PvpOpponent heapVal44 = new ElroRia.Hellraiser.Net.Generated.PvpCommon.PvpOpponent();
-				ProtoReader.NoteObject(heapVal44, source);
-				obj = heapVal44;
+				ElroRia.Hellraiser.Net.Generated.PvpCommon.PvpOpponent created = new ElroRia.Hellraiser.Net.Generated.PvpCommon.PvpOpponent();
+				ProtoReader.NoteObject(created, source);
+				obj = created;
 			}
 			return obj;
 		}
@@ -469,9 +469,9 @@ using System.Collections.Generic;
 						{
 							if (obj == null)
 							{
-								ElroRia.Hellraiser.Net.Generated.PvpCommon.PvPRankListRow heapVal9 = new ElroRia.Hellraiser.Net.Generated.PvpCommon.PvPRankListRow();
-								ProtoReader.NoteObject(heapVal9, source);
-								obj = heapVal9;
+								ElroRia.Hellraiser.Net.Generated.PvpCommon.PvPRankListRow created = new ElroRia.Hellraiser.Net.Generated.PvpCommon.PvPRankListRow();
+								ProtoReader.NoteObject(created, source);
+								obj = created;
 							}
 							ElroRia.Hellraiser.Net.Generated.UUID subHeap;
 							SubItemToken subToken;
@@ -490,14 +490,14 @@ using System.Collections.Generic;
 						{
 							if (obj == null)
 							{
-								ElroRia.Hellraiser.Net.Generated.PvpCommon.PvPRankListRow heapVal21 = new ElroRia.Hellraiser.Net.Generated.PvpCommon.PvPRankListRow();
-								ProtoReader.NoteObject(heapVal21, source);
-								obj = heapVal21;
+								ElroRia.Hellraiser.Net.Generated.PvpCommon.PvPRankListRow created = new ElroRia.Hellraiser.Net.Generated.PvpCommon.PvPRankListRow();
+								ProtoReader.NoteObject(created, source);
+								obj = created;
 							}
-							string heapVal22 = source.ReadString();
-							if (heapVal22 != null)
+							string name = source.ReadString();
+							if (name != null)
 							{
-								obj.name = heapVal22;
+								obj.name = name;
 							}
 							break;
 						}
@@ -505,62 +505,62 @@ using System.Collections.Generic;
 						{
 							if (obj == null)
 							{
-								ElroRia.Hellraiser.Net.Generated.PvpCommon.PvPRankListRow heapVal23 = new ElroRia.Hellraiser.Net.Generated.PvpCommon.PvPRankListRow();
-								ProtoReader.NoteObject(heapVal23, source);
-								obj = heapVal23;
+								ElroRia.Hellraiser.Net.Generated.PvpCommon.PvPRankListRow created = new ElroRia.Hellraiser.Net.Generated.PvpCommon.PvPRankListRow();
+								ProtoReader.NoteObject(created, source);
+								obj = created;
 							}
-							int heapVal24 = source.ReadInt32();
-							obj.rank = heapVal24;
+							int rank = source.ReadInt32();
+							obj.rank = rank;
 							break;
 						}
 					case 4:
 						{
 							if (obj == null)
 							{
-								ElroRia.Hellraiser.Net.Generated.PvpCommon.PvPRankListRow heapVal24 = new ElroRia.Hellraiser.Net.Generated.PvpCommon.PvPRankListRow();
-								ProtoReader.NoteObject(heapVal24, source);
-								obj = heapVal24;
+								ElroRia.Hellraiser.Net.Generated.PvpCommon.PvPRankListRow created = new ElroRia.Hellraiser.Net.Generated.PvpCommon.PvPRankListRow();
+								ProtoReader.NoteObject(created, source);
+								obj = created;
 							}
-							int heapVal25 = source.ReadInt32();
-							obj.rankChange = heapVal25;
+							int rankChange = source.ReadInt32();
+							obj.rankChange = rankChange;
 							break;
 						}
 					case 5:
 						{
 							if (obj == null)
 							{
-								ElroRia.Hellraiser.Net.Generated.PvpCommon.PvPRankListRow heapVal26 = new ElroRia.Hellraiser.Net.Generated.PvpCommon.PvPRankListRow();
-								ProtoReader.NoteObject(heapVal26, source);
-								obj = heapVal26;
+								ElroRia.Hellraiser.Net.Generated.PvpCommon.PvPRankListRow created = new ElroRia.Hellraiser.Net.Generated.PvpCommon.PvPRankListRow();
+								ProtoReader.NoteObject(created, source);
+								obj = created;
 							}
-							int heapVal27 = source.ReadInt32();
-							obj.subDivisionID = heapVal27;
+							int subDivisionID = source.ReadInt32();
+							obj.subDivisionID = subDivisionID;
 							break;
 						}
 					case 6:
 						{
 							if (obj == null)
 							{
-								ElroRia.Hellraiser.Net.Generated.PvpCommon.PvPRankListRow heapVal27 = new ElroRia.Hellraiser.Net.Generated.PvpCommon.PvPRankListRow();
-								ProtoReader.NoteObject(heapVal27, source);
-								obj = heapVal27;
+								ElroRia.Hellraiser.Net.Generated.PvpCommon.PvPRankListRow created = new ElroRia.Hellraiser.Net.Generated.PvpCommon.PvPRankListRow();
+								ProtoReader.NoteObject(created, source);
+								obj = created;
 							}
-							int heapVal28 = source.ReadInt32();
-							obj.rankingELO = heapVal28;
+							int rankingELO = source.ReadInt32();
+							obj.rankingELO = rankingELO;
 							break;
 						}
 					case 7:
 						{
 							if (obj == null)
 							{
-								ElroRia.Hellraiser.Net.Generated.PvpCommon.PvPRankListRow heapVal28 = new ElroRia.Hellraiser.Net.Generated.PvpCommon.PvPRankListRow();
-								ProtoReader.NoteObject(heapVal28, source);
-								obj = heapVal28;
+								ElroRia.Hellraiser.Net.Generated.PvpCommon.PvPRankListRow created = new ElroRia.Hellraiser.Net.Generated.PvpCommon.PvPRankListRow();
+								ProtoReader.NoteObject(created, source);
+								obj = created;
 							}
-							string heapVal29 = source.ReadString();
-							if (heapVal29 != null)
+							string allianceName = source.ReadString();
+							if (allianceName != null)
 							{
-								obj.allianceName = heapVal29;
+								obj.allianceName = allianceName;
 							}
 							break;
 						}
@@ -568,21 +568,21 @@ using System.Collections.Generic;
 						{
 							if (obj == null)
 							{
-								ElroRia.Hellraiser.Net.Generated.PvpCommon.PvPRankListRow heapVal30 = new ElroRia.Hellraiser.Net.Generated.PvpCommon.PvPRankListRow();
-								ProtoReader.NoteObject(heapVal30, source);
-								obj = heapVal30;
+								ElroRia.Hellraiser.Net.Generated.PvpCommon.PvPRankListRow created = new ElroRia.Hellraiser.Net.Generated.PvpCommon.PvPRankListRow();
+								ProtoReader.NoteObject(created, source);
+								obj = created;
 							}
-							int heapVal31 = source.ReadInt32();
-							obj.playerLevel = heapVal31;
+							int playerLevel = source.ReadInt32();
+							obj.playerLevel = playerLevel;
 							break;
 						}
 					default:
 						{
 							if (obj == null)
 							{
-								ElroRia.Hellraiser.Net.Generated.PvpCommon.PvPRankListRow heapVal32 = new ElroRia.Hellraiser.Net.Generated.PvpCommon.PvPRankListRow();
-								ProtoReader.NoteObject(heapVal32, source);
-								obj = heapVal32;
+								ElroRia.Hellraiser.Net.Generated.PvpCommon.PvPRankListRow created = new ElroRia.Hellraiser.Net.Generated.PvpCommon.PvPRankListRow();
+								ProtoReader.NoteObject(created, source);
+								obj = created;
 							}
 							source.AppendExtensionData((IExtensible)obj);
 							break;
@@ -591,9 +591,9 @@ using System.Collections.Generic;
 			}
 			if (obj == null)
 			{
-				ElroRia.Hellraiser.Net.Generated.PvpCommon.PvPRankListRow heapVal33 = new ElroRia.Hellraiser.Net.Generated.PvpCommon.PvPRankListRow();
-				ProtoReader.NoteObject(heapVal33, source);
-				obj = heapVal33;
+				ElroRia.Hellraiser.Net.Generated.PvpCommon.PvPRankListRow created = new ElroRia.Hellraiser.Net.Generated.PvpCommon.PvPRankListRow();
+				ProtoReader.NoteObject(created, source);
+				obj = created;
 			}
 			return obj;
 		}
@@ -627,33 +627,33 @@ using System.Collections.Generic;
 						{
 							if (obj == null)
 							{
-								ElroRia.Hellraiser.Net.Generated.PvpCommon.SubDivisionDefinition heapVal5 = new ElroRia.Hellraiser.Net.Generated.PvpCommon.SubDivisionDefinition();
-								ProtoReader.NoteObject(heapVal5, source);
-								obj = heapVal5;
+								ElroRia.Hellraiser.Net.Generated.PvpCommon.SubDivisionDefinition created = new ElroRia.Hellraiser.Net.Generated.PvpCommon.SubDivisionDefinition();
+								ProtoReader.NoteObject(created, source);
+								obj = created;
 							}
-							int heapVal2 = source.ReadInt32();
-							obj.subDivisionID = heapVal2;
+							int subDivisionID = source.ReadInt32();
+							obj.subDivisionID = subDivisionID;
 							break;
 						}
 					case 2:
 						{
 							if (obj == null)
 							{
-								ElroRia.Hellraiser.Net.Generated.PvpCommon.SubDivisionDefinition heapVal19 = new ElroRia.Hellraiser.Net.Generated.PvpCommon.SubDivisionDefinition();
-								ProtoReader.NoteObject(heapVal19, source);
-								obj = heapVal19;
+								ElroRia.Hellraiser.Net.Generated.PvpCommon.SubDivisionDefinition created = new ElroRia.Hellraiser.Net.Generated.PvpCommon.SubDivisionDefinition();
+								ProtoReader.NoteObject(created, source);
+								obj = created;
 							}
-							int heapVal20 = source.ReadInt32();
-							obj.requiredELO = heapVal20;
+							int requiredELO = source.ReadInt32();
+							obj.requiredELO = requiredELO;
 							break;
 						}
 					default:
 						{
 							if (obj == null)
 							{
-								ElroRia.Hellraiser.Net.Generated.PvpCommon.SubDivisionDefinition heapVal21 = new ElroRia.Hellraiser.Net.Generated.PvpCommon.SubDivisionDefinition();
-								ProtoReader.NoteObject(heapVal21, source);
-								obj = heapVal21;
+								ElroRia.Hellraiser.Net.Generated.PvpCommon.SubDivisionDefinition created = new ElroRia.Hellraiser.Net.Generated.PvpCommon.SubDivisionDefinition();
+								ProtoReader.NoteObject(created, source);
+								obj = created;
 							}
 							source.AppendExtensionData((IExtensible)obj);
 							break;
@@ -662,9 +662,9 @@ using System.Collections.Generic;
 			}
 			if (obj == null)
 			{
-				ElroRia.Hellraiser.Net.Generated.PvpCommon.SubDivisionDefinition heapVal22 = new ElroRia.Hellraiser.Net.Generated.PvpCommon.SubDivisionDefinition();
-				ProtoReader.NoteObject(heapVal22, source);
-				obj = heapVal22;
+				ElroRia.Hellraiser.Net.Generated.PvpCommon.SubDivisionDefinition created = new ElroRia.Hellraiser.Net.Generated.PvpCommon.SubDivisionDefinition();
+				ProtoReader.NoteObject(created, source);
+				obj = created;
 			}
 			return obj;
 		}
@@ -722,14 +722,14 @@ using System.Collections.Generic;
 						{
 							if (obj == null)
 							{
-								ElroRia.Hellraiser.Net.Generated.QuestCommon.ActiveQuest heapVal10 = new ElroRia.Hellraiser.Net.Generated.QuestCommon.ActiveQuest();
-								ProtoReader.NoteObject(heapVal10, source);
-								obj = heapVal10;
+								ElroRia.Hellraiser.Net.Generated.QuestCommon.ActiveQuest created = new ElroRia.Hellraiser.Net.Generated.QuestCommon.ActiveQuest();
+								ProtoReader.NoteObject(created, source);
+								obj = created;
 							}
-							string heapVal6 = source.ReadString();
-							if (heapVal6 != null)
+							string id = source.ReadString();
+							if (id != null)
 							{
-								obj.id = heapVal6;
+								obj.id = id;
 							}
 							break;
 						}
@@ -737,9 +737,9 @@ using System.Collections.Generic;
 						{
 							if (obj == null)
 							{
-								ElroRia.Hellraiser.Net.Generated.QuestCommon.ActiveQuest heapVal17 = new ElroRia.Hellraiser.Net.Generated.QuestCommon.ActiveQuest();
-								ProtoReader.NoteObject(heapVal17, source);
-								obj = heapVal17;
+								ElroRia.Hellraiser.Net.Generated.QuestCommon.ActiveQuest created = new ElroRia.Hellraiser.Net.Generated.QuestCommon.ActiveQuest();
+								ProtoReader.NoteObject(created, source);
+								obj = created;
 							}
 							List<ElroRia.Hellraiser.Net.Generated.QuestCommon.ActiveQuestCondition> val = obj.conditions;
 							// conditions is created with the object and has no setter, so it is
@@ -769,9 +769,9 @@ using System.Collections.Generic;
 						{
 							if (obj == null)
 							{
-								ElroRia.Hellraiser.Net.Generated.QuestCommon.ActiveQuest heapVal18 = new ElroRia.Hellraiser.Net.Generated.QuestCommon.ActiveQuest();
-								ProtoReader.NoteObject(heapVal18, source);
-								obj = heapVal18;
+								ElroRia.Hellraiser.Net.Generated.QuestCommon.ActiveQuest created = new ElroRia.Hellraiser.Net.Generated.QuestCommon.ActiveQuest();
+								ProtoReader.NoteObject(created, source);
+								obj = created;
 							}
 							source.AppendExtensionData((IExtensible)obj);
 							break;
@@ -780,9 +780,9 @@ using System.Collections.Generic;
 			}
 			if (obj == null)
 			{
-				ElroRia.Hellraiser.Net.Generated.QuestCommon.ActiveQuest heapVal19 = new ElroRia.Hellraiser.Net.Generated.QuestCommon.ActiveQuest();
-				ProtoReader.NoteObject(heapVal19, source);
-				obj = heapVal19;
+				ElroRia.Hellraiser.Net.Generated.QuestCommon.ActiveQuest created = new ElroRia.Hellraiser.Net.Generated.QuestCommon.ActiveQuest();
+				ProtoReader.NoteObject(created, source);
+				obj = created;
 			}
 			return obj;
 		}

@@ -15,15 +15,15 @@ public sealed partial class GameSerializer : TypeModel
         // default for a new one).
         ElroRia.Hellraiser.Net.Generated.ErrorCodes val = default(ElroRia.Hellraiser.Net.Generated.ErrorCodes);
         int defaultValue;
-        int num;
+        int fieldNumber;
         // Reads field headers until the end of the current message or sub-item; ReadFieldHeader
         // returns 0 at that point, so an empty payload skips the loop entirely.
-        while ((num = source.ReadFieldHeader()) > 0)
+        while ((fieldNumber = source.ReadFieldHeader()) > 0)
         {
-            int num2;
-            if (num != 1)
+            int selectedEquipmentItemId;
+            if (fieldNumber != 1)
             {
-                if (num == 2)
+                if (fieldNumber == 2)
                 {
                     // The instance is created lazily on first use so a caller-supplied instance is
                     // merged into rather than replaced; NoteObject registers it with the reader
@@ -42,7 +42,7 @@ public sealed partial class GameSerializer : TypeModel
                     // Remembers the field number so consecutive repeated entries of field 2 are
                     // consumed in one pass; TryReadFieldHeader only advances when the next header
                     // carries the same number, otherwise the outer loop handles it.
-                    num2 = source.FieldNumber;
+                    selectedEquipmentItemId = source.FieldNumber;
                     do
                     {
                         List<ElroRia.Hellraiser.Net.Generated.EquipmentAbility> list2 = list;
@@ -56,26 +56,26 @@ public sealed partial class GameSerializer : TypeModel
                         ProtoReader.EndSubItem(token, source);
                         list2.Add(obj2);
                     }
-                    while (source.TryReadFieldHeader(num2));
+                    while (source.TryReadFieldHeader(selectedEquipmentItemId));
                 }
-                else if (num == 3)
+                else if (fieldNumber == 3)
                 {
                     if (instance == null)
                     {
-                        ElroRia.Hellraiser.Net.Generated.Equipment.RankUpEquipmentItem.Response obj3 = new ElroRia.Hellraiser.Net.Generated.Equipment.RankUpEquipmentItem.Response();
-                        ProtoReader.NoteObject(obj3, source);
-                        instance = obj3;
+                        ElroRia.Hellraiser.Net.Generated.Equipment.RankUpEquipmentItem.Response created = new ElroRia.Hellraiser.Net.Generated.Equipment.RankUpEquipmentItem.Response();
+                        ProtoReader.NoteObject(created, source);
+                        instance = created;
                     }
-                    num2 = source.ReadInt32();
-                    instance.selectedEquipmentItemId = num2;
+                    selectedEquipmentItemId = source.ReadInt32();
+                    instance.selectedEquipmentItemId = selectedEquipmentItemId;
                 }
-                else if (num == 4)
+                else if (fieldNumber == 4)
                 {
                     if (instance == null)
                     {
-                        ElroRia.Hellraiser.Net.Generated.Equipment.RankUpEquipmentItem.Response obj4 = new ElroRia.Hellraiser.Net.Generated.Equipment.RankUpEquipmentItem.Response();
-                        ProtoReader.NoteObject(obj4, source);
-                        instance = obj4;
+                        ElroRia.Hellraiser.Net.Generated.Equipment.RankUpEquipmentItem.Response created = new ElroRia.Hellraiser.Net.Generated.Equipment.RankUpEquipmentItem.Response();
+                        ProtoReader.NoteObject(created, source);
+                        instance = created;
                     }
                     // The existing obtainedProducts is passed in so a repeated field 4 merges into
                     // it instead of discarding earlier data.
@@ -95,9 +95,9 @@ public sealed partial class GameSerializer : TypeModel
                 {
                     if (instance == null)
                     {
-                        ElroRia.Hellraiser.Net.Generated.Equipment.RankUpEquipmentItem.Response obj5 = new ElroRia.Hellraiser.Net.Generated.Equipment.RankUpEquipmentItem.Response();
-                        ProtoReader.NoteObject(obj5, source);
-                        instance = obj5;
+                        ElroRia.Hellraiser.Net.Generated.Equipment.RankUpEquipmentItem.Response created = new ElroRia.Hellraiser.Net.Generated.Equipment.RankUpEquipmentItem.Response();
+                        ProtoReader.NoteObject(created, source);
+                        instance = created;
                     }
                     // Unknown field numbers are kept as extension data rather than dropped, so
                     // they survive a read followed by a write of the same instance.
@@ -107,9 +107,9 @@ public sealed partial class GameSerializer : TypeModel
             }
             if (instance == null)
             {
-                ElroRia.Hellraiser.Net.Generated.Equipment.RankUpEquipmentItem.Response obj6 = new ElroRia.Hellraiser.Net.Generated.Equipment.RankUpEquipmentItem.Response();
-                ProtoReader.NoteObject(obj6, source);
-                instance = obj6;
+                ElroRia.Hellraiser.Net.Generated.Equipment.RankUpEquipmentItem.Response created = new ElroRia.Hellraiser.Net.Generated.Equipment.RankUpEquipmentItem.Response();
+                ProtoReader.NoteObject(created, source);
+                instance = created;
             }
             // The raw int is read before mapping so the exact unknown value can be reported in the
             // enum exception rather than a cast result.
@@ -313,9 +313,9 @@ public sealed partial class GameSerializer : TypeModel
         // null after a successful read.
         if (instance == null)
         {
-            ElroRia.Hellraiser.Net.Generated.Equipment.RankUpEquipmentItem.Response obj7 = new ElroRia.Hellraiser.Net.Generated.Equipment.RankUpEquipmentItem.Response();
-            ProtoReader.NoteObject(obj7, source);
-            instance = obj7;
+            ElroRia.Hellraiser.Net.Generated.Equipment.RankUpEquipmentItem.Response created = new ElroRia.Hellraiser.Net.Generated.Equipment.RankUpEquipmentItem.Response();
+            ProtoReader.NoteObject(created, source);
+            instance = created;
         }
         return instance;
     }
@@ -349,12 +349,12 @@ public sealed partial class GameSerializer : TypeModel
     
     private static ElroRia.Hellraiser.Net.Generated.Equipment.SellEquipmentItem.Request Read(ElroRia.Hellraiser.Net.Generated.Equipment.SellEquipmentItem.Request instance, ProtoBuf.ProtoReader source)
     {
-        int num;
-        while ((num = source.ReadFieldHeader()) > 0)
+        int fieldNumber;
+        while ((fieldNumber = source.ReadFieldHeader()) > 0)
         {
             int num2;
             // Any field other than 1 goes to extension data; only field 1 carries item ids.
-            if (num != 1)
+            if (fieldNumber != 1)
             {
                 if (instance == null)
                 {
@@ -367,9 +367,9 @@ public sealed partial class GameSerializer : TypeModel
             }
             if (instance == null)
             {
-                ElroRia.Hellraiser.Net.Generated.Equipment.SellEquipmentItem.Request obj2 = new ElroRia.Hellraiser.Net.Generated.Equipment.SellEquipmentItem.Request();
-                ProtoReader.NoteObject(obj2, source);
-                instance = obj2;
+                ElroRia.Hellraiser.Net.Generated.Equipment.SellEquipmentItem.Request created = new ElroRia.Hellraiser.Net.Generated.Equipment.SellEquipmentItem.Request();
+                ProtoReader.NoteObject(created, source);
+                instance = created;
             }
             List<int> list = instance.equipmentItemId;
             if (list == null)
@@ -408,9 +408,9 @@ public sealed partial class GameSerializer : TypeModel
         // instance.
         if (instance == null)
         {
-            ElroRia.Hellraiser.Net.Generated.Equipment.SellEquipmentItem.Request obj3 = new ElroRia.Hellraiser.Net.Generated.Equipment.SellEquipmentItem.Request();
-            ProtoReader.NoteObject(obj3, source);
-            instance = obj3;
+            ElroRia.Hellraiser.Net.Generated.Equipment.SellEquipmentItem.Request created = new ElroRia.Hellraiser.Net.Generated.Equipment.SellEquipmentItem.Request();
+            ProtoReader.NoteObject(created, source);
+            instance = created;
         }
         return instance;
     }

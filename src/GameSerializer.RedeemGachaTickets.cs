@@ -10,11 +10,11 @@ public sealed partial class GameSerializer : global::ProtoBuf.Meta.TypeModel
 	/// </summary>
 	private static global::ElroRia.Hellraiser.Net.Generated.Gacha.RedeemGachaTickets.Request Read(global::ElroRia.Hellraiser.Net.Generated.Gacha.RedeemGachaTickets.Request instance, global::ProtoBuf.ProtoReader source)
 	{
-		int num;
+		int fieldNumber;
 		// ReadFieldHeader returns 0 at the end of the message or sub-message, which ends the loop.
-		while ((num = source.ReadFieldHeader()) > 0)
+		while ((fieldNumber = source.ReadFieldHeader()) > 0)
 		{
-			switch (num)
+			switch (fieldNumber)
 			{
 			case 1:
 			{
@@ -28,8 +28,8 @@ public sealed partial class GameSerializer : global::ProtoBuf.Meta.TypeModel
 				}
 				// If field 1 appears more than once, each read overwrites itemId, so the last
 				// value on the wire wins.
-				int num2 = source.ReadInt32();
-				instance.itemId = num2;
+				int itemId = source.ReadInt32();
+				instance.itemId = itemId;
 				continue;
 			}
 			case 2:
@@ -42,8 +42,8 @@ public sealed partial class GameSerializer : global::ProtoBuf.Meta.TypeModel
 				}
 				// Same last-wins rule for expectedHc1Compensation. A message without field 2
 				// leaves whatever value the instance already held.
-				int num2 = source.ReadInt32();
-				instance.expectedHc1Compensation = num2;
+				int expectedHc1Compensation = source.ReadInt32();
+				instance.expectedHc1Compensation = expectedHc1Compensation;
 				continue;
 			}
 			}
@@ -332,11 +332,11 @@ public sealed partial class GameSerializer : global::ProtoBuf.Meta.TypeModel
 	{
 		// This local holds the decoded error only until it is assigned. Each field-1 occurrence
 		// overwrites it before it is stored.
-		global::ElroRia.Hellraiser.Net.Generated.ErrorCodes num = default(global::ElroRia.Hellraiser.Net.Generated.ErrorCodes);
-		int num2;
-		while ((num2 = source.ReadFieldHeader()) > 0)
+		global::ElroRia.Hellraiser.Net.Generated.ErrorCodes error = default(global::ElroRia.Hellraiser.Net.Generated.ErrorCodes);
+		int fieldNumber;
+		while ((fieldNumber = source.ReadFieldHeader()) > 0)
 		{
-			switch (num2)
+			switch (fieldNumber)
 			{
 			case 1:
 			{
@@ -352,184 +352,184 @@ public sealed partial class GameSerializer : global::ProtoBuf.Meta.TypeModel
 				switch (num3)
 				{
 				case 0:
-					num = global::ElroRia.Hellraiser.Net.Generated.ErrorCodes.NONE;
+					error = global::ElroRia.Hellraiser.Net.Generated.ErrorCodes.NONE;
 					break;
 				case 1:
-					num = global::ElroRia.Hellraiser.Net.Generated.ErrorCodes.UNKNOWN_ERROR;
+					error = global::ElroRia.Hellraiser.Net.Generated.ErrorCodes.UNKNOWN_ERROR;
 					break;
 				case 2:
-					num = global::ElroRia.Hellraiser.Net.Generated.ErrorCodes.INVALID_REQUEST;
+					error = global::ElroRia.Hellraiser.Net.Generated.ErrorCodes.INVALID_REQUEST;
 					break;
 				case 3:
-					num = global::ElroRia.Hellraiser.Net.Generated.ErrorCodes.SYNTAX_ERROR;
+					error = global::ElroRia.Hellraiser.Net.Generated.ErrorCodes.SYNTAX_ERROR;
 					break;
 				case 4:
-					num = global::ElroRia.Hellraiser.Net.Generated.ErrorCodes.INSUFFICIENT_BALANCE;
+					error = global::ElroRia.Hellraiser.Net.Generated.ErrorCodes.INSUFFICIENT_BALANCE;
 					break;
 				case 5:
-					num = global::ElroRia.Hellraiser.Net.Generated.ErrorCodes.HERO_DOES_NOT_FIT;
+					error = global::ElroRia.Hellraiser.Net.Generated.ErrorCodes.HERO_DOES_NOT_FIT;
 					break;
 				case 6:
-					num = global::ElroRia.Hellraiser.Net.Generated.ErrorCodes.INVALID_HERO;
+					error = global::ElroRia.Hellraiser.Net.Generated.ErrorCodes.INVALID_HERO;
 					break;
 				case 16:
-					num = global::ElroRia.Hellraiser.Net.Generated.ErrorCodes.ALREADY_HAS_MAGIC_MASTER_STAFF;
+					error = global::ElroRia.Hellraiser.Net.Generated.ErrorCodes.ALREADY_HAS_MAGIC_MASTER_STAFF;
 					break;
 				case 17:
-					num = global::ElroRia.Hellraiser.Net.Generated.ErrorCodes.NEW_SCRIPT_VERSION_REQUIRED;
+					error = global::ElroRia.Hellraiser.Net.Generated.ErrorCodes.NEW_SCRIPT_VERSION_REQUIRED;
 					break;
 				case 18:
-					num = global::ElroRia.Hellraiser.Net.Generated.ErrorCodes.NEW_CLIENT_VERSION_REQUIRED;
+					error = global::ElroRia.Hellraiser.Net.Generated.ErrorCodes.NEW_CLIENT_VERSION_REQUIRED;
 					break;
 				case 19:
-					num = global::ElroRia.Hellraiser.Net.Generated.ErrorCodes.CONDITION_NOT_FULFILLED;
+					error = global::ElroRia.Hellraiser.Net.Generated.ErrorCodes.CONDITION_NOT_FULFILLED;
 					break;
 				case 27:
-					num = global::ElroRia.Hellraiser.Net.Generated.ErrorCodes.CHALLENGE_FAILED;
+					error = global::ElroRia.Hellraiser.Net.Generated.ErrorCodes.CHALLENGE_FAILED;
 					break;
 				case 28:
-					num = global::ElroRia.Hellraiser.Net.Generated.ErrorCodes.GAME_DATA_FILE_TOO_OLD;
+					error = global::ElroRia.Hellraiser.Net.Generated.ErrorCodes.GAME_DATA_FILE_TOO_OLD;
 					break;
 				case 29:
-					num = global::ElroRia.Hellraiser.Net.Generated.ErrorCodes.INAPP_EVENT_NOT_AVAILABLE;
+					error = global::ElroRia.Hellraiser.Net.Generated.ErrorCodes.INAPP_EVENT_NOT_AVAILABLE;
 					break;
 				case 7:
-					num = global::ElroRia.Hellraiser.Net.Generated.ErrorCodes.MISSING_PARAMETER;
+					error = global::ElroRia.Hellraiser.Net.Generated.ErrorCodes.MISSING_PARAMETER;
 					break;
 				case 8:
-					num = global::ElroRia.Hellraiser.Net.Generated.ErrorCodes.TOO_MANY_PARAMETER;
+					error = global::ElroRia.Hellraiser.Net.Generated.ErrorCodes.TOO_MANY_PARAMETER;
 					break;
 				case 9:
-					num = global::ElroRia.Hellraiser.Net.Generated.ErrorCodes.INVALID_ITEM;
+					error = global::ElroRia.Hellraiser.Net.Generated.ErrorCodes.INVALID_ITEM;
 					break;
 				case 10:
-					num = global::ElroRia.Hellraiser.Net.Generated.ErrorCodes.INVALID_ITEM_TYPE;
+					error = global::ElroRia.Hellraiser.Net.Generated.ErrorCodes.INVALID_ITEM_TYPE;
 					break;
 				case 11:
-					num = global::ElroRia.Hellraiser.Net.Generated.ErrorCodes.INVALID_CURRENCY;
+					error = global::ElroRia.Hellraiser.Net.Generated.ErrorCodes.INVALID_CURRENCY;
 					break;
 				case 12:
-					num = global::ElroRia.Hellraiser.Net.Generated.ErrorCodes.INVALID_QUANTITY;
+					error = global::ElroRia.Hellraiser.Net.Generated.ErrorCodes.INVALID_QUANTITY;
 					break;
 				case 13:
-					num = global::ElroRia.Hellraiser.Net.Generated.ErrorCodes.INVALID_SLOT;
+					error = global::ElroRia.Hellraiser.Net.Generated.ErrorCodes.INVALID_SLOT;
 					break;
 				case 14:
-					num = global::ElroRia.Hellraiser.Net.Generated.ErrorCodes.INVALID_HERO_STAR_COUNT;
+					error = global::ElroRia.Hellraiser.Net.Generated.ErrorCodes.INVALID_HERO_STAR_COUNT;
 					break;
 				case 15:
-					num = global::ElroRia.Hellraiser.Net.Generated.ErrorCodes.NO_GUILD;
+					error = global::ElroRia.Hellraiser.Net.Generated.ErrorCodes.NO_GUILD;
 					break;
 				case 20:
-					num = global::ElroRia.Hellraiser.Net.Generated.ErrorCodes.MAINTENANCE_20;
+					error = global::ElroRia.Hellraiser.Net.Generated.ErrorCodes.MAINTENANCE_20;
 					break;
 				case 23:
-					num = global::ElroRia.Hellraiser.Net.Generated.ErrorCodes.INVALID_PROMO_ID;
+					error = global::ElroRia.Hellraiser.Net.Generated.ErrorCodes.INVALID_PROMO_ID;
 					break;
 				case 21:
-					num = global::ElroRia.Hellraiser.Net.Generated.ErrorCodes.INVALID_RELATION;
+					error = global::ElroRia.Hellraiser.Net.Generated.ErrorCodes.INVALID_RELATION;
 					break;
 				case 22:
-					num = global::ElroRia.Hellraiser.Net.Generated.ErrorCodes.INVALID_RELATION_TARGET;
+					error = global::ElroRia.Hellraiser.Net.Generated.ErrorCodes.INVALID_RELATION_TARGET;
 					break;
 				case 24:
-					num = global::ElroRia.Hellraiser.Net.Generated.ErrorCodes.CONNECTION_BROKEN;
+					error = global::ElroRia.Hellraiser.Net.Generated.ErrorCodes.CONNECTION_BROKEN;
 					break;
 				case 25:
-					num = global::ElroRia.Hellraiser.Net.Generated.ErrorCodes.NO_REQUEST_IN_THE_BATCH;
+					error = global::ElroRia.Hellraiser.Net.Generated.ErrorCodes.NO_REQUEST_IN_THE_BATCH;
 					break;
 				case 26:
-					num = global::ElroRia.Hellraiser.Net.Generated.ErrorCodes.INVALID_STARTUP_QUEST_ID;
+					error = global::ElroRia.Hellraiser.Net.Generated.ErrorCodes.INVALID_STARTUP_QUEST_ID;
 					break;
 				case 30:
-					num = global::ElroRia.Hellraiser.Net.Generated.ErrorCodes.INVALID_TRACK_USER_ID;
+					error = global::ElroRia.Hellraiser.Net.Generated.ErrorCodes.INVALID_TRACK_USER_ID;
 					break;
 				case 31:
-					num = global::ElroRia.Hellraiser.Net.Generated.ErrorCodes.CANNOT_AFFORD_240HOUR_CAMPAIGN;
+					error = global::ElroRia.Hellraiser.Net.Generated.ErrorCodes.CANNOT_AFFORD_240HOUR_CAMPAIGN;
 					break;
 				case 32:
-					num = global::ElroRia.Hellraiser.Net.Generated.ErrorCodes.ALLIANCEMEMBER_TOO_HIGH_LAST_SEEN;
+					error = global::ElroRia.Hellraiser.Net.Generated.ErrorCodes.ALLIANCEMEMBER_TOO_HIGH_LAST_SEEN;
 					break;
 				case 33:
-					num = global::ElroRia.Hellraiser.Net.Generated.ErrorCodes.NO_PVP_LEAGUE;
+					error = global::ElroRia.Hellraiser.Net.Generated.ErrorCodes.NO_PVP_LEAGUE;
 					break;
 				case 34:
-					num = global::ElroRia.Hellraiser.Net.Generated.ErrorCodes.NO_PVP_GROUP;
+					error = global::ElroRia.Hellraiser.Net.Generated.ErrorCodes.NO_PVP_GROUP;
 					break;
 				case 35:
-					num = global::ElroRia.Hellraiser.Net.Generated.ErrorCodes.INVALID_GOVERNOR_GAMEID;
+					error = global::ElroRia.Hellraiser.Net.Generated.ErrorCodes.INVALID_GOVERNOR_GAMEID;
 					break;
 				case 36:
-					num = global::ElroRia.Hellraiser.Net.Generated.ErrorCodes.INVALID_RANKING;
+					error = global::ElroRia.Hellraiser.Net.Generated.ErrorCodes.INVALID_RANKING;
 					break;
 				case 37:
-					num = global::ElroRia.Hellraiser.Net.Generated.ErrorCodes.NO_RANKING;
+					error = global::ElroRia.Hellraiser.Net.Generated.ErrorCodes.NO_RANKING;
 					break;
 				case 38:
-					num = global::ElroRia.Hellraiser.Net.Generated.ErrorCodes.INVALID_RANKING_GROUP;
+					error = global::ElroRia.Hellraiser.Net.Generated.ErrorCodes.INVALID_RANKING_GROUP;
 					break;
 				case 39:
-					num = global::ElroRia.Hellraiser.Net.Generated.ErrorCodes.USER_NOT_EXISTING;
+					error = global::ElroRia.Hellraiser.Net.Generated.ErrorCodes.USER_NOT_EXISTING;
 					break;
 				case 40:
-					num = global::ElroRia.Hellraiser.Net.Generated.ErrorCodes.NO_PERMISSION;
+					error = global::ElroRia.Hellraiser.Net.Generated.ErrorCodes.NO_PERMISSION;
 					break;
 				case 41:
-					num = global::ElroRia.Hellraiser.Net.Generated.ErrorCodes.DEMON_SIEGE_EVENT_NOT_ACTIVE;
+					error = global::ElroRia.Hellraiser.Net.Generated.ErrorCodes.DEMON_SIEGE_EVENT_NOT_ACTIVE;
 					break;
 				case 42:
-					num = global::ElroRia.Hellraiser.Net.Generated.ErrorCodes.DEMON_SIEGE_EVENT_NOT_REWARDED;
+					error = global::ElroRia.Hellraiser.Net.Generated.ErrorCodes.DEMON_SIEGE_EVENT_NOT_REWARDED;
 					break;
 				case 43:
-					num = global::ElroRia.Hellraiser.Net.Generated.ErrorCodes.GVG_IS_NOT_ACTIVE;
+					error = global::ElroRia.Hellraiser.Net.Generated.ErrorCodes.GVG_IS_NOT_ACTIVE;
 					break;
 				case 44:
-					num = global::ElroRia.Hellraiser.Net.Generated.ErrorCodes.NO_SPECIAL_INVITE;
+					error = global::ElroRia.Hellraiser.Net.Generated.ErrorCodes.NO_SPECIAL_INVITE;
 					break;
 				case 45:
-					num = global::ElroRia.Hellraiser.Net.Generated.ErrorCodes.INVALID_SPECIAL_INVITE_HASH;
+					error = global::ElroRia.Hellraiser.Net.Generated.ErrorCodes.INVALID_SPECIAL_INVITE_HASH;
 					break;
 				case 46:
-					num = global::ElroRia.Hellraiser.Net.Generated.ErrorCodes.BLACKLISTED_USER;
+					error = global::ElroRia.Hellraiser.Net.Generated.ErrorCodes.BLACKLISTED_USER;
 					break;
 				case 47:
-					num = global::ElroRia.Hellraiser.Net.Generated.ErrorCodes.ALLIANCE_PLAYERS_OFFLINE;
+					error = global::ElroRia.Hellraiser.Net.Generated.ErrorCodes.ALLIANCE_PLAYERS_OFFLINE;
 					break;
 				case 48:
-					num = global::ElroRia.Hellraiser.Net.Generated.ErrorCodes.INVALID_HERO_LEVEL;
+					error = global::ElroRia.Hellraiser.Net.Generated.ErrorCodes.INVALID_HERO_LEVEL;
 					break;
 				case 49:
-					num = global::ElroRia.Hellraiser.Net.Generated.ErrorCodes.TRACK_USER_IN_ALLIANCE;
+					error = global::ElroRia.Hellraiser.Net.Generated.ErrorCodes.TRACK_USER_IN_ALLIANCE;
 					break;
 				case 50:
-					num = global::ElroRia.Hellraiser.Net.Generated.ErrorCodes.TRACK_USER_IN_BLACKLIST;
+					error = global::ElroRia.Hellraiser.Net.Generated.ErrorCodes.TRACK_USER_IN_BLACKLIST;
 					break;
 				case 51:
-					num = global::ElroRia.Hellraiser.Net.Generated.ErrorCodes.TRACK_USER_BLOCKED;
+					error = global::ElroRia.Hellraiser.Net.Generated.ErrorCodes.TRACK_USER_BLOCKED;
 					break;
 				case 52:
-					num = global::ElroRia.Hellraiser.Net.Generated.ErrorCodes.TRACK_USER_OFFLINE;
+					error = global::ElroRia.Hellraiser.Net.Generated.ErrorCodes.TRACK_USER_OFFLINE;
 					break;
 				case 53:
-					num = global::ElroRia.Hellraiser.Net.Generated.ErrorCodes.TRACK_USER_NOT_TRACKABLE;
+					error = global::ElroRia.Hellraiser.Net.Generated.ErrorCodes.TRACK_USER_NOT_TRACKABLE;
 					break;
 				case 54:
-					num = global::ElroRia.Hellraiser.Net.Generated.ErrorCodes.INVENTORY_FULL;
+					error = global::ElroRia.Hellraiser.Net.Generated.ErrorCodes.INVENTORY_FULL;
 					break;
 				case 55:
-					num = global::ElroRia.Hellraiser.Net.Generated.ErrorCodes.PURCHASE_IN_SCRIPT_FAILED;
+					error = global::ElroRia.Hellraiser.Net.Generated.ErrorCodes.PURCHASE_IN_SCRIPT_FAILED;
 					break;
 				case 56:
-					num = global::ElroRia.Hellraiser.Net.Generated.ErrorCodes.DATABASE_TEMPORARY_ERROR;
+					error = global::ElroRia.Hellraiser.Net.Generated.ErrorCodes.DATABASE_TEMPORARY_ERROR;
 					break;
 				case 57:
-					num = global::ElroRia.Hellraiser.Net.Generated.ErrorCodes.GVG_NOT_EXISTING;
+					error = global::ElroRia.Hellraiser.Net.Generated.ErrorCodes.GVG_NOT_EXISTING;
 					break;
 				case 58:
-					num = global::ElroRia.Hellraiser.Net.Generated.ErrorCodes.INVALID_TRACK_USER_TYPE;
+					error = global::ElroRia.Hellraiser.Net.Generated.ErrorCodes.INVALID_TRACK_USER_TYPE;
 					break;
 				case 59:
-					num = global::ElroRia.Hellraiser.Net.Generated.ErrorCodes.INVALID_NUMBER_SIGNUPS;
+					error = global::ElroRia.Hellraiser.Net.Generated.ErrorCodes.INVALID_NUMBER_SIGNUPS;
 					break;
 				default:
 					// A number with no case throws rather than storing an undefined enum value. A
@@ -539,7 +539,7 @@ public sealed partial class GameSerializer : global::ProtoBuf.Meta.TypeModel
 				}
 				// A message without field 1 leaves the instance's existing error. A freshly
 				// created instance keeps the enum's default.
-				instance.error = num;
+				instance.error = error;
 				continue;
 			}
 			case 2:
@@ -558,12 +558,12 @@ public sealed partial class GameSerializer : global::ProtoBuf.Meta.TypeModel
 				// EndSubItem must be called before the next header is read. It checks that the
 				// sub-message consumed exactly its length-prefixed bytes.
 				global::ProtoBuf.ProtoReader.EndSubItem(token, source);
-				global::ElroRia.Hellraiser.Net.Generated.Hero obj2 = obj;
+				global::ElroRia.Hellraiser.Net.Generated.Hero hero = obj;
 				// A null result never clears an existing hero, so the member only changes when a
 				// hero was produced.
-				if (obj2 != null)
+				if (hero != null)
 				{
-					instance.hero = obj2;
+					instance.hero = hero;
 				}
 				continue;
 			}
@@ -576,8 +576,8 @@ public sealed partial class GameSerializer : global::ProtoBuf.Meta.TypeModel
 					instance = response3;
 				}
 				// Last value wins, as in the request.
-				int num3 = source.ReadInt32();
-				instance.usedItemId = num3;
+				int usedItemId = source.ReadInt32();
+				instance.usedItemId = usedItemId;
 				continue;
 			}
 			case 4:
@@ -594,10 +594,10 @@ public sealed partial class GameSerializer : global::ProtoBuf.Meta.TypeModel
 				global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoReader.StartSubItem(source);
 				global::ElroRia.Hellraiser.Net.Generated.Currency obj4 = Read(obj5, source);
 				global::ProtoBuf.ProtoReader.EndSubItem(token, source);
-				global::ElroRia.Hellraiser.Net.Generated.Currency obj6 = obj4;
-				if (obj6 != null)
+				global::ElroRia.Hellraiser.Net.Generated.Currency usedItemCurrency = obj4;
+				if (usedItemCurrency != null)
 				{
-					instance.usedItemCurrency = obj6;
+					instance.usedItemCurrency = usedItemCurrency;
 				}
 				continue;
 			}
@@ -615,10 +615,10 @@ public sealed partial class GameSerializer : global::ProtoBuf.Meta.TypeModel
 				global::ProtoBuf.SubItemToken token = global::ProtoBuf.ProtoReader.StartSubItem(source);
 				global::ElroRia.Hellraiser.Net.Generated.Currency obj4 = Read(obj7, source);
 				global::ProtoBuf.ProtoReader.EndSubItem(token, source);
-				global::ElroRia.Hellraiser.Net.Generated.Currency obj8 = obj4;
-				if (obj8 != null)
+				global::ElroRia.Hellraiser.Net.Generated.Currency usedHC = obj4;
+				if (usedHC != null)
 				{
-					instance.usedHC = obj8;
+					instance.usedHC = usedHC;
 				}
 				continue;
 			}

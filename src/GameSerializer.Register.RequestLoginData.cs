@@ -260,11 +260,11 @@ public sealed partial class GameSerializer : global::ProtoBuf.Meta.TypeModel {
 	/// ReadFieldHeader returns 0 at the end of the message or group, which ends the loop.
 	/// </summary>
 	private static global::ElroRia.Hellraiser.Net.Generated.Account.Register.Response Read(global::ElroRia.Hellraiser.Net.Generated.Account.Register.Response obj, ProtoBuf.ProtoReader reader) {
-		int num;
-		while ((num = reader.ReadFieldHeader()) > 0) {
+		int fieldNumber;
+		while ((fieldNumber = reader.ReadFieldHeader()) > 0) {
 			// Field 1 is handled before the switch, so the other fields fall into the switch
 			// below.
-			if (num == 1) {
+			if (fieldNumber == 1) {
 				{
 					// The instance is created lazily and registered with NoteObject on first use.
 					// This keeps reference tracking consistent when the message is shared by
@@ -468,7 +468,7 @@ public sealed partial class GameSerializer : global::ProtoBuf.Meta.TypeModel {
 				}
 				continue;
 			}
-			switch (num) {
+			switch (fieldNumber) {
 				case 2:
 					{
 						if ((object) obj == null) ProtoBuf.ProtoReader.NoteObject((object) (obj = new global::ElroRia.Hellraiser.Net.Generated.Account.Register.Response { }), reader);
@@ -562,9 +562,9 @@ public sealed partial class GameSerializer : global::ProtoBuf.Meta.TypeModel {
 	/// existing or default values.
 	/// </summary>
 	private static global::ElroRia.Hellraiser.Net.Generated.Account.RequestLoginData.Request Read(global::ElroRia.Hellraiser.Net.Generated.Account.RequestLoginData.Request obj, ProtoBuf.ProtoReader reader) {
-		int num;
-		while ((num = reader.ReadFieldHeader()) > 0) {
-			if (num == 1) {
+		int fieldNumber;
+		while ((fieldNumber = reader.ReadFieldHeader()) > 0) {
+			if (fieldNumber == 1) {
 				{
 					// Allocation is deferred until a field arrives, so that a provided obj is
 					// reused instead.
@@ -574,7 +574,7 @@ public sealed partial class GameSerializer : global::ProtoBuf.Meta.TypeModel {
 				}
 				continue;
 			}
-			switch (num) {
+			switch (fieldNumber) {
 				case 2:
 					{
 						if ((object) obj == null) ProtoBuf.ProtoReader.NoteObject((object) (obj = new global::ElroRia.Hellraiser.Net.Generated.Account.RequestLoginData.Request { }), reader);

@@ -238,11 +238,11 @@ public sealed partial class GameSerializer : TypeModel
     /// </summary>
     private static Response Read(Response instance, ProtoBuf.ProtoReader source)
     {
-        int num;
+        int fieldNumber;
         // ReadFieldHeader returns 0 at the end of the message or sub-message, which ends the loop.
-        while ((num = source.ReadFieldHeader()) > 0)
+        while ((fieldNumber = source.ReadFieldHeader()) > 0)
         {
-            switch(num)
+            switch(fieldNumber)
             {
                 case 1:
                     // The object is created on the first field seen and registered with NoteObject
@@ -445,8 +445,8 @@ public sealed partial class GameSerializer : TypeModel
                 case 2:
                     if((null == instance)) ProtoBuf.ProtoReader.NoteObject(instance = (new Response()), source);
                     // A null result leaves any existing password in place rather than clearing it.
-                    string val0 = source.ReadString();
-                    if((null != val0)) instance.newPassword = val0;
+                    string newPassword = source.ReadString();
+                    if((null != newPassword)) instance.newPassword = newPassword;
                     break;
                 // Fields with other numbers are stored as extension data instead of being skipped,
                 // so Write can send them out again. An instance is created first because the data
@@ -454,9 +454,9 @@ public sealed partial class GameSerializer : TypeModel
                 default:
                     if((null == instance))
                     {
-                        Response val1 = new Response();
-                        ProtoBuf.ProtoReader.NoteObject(val1, source);
-                        instance = val1;
+                        Response created = new Response();
+                        ProtoBuf.ProtoReader.NoteObject(created, source);
+                        instance = created;
                     }
                     source.AppendExtensionData(instance);
 
@@ -516,33 +516,33 @@ public sealed partial class GameSerializer : TypeModel
     /// </summary>
     private static Request Read(Request instance, ProtoBuf.ProtoReader source)
     {
-        int num;
-        while ((num = source.ReadFieldHeader()) > 0)
+        int fieldNumber;
+        while ((fieldNumber = source.ReadFieldHeader()) > 0)
         {
-            switch(num)
+            switch(fieldNumber)
             {
                 case 1:
                     // Lazy creation with NoteObject before any data is filled in, as in the
                     // Response reader.
                     if((null == instance)) ProtoBuf.ProtoReader.NoteObject(instance = (new Request()), source);
-                    string val0 = source.ReadString();
+                    string mail = source.ReadString();
                     // Only a non-null read replaces mail, so an existing value is never cleared to
                     // null here.
-                    if((null != val0)) instance.mail = val0;
+                    if((null != mail)) instance.mail = mail;
                     break;
                 case 2:
                     if((null == instance)) ProtoBuf.ProtoReader.NoteObject(instance = (new Request()), source);
-                    string val1 = source.ReadString();
-                    if((null != val1)) instance.password = val1;
+                    string password = source.ReadString();
+                    if((null != password)) instance.password = password;
                     break;
                 // Unrecognised field numbers go into extension data on the instance, which is
                 // created here if this is the first field seen.
                 default:
                     if((null == instance))
                     {
-                        Request val2 = new Request();
-                        ProtoBuf.ProtoReader.NoteObject(val2, source);
-                        instance = val2;
+                        Request created = new Request();
+                        ProtoBuf.ProtoReader.NoteObject(created, source);
+                        instance = created;
                     }
                     source.AppendExtensionData(instance);
 

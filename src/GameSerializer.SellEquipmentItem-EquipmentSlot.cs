@@ -14,7 +14,7 @@ public sealed partial class GameSerializer : TypeModel
     {
         // Holds the decoded code only until field 1 finishes. If field 1 is absent, obj.error is
         // never assigned and keeps whatever value the constructor gave it.
-        ErrorCodes __value = global::ElroRia.Hellraiser.Net.Generated.ErrorCodes.NoError;
+        ErrorCodes error = global::ElroRia.Hellraiser.Net.Generated.ErrorCodes.NoError;
         int __fn;
         // ReadFieldHeader returns 0 at the end of the current message or sub-item, which ends the
         // loop.
@@ -31,66 +31,66 @@ public sealed partial class GameSerializer : TypeModel
                     // at the default branch.
                     switch (__wireValue)
                     {
-                case 0: __value = global::ElroRia.Hellraiser.Net.Generated.ErrorCodes.NoError; break;
-                case 1: __value = global::ElroRia.Hellraiser.Net.Generated.ErrorCodes.Cheating; break;
-                case 2: __value = global::ElroRia.Hellraiser.Net.Generated.ErrorCodes.InvalidUser; break;
-                case 3: __value = global::ElroRia.Hellraiser.Net.Generated.ErrorCodes.MalformedMessageReceived; break;
-                case 4: __value = global::ElroRia.Hellraiser.Net.Generated.ErrorCodes.ClientVersionExpired; break;
-                case 5: __value = global::ElroRia.Hellraiser.Net.Generated.ErrorCodes.ServerInMaintenance; break;
-                case 6: __value = global::ElroRia.Hellraiser.Net.Generated.ErrorCodes.UnexpectedResponse; break;
-                case 16: __value = global::ElroRia.Hellraiser.Net.Generated.ErrorCodes.UserDoesNotExist; break;
-                case 17: __value = global::ElroRia.Hellraiser.Net.Generated.ErrorCodes.ITEM_IS_NOT_FOUND; break;
-                case 18: __value = global::ElroRia.Hellraiser.Net.Generated.ErrorCodes.PRICE_DEVIATION_IS_TOO_HIGH; break;
-                case 19: __value = global::ElroRia.Hellraiser.Net.Generated.ErrorCodes.ITEM_IS_NOT_SELLABLE; break;
-                case 27: __value = global::ElroRia.Hellraiser.Net.Generated.ErrorCodes.FTUE_DISABLED; break;
-                case 28: __value = global::ElroRia.Hellraiser.Net.Generated.ErrorCodes.FTUE_ACTIVATION_FAILED; break;
-                case 29: __value = global::ElroRia.Hellraiser.Net.Generated.ErrorCodes.FTUE_DEACTIVATION_FAILED; break;
-                case 7: __value = global::ElroRia.Hellraiser.Net.Generated.ErrorCodes.InitializationFailed; break;
-                case 8: __value = global::ElroRia.Hellraiser.Net.Generated.ErrorCodes.NetworkDisabled; break;
-                case 9: __value = global::ElroRia.Hellraiser.Net.Generated.ErrorCodes.InitialBundleOrderViolation; break;
-                case 10: __value = global::ElroRia.Hellraiser.Net.Generated.ErrorCodes.ServerUnreachable; break;
-                case 11: __value = global::ElroRia.Hellraiser.Net.Generated.ErrorCodes.NetworkOperationTimeout; break;
-                case 12: __value = global::ElroRia.Hellraiser.Net.Generated.ErrorCodes.MalformedMessageTransmitted; break;
-                case 13: __value = global::ElroRia.Hellraiser.Net.Generated.ErrorCodes.ObsoleteRequestDiscarded; break;
-                case 14: __value = global::ElroRia.Hellraiser.Net.Generated.ErrorCodes.InvalidSessionToken; break;
-                case 15: __value = global::ElroRia.Hellraiser.Net.Generated.ErrorCodes.UserAlreadyOnline; break;
-                case 20: __value = global::ElroRia.Hellraiser.Net.Generated.ErrorCodes.NotEnoughItems; break;
-                case 23: __value = global::ElroRia.Hellraiser.Net.Generated.ErrorCodes.TimerHasNegativeDuration; break;
-                case 21: __value = global::ElroRia.Hellraiser.Net.Generated.ErrorCodes.UnknownTimer; break;
-                case 22: __value = global::ElroRia.Hellraiser.Net.Generated.ErrorCodes.TimerOnCooldown; break;
-                case 24: __value = global::ElroRia.Hellraiser.Net.Generated.ErrorCodes.RetryLimitExceeded; break;
-                case 25: __value = global::ElroRia.Hellraiser.Net.Generated.ErrorCodes.ServiceNotStarted; break;
-                case 26: __value = global::ElroRia.Hellraiser.Net.Generated.ErrorCodes.TimerDerailed; break;
-                case 30: __value = global::ElroRia.Hellraiser.Net.Generated.ErrorCodes.DataAlreadyExists; break;
-                case 31: __value = global::ElroRia.Hellraiser.Net.Generated.ErrorCodes.DataDamaged; break;
-                case 32: __value = global::ElroRia.Hellraiser.Net.Generated.ErrorCodes.DataNotFound; break;
-                case 33: __value = global::ElroRia.Hellraiser.Net.Generated.ErrorCodes.DataRejected; break;
-                case 34: __value = global::ElroRia.Hellraiser.Net.Generated.ErrorCodes.DataMissing; break;
-                case 35: __value = global::ElroRia.Hellraiser.Net.Generated.ErrorCodes.AlreadyInitialized; break;
-                case 36: __value = global::ElroRia.Hellraiser.Net.Generated.ErrorCodes.PromotionInactive; break;
-                case 37: __value = global::ElroRia.Hellraiser.Net.Generated.ErrorCodes.PromotionIsDisabled; break;
-                case 38: __value = global::ElroRia.Hellraiser.Net.Generated.ErrorCodes.PromotionBundleNotAvailable; break;
-                case 39: __value = global::ElroRia.Hellraiser.Net.Generated.ErrorCodes.SessionLimitReached; break;
-                case 40: __value = global::ElroRia.Hellraiser.Net.Generated.ErrorCodes.RetryLimitReached; break;
-                case 41: __value = global::ElroRia.Hellraiser.Net.Generated.ErrorCodes.MessageArgumentOutOfRange; break;
-                case 42: __value = global::ElroRia.Hellraiser.Net.Generated.ErrorCodes.LOCK_STEP_DESYNC; break;
-                case 43: __value = global::ElroRia.Hellraiser.Net.Generated.ErrorCodes.DESERIALISATION_GENERIC_ERROR; break;
-                case 44: __value = global::ElroRia.Hellraiser.Net.Generated.ErrorCodes.CHEAT_ON_HEALTH_CHANGES; break;
-                case 45: __value = global::ElroRia.Hellraiser.Net.Generated.ErrorCodes.CHEAT_ON_MOVE; break;
-                case 46: __value = global::ElroRia.Hellraiser.Net.Generated.ErrorCodes.CHEAT_ON_HIT_RATIO; break;
-                case 47: __value = global::ElroRia.Hellraiser.Net.Generated.ErrorCodes.CHEAT_ON_DODGE; break;
-                case 48: __value = global::ElroRia.Hellraiser.Net.Generated.ErrorCodes.CHEAT_ON_CLIENT_POSITION_MANIPULATION; break;
-                case 49: __value = global::ElroRia.Hellraiser.Net.Generated.ErrorCodes.CHEAT_ON_CRITICAL_HIT_RATIO; break;
-                case 50: __value = global::ElroRia.Hellraiser.Net.Generated.ErrorCodes.CHEAT_ON_TIMED_RESOURCE_PRODUCTION; break;
-                case 51: __value = global::ElroRia.Hellraiser.Net.Generated.ErrorCodes.CHEAT_ON_MOVEMENT_SPEED; break;
-                case 52: __value = global::ElroRia.Hellraiser.Net.Generated.ErrorCodes.CHEAT_ON_FLEE; break;
-                case 53: __value = global::ElroRia.Hellraiser.Net.Generated.ErrorCodes.CHEAT_ON_LOCATION; break;
-                case 54: __value = global::ElroRia.Hellraiser.Net.Generated.ErrorCodes.INVALID_PVP_SEED; break;
-                case 55: __value = global::ElroRia.Hellraiser.Net.Generated.ErrorCodes.NOT_ENOUGH_TIME_SINCE_FIRST_WAVE; break;
-                case 56: __value = global::ElroRia.Hellraiser.Net.Generated.ErrorCodes.CHEAT_ON_TIME; break;
-                case 57: __value = global::ElroRia.Hellraiser.Net.Generated.ErrorCodes.CHEAT_ON_COOLDOWN; break;
-                case 58: __value = global::ElroRia.Hellraiser.Net.Generated.ErrorCodes.CHEAT_ON_COST; break;
-                case 59: __value = global::ElroRia.Hellraiser.Net.Generated.ErrorCodes.INVALID_PVP_RETREAT_VALUE; break;
+                case 0: error = global::ElroRia.Hellraiser.Net.Generated.ErrorCodes.NoError; break;
+                case 1: error = global::ElroRia.Hellraiser.Net.Generated.ErrorCodes.Cheating; break;
+                case 2: error = global::ElroRia.Hellraiser.Net.Generated.ErrorCodes.InvalidUser; break;
+                case 3: error = global::ElroRia.Hellraiser.Net.Generated.ErrorCodes.MalformedMessageReceived; break;
+                case 4: error = global::ElroRia.Hellraiser.Net.Generated.ErrorCodes.ClientVersionExpired; break;
+                case 5: error = global::ElroRia.Hellraiser.Net.Generated.ErrorCodes.ServerInMaintenance; break;
+                case 6: error = global::ElroRia.Hellraiser.Net.Generated.ErrorCodes.UnexpectedResponse; break;
+                case 16: error = global::ElroRia.Hellraiser.Net.Generated.ErrorCodes.UserDoesNotExist; break;
+                case 17: error = global::ElroRia.Hellraiser.Net.Generated.ErrorCodes.ITEM_IS_NOT_FOUND; break;
+                case 18: error = global::ElroRia.Hellraiser.Net.Generated.ErrorCodes.PRICE_DEVIATION_IS_TOO_HIGH; break;
+                case 19: error = global::ElroRia.Hellraiser.Net.Generated.ErrorCodes.ITEM_IS_NOT_SELLABLE; break;
+                case 27: error = global::ElroRia.Hellraiser.Net.Generated.ErrorCodes.FTUE_DISABLED; break;
+                case 28: error = global::ElroRia.Hellraiser.Net.Generated.ErrorCodes.FTUE_ACTIVATION_FAILED; break;
+                case 29: error = global::ElroRia.Hellraiser.Net.Generated.ErrorCodes.FTUE_DEACTIVATION_FAILED; break;
+                case 7: error = global::ElroRia.Hellraiser.Net.Generated.ErrorCodes.InitializationFailed; break;
+                case 8: error = global::ElroRia.Hellraiser.Net.Generated.ErrorCodes.NetworkDisabled; break;
+                case 9: error = global::ElroRia.Hellraiser.Net.Generated.ErrorCodes.InitialBundleOrderViolation; break;
+                case 10: error = global::ElroRia.Hellraiser.Net.Generated.ErrorCodes.ServerUnreachable; break;
+                case 11: error = global::ElroRia.Hellraiser.Net.Generated.ErrorCodes.NetworkOperationTimeout; break;
+                case 12: error = global::ElroRia.Hellraiser.Net.Generated.ErrorCodes.MalformedMessageTransmitted; break;
+                case 13: error = global::ElroRia.Hellraiser.Net.Generated.ErrorCodes.ObsoleteRequestDiscarded; break;
+                case 14: error = global::ElroRia.Hellraiser.Net.Generated.ErrorCodes.InvalidSessionToken; break;
+                case 15: error = global::ElroRia.Hellraiser.Net.Generated.ErrorCodes.UserAlreadyOnline; break;
+                case 20: error = global::ElroRia.Hellraiser.Net.Generated.ErrorCodes.NotEnoughItems; break;
+                case 23: error = global::ElroRia.Hellraiser.Net.Generated.ErrorCodes.TimerHasNegativeDuration; break;
+                case 21: error = global::ElroRia.Hellraiser.Net.Generated.ErrorCodes.UnknownTimer; break;
+                case 22: error = global::ElroRia.Hellraiser.Net.Generated.ErrorCodes.TimerOnCooldown; break;
+                case 24: error = global::ElroRia.Hellraiser.Net.Generated.ErrorCodes.RetryLimitExceeded; break;
+                case 25: error = global::ElroRia.Hellraiser.Net.Generated.ErrorCodes.ServiceNotStarted; break;
+                case 26: error = global::ElroRia.Hellraiser.Net.Generated.ErrorCodes.TimerDerailed; break;
+                case 30: error = global::ElroRia.Hellraiser.Net.Generated.ErrorCodes.DataAlreadyExists; break;
+                case 31: error = global::ElroRia.Hellraiser.Net.Generated.ErrorCodes.DataDamaged; break;
+                case 32: error = global::ElroRia.Hellraiser.Net.Generated.ErrorCodes.DataNotFound; break;
+                case 33: error = global::ElroRia.Hellraiser.Net.Generated.ErrorCodes.DataRejected; break;
+                case 34: error = global::ElroRia.Hellraiser.Net.Generated.ErrorCodes.DataMissing; break;
+                case 35: error = global::ElroRia.Hellraiser.Net.Generated.ErrorCodes.AlreadyInitialized; break;
+                case 36: error = global::ElroRia.Hellraiser.Net.Generated.ErrorCodes.PromotionInactive; break;
+                case 37: error = global::ElroRia.Hellraiser.Net.Generated.ErrorCodes.PromotionIsDisabled; break;
+                case 38: error = global::ElroRia.Hellraiser.Net.Generated.ErrorCodes.PromotionBundleNotAvailable; break;
+                case 39: error = global::ElroRia.Hellraiser.Net.Generated.ErrorCodes.SessionLimitReached; break;
+                case 40: error = global::ElroRia.Hellraiser.Net.Generated.ErrorCodes.RetryLimitReached; break;
+                case 41: error = global::ElroRia.Hellraiser.Net.Generated.ErrorCodes.MessageArgumentOutOfRange; break;
+                case 42: error = global::ElroRia.Hellraiser.Net.Generated.ErrorCodes.LOCK_STEP_DESYNC; break;
+                case 43: error = global::ElroRia.Hellraiser.Net.Generated.ErrorCodes.DESERIALISATION_GENERIC_ERROR; break;
+                case 44: error = global::ElroRia.Hellraiser.Net.Generated.ErrorCodes.CHEAT_ON_HEALTH_CHANGES; break;
+                case 45: error = global::ElroRia.Hellraiser.Net.Generated.ErrorCodes.CHEAT_ON_MOVE; break;
+                case 46: error = global::ElroRia.Hellraiser.Net.Generated.ErrorCodes.CHEAT_ON_HIT_RATIO; break;
+                case 47: error = global::ElroRia.Hellraiser.Net.Generated.ErrorCodes.CHEAT_ON_DODGE; break;
+                case 48: error = global::ElroRia.Hellraiser.Net.Generated.ErrorCodes.CHEAT_ON_CLIENT_POSITION_MANIPULATION; break;
+                case 49: error = global::ElroRia.Hellraiser.Net.Generated.ErrorCodes.CHEAT_ON_CRITICAL_HIT_RATIO; break;
+                case 50: error = global::ElroRia.Hellraiser.Net.Generated.ErrorCodes.CHEAT_ON_TIMED_RESOURCE_PRODUCTION; break;
+                case 51: error = global::ElroRia.Hellraiser.Net.Generated.ErrorCodes.CHEAT_ON_MOVEMENT_SPEED; break;
+                case 52: error = global::ElroRia.Hellraiser.Net.Generated.ErrorCodes.CHEAT_ON_FLEE; break;
+                case 53: error = global::ElroRia.Hellraiser.Net.Generated.ErrorCodes.CHEAT_ON_LOCATION; break;
+                case 54: error = global::ElroRia.Hellraiser.Net.Generated.ErrorCodes.INVALID_PVP_SEED; break;
+                case 55: error = global::ElroRia.Hellraiser.Net.Generated.ErrorCodes.NOT_ENOUGH_TIME_SINCE_FIRST_WAVE; break;
+                case 56: error = global::ElroRia.Hellraiser.Net.Generated.ErrorCodes.CHEAT_ON_TIME; break;
+                case 57: error = global::ElroRia.Hellraiser.Net.Generated.ErrorCodes.CHEAT_ON_COOLDOWN; break;
+                case 58: error = global::ElroRia.Hellraiser.Net.Generated.ErrorCodes.CHEAT_ON_COST; break;
+                case 59: error = global::ElroRia.Hellraiser.Net.Generated.ErrorCodes.INVALID_PVP_RETREAT_VALUE; break;
                         // An unknown wire number throws instead of falling back to NoError or
                         // another member. One unrecognised code aborts the read of the entire
                         // message.
@@ -98,7 +98,7 @@ public sealed partial class GameSerializer : TypeModel
                     }
                     // Continue returns to the header loop. If field 1 appears more than once, the
                     // last occurrence decides obj.error.
-                    obj.error = __value; continue;
+                    obj.error = error; continue;
                 default:
                     if (obj == null) { ProtoReader.NoteObject(obj = new global::ElroRia.Hellraiser.Net.Generated.Equipment.SellEquipmentItem.Response(), reader); }
                     // Unknown field numbers are stored on the object rather than dropped. The

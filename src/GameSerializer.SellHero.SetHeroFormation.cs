@@ -224,20 +224,20 @@ static global::ElroRia.Hellraiser.Net.Generated.HeroManagement.SellHero.Response
 {
 // Holds the decoded error between cases. Setting obj.error happens only when field 1 arrives, so a
 // message without field 1 leaves whatever error a passed-in obj already had.
-var val0 = default(global::ElroRia.Hellraiser.Net.Generated.ErrorCodes);
-int num;
+var error = default(global::ElroRia.Hellraiser.Net.Generated.ErrorCodes);
+int fieldNumber;
 // ReadFieldHeader returns 0 at the end of the message or sub-item, which ends the loop. A repeated
 // field 1 is decoded again, and the last value wins.
-while ((num = reader.ReadFieldHeader()) > 0)
+while ((fieldNumber = reader.ReadFieldHeader()) > 0)
 {
-switch ((num))
+switch ((fieldNumber))
 {
 case 1:
 if ((object)obj == null)
 {
-var val1 = new global::ElroRia.Hellraiser.Net.Generated.HeroManagement.SellHero.Response();
-global::ProtoBuf.ProtoReader.NoteObject(val1, reader);
-obj = val1;
+var created = new global::ElroRia.Hellraiser.Net.Generated.HeroManagement.SellHero.Response();
+global::ProtoBuf.ProtoReader.NoteObject(created, reader);
+obj = created;
 }
 // The varint is read as a 32-bit int. This switch is the reverse of the table in Write, so both
 // must list the same pairs. Example: 17 decodes to HERO_UNKNOWN, and 23 decodes to
@@ -246,184 +246,184 @@ var val2 = reader.ReadInt32();
 switch ((val2))
 {
 case 0:
-val0 = global::ElroRia.Hellraiser.Net.Generated.ErrorCodes.NONE;
+error = global::ElroRia.Hellraiser.Net.Generated.ErrorCodes.NONE;
 break;
 case 1:
-val0 = global::ElroRia.Hellraiser.Net.Generated.ErrorCodes.ACTION_FAILED;
+error = global::ElroRia.Hellraiser.Net.Generated.ErrorCodes.ACTION_FAILED;
 break;
 case 2:
-val0 = global::ElroRia.Hellraiser.Net.Generated.ErrorCodes.BAD_MESSAGE;
+error = global::ElroRia.Hellraiser.Net.Generated.ErrorCodes.BAD_MESSAGE;
 break;
 case 3:
-val0 = global::ElroRia.Hellraiser.Net.Generated.ErrorCodes.INVALID_COMMAND_3;
+error = global::ElroRia.Hellraiser.Net.Generated.ErrorCodes.INVALID_COMMAND_3;
 break;
 case 4:
-val0 = global::ElroRia.Hellraiser.Net.Generated.ErrorCodes.MISSING_BODY;
+error = global::ElroRia.Hellraiser.Net.Generated.ErrorCodes.MISSING_BODY;
 break;
 case 5:
-val0 = global::ElroRia.Hellraiser.Net.Generated.ErrorCodes.INVALID_ACTION;
+error = global::ElroRia.Hellraiser.Net.Generated.ErrorCodes.INVALID_ACTION;
 break;
 case 6:
-val0 = global::ElroRia.Hellraiser.Net.Generated.ErrorCodes.ErrorInternalError;
+error = global::ElroRia.Hellraiser.Net.Generated.ErrorCodes.ErrorInternalError;
 break;
 case 16:
-val0 = global::ElroRia.Hellraiser.Net.Generated.ErrorCodes.HERO_GENERIC_ERROR;
+error = global::ElroRia.Hellraiser.Net.Generated.ErrorCodes.HERO_GENERIC_ERROR;
 break;
 case 17:
-val0 = global::ElroRia.Hellraiser.Net.Generated.ErrorCodes.HERO_UNKNOWN;
+error = global::ElroRia.Hellraiser.Net.Generated.ErrorCodes.HERO_UNKNOWN;
 break;
 case 18:
-val0 = global::ElroRia.Hellraiser.Net.Generated.ErrorCodes.HERO_FULL;
+error = global::ElroRia.Hellraiser.Net.Generated.ErrorCodes.HERO_FULL;
 break;
 case 19:
-val0 = global::ElroRia.Hellraiser.Net.Generated.ErrorCodes.HERO_INSUFFICIENT_RESOURCES;
+error = global::ElroRia.Hellraiser.Net.Generated.ErrorCodes.HERO_INSUFFICIENT_RESOURCES;
 break;
 case 27:
-val0 = global::ElroRia.Hellraiser.Net.Generated.ErrorCodes.HERO_PROPERTY_LOCKED;
+error = global::ElroRia.Hellraiser.Net.Generated.ErrorCodes.HERO_PROPERTY_LOCKED;
 break;
 case 28:
-val0 = global::ElroRia.Hellraiser.Net.Generated.ErrorCodes.HERO_RANK_NOT_HIGH_ENOUGH;
+error = global::ElroRia.Hellraiser.Net.Generated.ErrorCodes.HERO_RANK_NOT_HIGH_ENOUGH;
 break;
 case 29:
-val0 = global::ElroRia.Hellraiser.Net.Generated.ErrorCodes.HERO_PREDECESSOR_MISSING;
+error = global::ElroRia.Hellraiser.Net.Generated.ErrorCodes.HERO_PREDECESSOR_MISSING;
 break;
 case 7:
-val0 = global::ElroRia.Hellraiser.Net.Generated.ErrorCodes.ALLIANCE_NOT_FOUND;
+error = global::ElroRia.Hellraiser.Net.Generated.ErrorCodes.ALLIANCE_NOT_FOUND;
 break;
 case 8:
-val0 = global::ElroRia.Hellraiser.Net.Generated.ErrorCodes.ALLIANCE_REQUEST_NOT_FOUND;
+error = global::ElroRia.Hellraiser.Net.Generated.ErrorCodes.ALLIANCE_REQUEST_NOT_FOUND;
 break;
 case 9:
-val0 = global::ElroRia.Hellraiser.Net.Generated.ErrorCodes.ALLIANCE_MEMBER_EXISTING;
+error = global::ElroRia.Hellraiser.Net.Generated.ErrorCodes.ALLIANCE_MEMBER_EXISTING;
 break;
 case 10:
-val0 = global::ElroRia.Hellraiser.Net.Generated.ErrorCodes.ALLIANCE_NOT_JOINABLE;
+error = global::ElroRia.Hellraiser.Net.Generated.ErrorCodes.ALLIANCE_NOT_JOINABLE;
 break;
 case 11:
-val0 = global::ElroRia.Hellraiser.Net.Generated.ErrorCodes.ALLIANCE_INVALID_CHANNEL_ID;
+error = global::ElroRia.Hellraiser.Net.Generated.ErrorCodes.ALLIANCE_INVALID_CHANNEL_ID;
 break;
 case 12:
-val0 = global::ElroRia.Hellraiser.Net.Generated.ErrorCodes.ALLIANCE_INVALID_MESSAGE_ID;
+error = global::ElroRia.Hellraiser.Net.Generated.ErrorCodes.ALLIANCE_INVALID_MESSAGE_ID;
 break;
 case 13:
-val0 = global::ElroRia.Hellraiser.Net.Generated.ErrorCodes.ALLIANCE_INVALID_CHANNEL_PERMISSION;
+error = global::ElroRia.Hellraiser.Net.Generated.ErrorCodes.ALLIANCE_INVALID_CHANNEL_PERMISSION;
 break;
 case 14:
-val0 = global::ElroRia.Hellraiser.Net.Generated.ErrorCodes.ALLIANCE_INVALID_MESSAGE;
+error = global::ElroRia.Hellraiser.Net.Generated.ErrorCodes.ALLIANCE_INVALID_MESSAGE;
 break;
 case 15:
-val0 = global::ElroRia.Hellraiser.Net.Generated.ErrorCodes.ALLIANCE_INSUFFICIENT_RANK;
+error = global::ElroRia.Hellraiser.Net.Generated.ErrorCodes.ALLIANCE_INSUFFICIENT_RANK;
 break;
 case 20:
-val0 = global::ElroRia.Hellraiser.Net.Generated.ErrorCodes.ALLIANCE_DIPLOMACY_REQUEST_NOT_FOUND;
+error = global::ElroRia.Hellraiser.Net.Generated.ErrorCodes.ALLIANCE_DIPLOMACY_REQUEST_NOT_FOUND;
 break;
 case 23:
-val0 = global::ElroRia.Hellraiser.Net.Generated.ErrorCodes.DIPLOMACY_TARGET_BLOCKS_FRIENDSHIP;
+error = global::ElroRia.Hellraiser.Net.Generated.ErrorCodes.DIPLOMACY_TARGET_BLOCKS_FRIENDSHIP;
 break;
 case 21:
-val0 = global::ElroRia.Hellraiser.Net.Generated.ErrorCodes.ALLIANCE_DIPLOMACY_REQUEST_INVALID_DATA;
+error = global::ElroRia.Hellraiser.Net.Generated.ErrorCodes.ALLIANCE_DIPLOMACY_REQUEST_INVALID_DATA;
 break;
 case 22:
-val0 = global::ElroRia.Hellraiser.Net.Generated.ErrorCodes.ALLIANCE_DIPLOMACY_REQUEST_INVALID_TYPE;
+error = global::ElroRia.Hellraiser.Net.Generated.ErrorCodes.ALLIANCE_DIPLOMACY_REQUEST_INVALID_TYPE;
 break;
 case 24:
-val0 = global::ElroRia.Hellraiser.Net.Generated.ErrorCodes.ALLIANCE_DIPLOMACY_PROPOSAL_NOT_FOUND;
+error = global::ElroRia.Hellraiser.Net.Generated.ErrorCodes.ALLIANCE_DIPLOMACY_PROPOSAL_NOT_FOUND;
 break;
 case 25:
-val0 = global::ElroRia.Hellraiser.Net.Generated.ErrorCodes.ALLIANCE_DIPLOMACY_ALLIANCE_NOT_FOUND;
+error = global::ElroRia.Hellraiser.Net.Generated.ErrorCodes.ALLIANCE_DIPLOMACY_ALLIANCE_NOT_FOUND;
 break;
 case 26:
-val0 = global::ElroRia.Hellraiser.Net.Generated.ErrorCodes.ALLIANCE_DIPLOMACY_ALREADY_WAR_OPPONENT;
+error = global::ElroRia.Hellraiser.Net.Generated.ErrorCodes.ALLIANCE_DIPLOMACY_ALREADY_WAR_OPPONENT;
 break;
 case 30:
-val0 = global::ElroRia.Hellraiser.Net.Generated.ErrorCodes.MAP_COORDINATES_EMPTY;
+error = global::ElroRia.Hellraiser.Net.Generated.ErrorCodes.MAP_COORDINATES_EMPTY;
 break;
 case 31:
-val0 = global::ElroRia.Hellraiser.Net.Generated.ErrorCodes.SHIELD_NOT_FOUND;
+error = global::ElroRia.Hellraiser.Net.Generated.ErrorCodes.SHIELD_NOT_FOUND;
 break;
 case 32:
-val0 = global::ElroRia.Hellraiser.Net.Generated.ErrorCodes.SHIELD_ON_COOLDOWN;
+error = global::ElroRia.Hellraiser.Net.Generated.ErrorCodes.SHIELD_ON_COOLDOWN;
 break;
 case 33:
-val0 = global::ElroRia.Hellraiser.Net.Generated.ErrorCodes.HERO_CACHE_MISS;
+error = global::ElroRia.Hellraiser.Net.Generated.ErrorCodes.HERO_CACHE_MISS;
 break;
 case 34:
-val0 = global::ElroRia.Hellraiser.Net.Generated.ErrorCodes.ACCOUNT_NOT_FOUND_34;
+error = global::ElroRia.Hellraiser.Net.Generated.ErrorCodes.ACCOUNT_NOT_FOUND_34;
 break;
 case 35:
-val0 = global::ElroRia.Hellraiser.Net.Generated.ErrorCodes.ACCOUNT_NOT_UNIQUE;
+error = global::ElroRia.Hellraiser.Net.Generated.ErrorCodes.ACCOUNT_NOT_UNIQUE;
 break;
 case 36:
-val0 = global::ElroRia.Hellraiser.Net.Generated.ErrorCodes.ACCOUNT_NOT_FOUND_IN_CIRCLE;
+error = global::ElroRia.Hellraiser.Net.Generated.ErrorCodes.ACCOUNT_NOT_FOUND_IN_CIRCLE;
 break;
 case 37:
-val0 = global::ElroRia.Hellraiser.Net.Generated.ErrorCodes.BAG_INVALID;
+error = global::ElroRia.Hellraiser.Net.Generated.ErrorCodes.BAG_INVALID;
 break;
 case 38:
-val0 = global::ElroRia.Hellraiser.Net.Generated.ErrorCodes.BAG_NOT_FOUND;
+error = global::ElroRia.Hellraiser.Net.Generated.ErrorCodes.BAG_NOT_FOUND;
 break;
 case 39:
-val0 = global::ElroRia.Hellraiser.Net.Generated.ErrorCodes.BLACK_MARKET_ITEM_ALREADY_OWNED;
+error = global::ElroRia.Hellraiser.Net.Generated.ErrorCodes.BLACK_MARKET_ITEM_ALREADY_OWNED;
 break;
 case 40:
-val0 = global::ElroRia.Hellraiser.Net.Generated.ErrorCodes.BLACK_MARKET_ITEM_NOT_PURCHASED;
+error = global::ElroRia.Hellraiser.Net.Generated.ErrorCodes.BLACK_MARKET_ITEM_NOT_PURCHASED;
 break;
 case 41:
-val0 = global::ElroRia.Hellraiser.Net.Generated.ErrorCodes.BUFFLIST_INVALID;
+error = global::ElroRia.Hellraiser.Net.Generated.ErrorCodes.BUFFLIST_INVALID;
 break;
 case 42:
-val0 = global::ElroRia.Hellraiser.Net.Generated.ErrorCodes.BUFF_INSUFFICIENT_ITEMS;
+error = global::ElroRia.Hellraiser.Net.Generated.ErrorCodes.BUFF_INSUFFICIENT_ITEMS;
 break;
 case 43:
-val0 = global::ElroRia.Hellraiser.Net.Generated.ErrorCodes.BUFF_NOT_FOUND;
+error = global::ElroRia.Hellraiser.Net.Generated.ErrorCodes.BUFF_NOT_FOUND;
 break;
 case 44:
-val0 = global::ElroRia.Hellraiser.Net.Generated.ErrorCodes.CASTLE_FULLY_UPGRADED;
+error = global::ElroRia.Hellraiser.Net.Generated.ErrorCodes.CASTLE_FULLY_UPGRADED;
 break;
 case 45:
-val0 = global::ElroRia.Hellraiser.Net.Generated.ErrorCodes.COOLDOWN_CONJURE_EQUIP_SINGLE;
+error = global::ElroRia.Hellraiser.Net.Generated.ErrorCodes.COOLDOWN_CONJURE_EQUIP_SINGLE;
 break;
 case 46:
-val0 = global::ElroRia.Hellraiser.Net.Generated.ErrorCodes.COOLDOWN_CONJURE_EQUIP_MULTIPLE;
+error = global::ElroRia.Hellraiser.Net.Generated.ErrorCodes.COOLDOWN_CONJURE_EQUIP_MULTIPLE;
 break;
 case 47:
-val0 = global::ElroRia.Hellraiser.Net.Generated.ErrorCodes.COST_CALCULATION_FAILED;
+error = global::ElroRia.Hellraiser.Net.Generated.ErrorCodes.COST_CALCULATION_FAILED;
 break;
 case 48:
-val0 = global::ElroRia.Hellraiser.Net.Generated.ErrorCodes.CURRENCY_INVALID_AMOUNT;
+error = global::ElroRia.Hellraiser.Net.Generated.ErrorCodes.CURRENCY_INVALID_AMOUNT;
 break;
 case 49:
-val0 = global::ElroRia.Hellraiser.Net.Generated.ErrorCodes.CURRENCY_INSUFFICIENT_BALANCE;
+error = global::ElroRia.Hellraiser.Net.Generated.ErrorCodes.CURRENCY_INSUFFICIENT_BALANCE;
 break;
 case 50:
-val0 = global::ElroRia.Hellraiser.Net.Generated.ErrorCodes.ENHANCEMENT_MAX_LEVEL_REACHED;
+error = global::ElroRia.Hellraiser.Net.Generated.ErrorCodes.ENHANCEMENT_MAX_LEVEL_REACHED;
 break;
 case 51:
-val0 = global::ElroRia.Hellraiser.Net.Generated.ErrorCodes.ITEM_INSUFFICIENT_QUANTITY;
+error = global::ElroRia.Hellraiser.Net.Generated.ErrorCodes.ITEM_INSUFFICIENT_QUANTITY;
 break;
 case 52:
-val0 = global::ElroRia.Hellraiser.Net.Generated.ErrorCodes.BUILDING_NOT_FOUND_52;
+error = global::ElroRia.Hellraiser.Net.Generated.ErrorCodes.BUILDING_NOT_FOUND_52;
 break;
 case 53:
-val0 = global::ElroRia.Hellraiser.Net.Generated.ErrorCodes.CLAN_GAMES_NO_DROP_LEFT;
+error = global::ElroRia.Hellraiser.Net.Generated.ErrorCodes.CLAN_GAMES_NO_DROP_LEFT;
 break;
 case 54:
-val0 = global::ElroRia.Hellraiser.Net.Generated.ErrorCodes.CLAN_GAMES_PHASE_NOT_FINISHED;
+error = global::ElroRia.Hellraiser.Net.Generated.ErrorCodes.CLAN_GAMES_PHASE_NOT_FINISHED;
 break;
 case 55:
-val0 = global::ElroRia.Hellraiser.Net.Generated.ErrorCodes.EQUIP_IS_LOCKED;
+error = global::ElroRia.Hellraiser.Net.Generated.ErrorCodes.EQUIP_IS_LOCKED;
 break;
 case 56:
-val0 = global::ElroRia.Hellraiser.Net.Generated.ErrorCodes.EQUIP_IS_INVENTORY_FULL;
+error = global::ElroRia.Hellraiser.Net.Generated.ErrorCodes.EQUIP_IS_INVENTORY_FULL;
 break;
 case 57:
-val0 = global::ElroRia.Hellraiser.Net.Generated.ErrorCodes.EQUIP_IS_NOT_FOUND;
+error = global::ElroRia.Hellraiser.Net.Generated.ErrorCodes.EQUIP_IS_NOT_FOUND;
 break;
 case 58:
-val0 = global::ElroRia.Hellraiser.Net.Generated.ErrorCodes.ERROR_UNKNOWN_SORT_CRITERION;
+error = global::ElroRia.Hellraiser.Net.Generated.ErrorCodes.ERROR_UNKNOWN_SORT_CRITERION;
 break;
 case 59:
-val0 = global::ElroRia.Hellraiser.Net.Generated.ErrorCodes.ERROR_EQUIP_UNKNOWN_SOURCE_TYPE;
+error = global::ElroRia.Hellraiser.Net.Generated.ErrorCodes.ERROR_EQUIP_UNKNOWN_SOURCE_TYPE;
 break;
 // A number with no mapping throws, for instance 60 or a negative value. It is not kept as
 // extension data, so a newer server code breaks this read instead of being passed through.
@@ -431,16 +431,16 @@ default:
 reader.ThrowEnumException(typeof(global::ElroRia.Hellraiser.Net.Generated.ErrorCodes), val2);
 break;
 }
-obj.error = val0;
+obj.error = error;
 break;
 // Any field number other than 1, whatever its wire type, is stored in the object's extension data
 // so that Write can emit it again.
 default:
 if ((object)obj == null)
 {
-var val3 = new global::ElroRia.Hellraiser.Net.Generated.HeroManagement.SellHero.Response();
-global::ProtoBuf.ProtoReader.NoteObject(val3, reader);
-obj = val3;
+var created = new global::ElroRia.Hellraiser.Net.Generated.HeroManagement.SellHero.Response();
+global::ProtoBuf.ProtoReader.NoteObject(created, reader);
+obj = created;
 }
 reader.AppendExtensionData((global::ProtoBuf.IExtensible)obj);
 break;
@@ -449,9 +449,9 @@ break;
 // This covers a message with no fields, where neither case above ran.
 if ((object)obj == null)
 {
-var val4 = new global::ElroRia.Hellraiser.Net.Generated.HeroManagement.SellHero.Response();
-global::ProtoBuf.ProtoReader.NoteObject(val4, reader);
-obj = val4;
+var created = new global::ElroRia.Hellraiser.Net.Generated.HeroManagement.SellHero.Response();
+global::ProtoBuf.ProtoReader.NoteObject(created, reader);
+obj = created;
 }
 return obj;
 }

@@ -12,10 +12,10 @@ public sealed partial class GameSerializer : TypeModel {
     private static ElroRia.Hellraiser.Net.Generated.Alliance.SerchForAlliance.Response Read(ElroRia.Hellraiser.Net.Generated.Alliance.SerchForAlliance.Response instance, ProtoReader source)
     {
         ElroRia.Hellraiser.Net.Generated.ErrorCodes val = default(ElroRia.Hellraiser.Net.Generated.ErrorCodes);
-        int num;
-        while ((num = source.ReadFieldHeader()) > 0)
+        int fieldNumber;
+        while ((fieldNumber = source.ReadFieldHeader()) > 0)
         {
-            switch (num)
+            switch (fieldNumber)
             {
                 case 1:
                     if (instance == null)

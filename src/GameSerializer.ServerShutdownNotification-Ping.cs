@@ -523,10 +523,10 @@ using Ping = global::ElroRia.Hellraiser.Net.Generated.Ping;
         /// </summary>
         private static PendingHero Read(PendingHero obj, ProtoReader reader)
         {
-            int num;
-            while ((num = reader.ReadFieldHeader()) > 0)
+            int fieldNumber;
+            while ((fieldNumber = reader.ReadFieldHeader()) > 0)
             {
-                switch (num)
+                switch (fieldNumber)
                 {
                     default:
                         if (obj == null)
@@ -611,10 +611,10 @@ using Ping = global::ElroRia.Hellraiser.Net.Generated.Ping;
         /// </summary>
         private static Ping.Request Read(Ping.Request obj, ProtoReader reader)
         {
-            int num;
-            while ((num = reader.ReadFieldHeader()) > 0)
+            int fieldNumber;
+            while ((fieldNumber = reader.ReadFieldHeader()) > 0)
             {
-                switch (num)
+                switch (fieldNumber)
                 {
                     default:
                         if (obj == null)

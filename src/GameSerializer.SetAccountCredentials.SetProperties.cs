@@ -39,10 +39,10 @@ public sealed partial class GameSerializer : ProtoBuf.Meta.TypeModel
         // If field 1 is absent, error is never assigned and keeps the value the instance already
         // holds.
         ElroRia.Hellraiser.Net.Generated.ErrorCodes val = default(ElroRia.Hellraiser.Net.Generated.ErrorCodes);
-        int num;
-        while((num = reader.ReadFieldHeader()) > 0)
+        int fieldNumber;
+        while((fieldNumber = reader.ReadFieldHeader()) > 0)
         {
-            if(num == 1)
+            if(fieldNumber == 1)
             {
                 if ((object)value == null)
                 {

@@ -9,11 +9,11 @@ public sealed partial class GameSerializer : TypeModel
     {
         // This local lives outside the loop, so if field 2 repeats, the last valid value wins.
         ElroRia.Hellraiser.Net.Generated.CombatCommon.FormationType formationType = default;
-        int num;
-        while ((num = reader.ReadFieldHeader()) > 0)
+        int fieldNumber;
+        while ((fieldNumber = reader.ReadFieldHeader()) > 0)
         {
             SubItemToken subtoken;
-            if (num == 1)
+            if (fieldNumber == 1)
             {
                 // Each branch creates the message lazily and registers it with NoteObject before
                 // reading any field. This keeps reference tracking consistent whichever field
@@ -21,7 +21,7 @@ public sealed partial class GameSerializer : TypeModel
                 if (obj == null) ProtoReader.NoteObject(obj = new ElroRia.Hellraiser.Net.Generated.HeroManagement.SetHeroFormation.Request(), reader);
                 obj.formationIndex = reader.ReadInt32();
             }
-            else if (num == 2)
+            else if (fieldNumber == 2)
             {
                 if (obj == null) ProtoReader.NoteObject(obj = new ElroRia.Hellraiser.Net.Generated.HeroManagement.SetHeroFormation.Request(), reader);
                 int value = reader.ReadInt32();
@@ -42,7 +42,7 @@ public sealed partial class GameSerializer : TypeModel
                 }
                 obj.formationType = formationType;
             }
-            else if (num == 3)
+            else if (fieldNumber == 3)
             {
                 if (obj == null) ProtoReader.NoteObject(obj = new ElroRia.Hellraiser.Net.Generated.HeroManagement.SetHeroFormation.Request(), reader);
                 // The current hero value is passed in so that a repeated field merges into what
@@ -59,7 +59,7 @@ public sealed partial class GameSerializer : TypeModel
                 // clears a slot.
                 if (newitem != null) obj.heroId1 = newitem;
             }
-            else if (num == 4)
+            else if (fieldNumber == 4)
             {
                 if (obj == null) ProtoReader.NoteObject(obj = new ElroRia.Hellraiser.Net.Generated.HeroManagement.SetHeroFormation.Request(), reader);
                 var head = obj.heroId2;
@@ -68,7 +68,7 @@ public sealed partial class GameSerializer : TypeModel
                 ProtoReader.EndSubItem(subtoken, reader);
                 if (newitem != null) obj.heroId2 = newitem;
             }
-            else if (num == 5)
+            else if (fieldNumber == 5)
             {
                 if (obj == null) ProtoReader.NoteObject(obj = new ElroRia.Hellraiser.Net.Generated.HeroManagement.SetHeroFormation.Request(), reader);
                 var head = obj.heroId3;
@@ -77,7 +77,7 @@ public sealed partial class GameSerializer : TypeModel
                 ProtoReader.EndSubItem(subtoken, reader);
                 if (newitem != null) obj.heroId3 = newitem;
             }
-            else if (num == 6)
+            else if (fieldNumber == 6)
             {
                 if (obj == null) ProtoReader.NoteObject(obj = new ElroRia.Hellraiser.Net.Generated.HeroManagement.SetHeroFormation.Request(), reader);
                 var head = obj.heroId4;
@@ -86,7 +86,7 @@ public sealed partial class GameSerializer : TypeModel
                 ProtoReader.EndSubItem(subtoken, reader);
                 if (newitem != null) obj.heroId4 = newitem;
             }
-            else if (num == 7)
+            else if (fieldNumber == 7)
             {
                 if (obj == null) ProtoReader.NoteObject(obj = new ElroRia.Hellraiser.Net.Generated.HeroManagement.SetHeroFormation.Request(), reader);
                 var head = obj.heroId5;
@@ -323,10 +323,10 @@ public sealed partial class GameSerializer : TypeModel
     {
         // The local starts at the default code 0. If field 1 repeats, only the last value is kept.
         ElroRia.Hellraiser.Net.Generated.ErrorCodes error = default;
-        int num;
-        while ((num = reader.ReadFieldHeader()) > 0)
+        int fieldNumber;
+        while ((fieldNumber = reader.ReadFieldHeader()) > 0)
         {
-            if (num == 1)
+            if (fieldNumber == 1)
             {
                 if (obj == null) ProtoReader.NoteObject(obj = new ElroRia.Hellraiser.Net.Generated.HeroManagement.SetHeroFormation.Response(), reader);
                 int value = reader.ReadInt32();

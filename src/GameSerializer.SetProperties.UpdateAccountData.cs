@@ -211,12 +211,12 @@ public sealed partial class GameSerializer : ProtoBuf.Meta.TypeModel
 		// If field 1 never arrives, current stays at the default value and is never assigned to
 		// value.error, so the instance keeps whatever error it already had.
 		ElroRia.Hellraiser.Net.Generated.ErrorCodes current = default(ElroRia.Hellraiser.Net.Generated.ErrorCodes);
-		int num;
+		int fieldNumber;
 		// ReadFieldHeader returns zero or less at the end of the message or group, which ends the
 		// loop.
-		while ((num = reader.ReadFieldHeader()) > 0)
+		while ((fieldNumber = reader.ReadFieldHeader()) > 0)
 		{
-			switch (num)
+			switch (fieldNumber)
 			{
 			case 1:
 				// The instance is created lazily only once a field is seen, and NoteObject
@@ -446,10 +446,10 @@ public sealed partial class GameSerializer : ProtoBuf.Meta.TypeModel
 	}
 	private static ElroRia.Hellraiser.Net.Generated.Account.UpdateAccountData.Request Read(ElroRia.Hellraiser.Net.Generated.Account.UpdateAccountData.Request value, ProtoBuf.ProtoReader reader)
 	{
-		int num;
-		while ((num = reader.ReadFieldHeader()) > 0)
+		int fieldNumber;
+		while ((fieldNumber = reader.ReadFieldHeader()) > 0)
 		{
-			switch (num)
+			switch (fieldNumber)
 			{
 			case 1:
 				// The instance is created before the string is read so that it exists even when

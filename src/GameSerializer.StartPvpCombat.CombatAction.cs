@@ -10,10 +10,10 @@ using System;
         /// </summary>
         private static ElroRia.Hellraiser.Net.Generated.Combat.StartPvpCombat.Request Read(ElroRia.Hellraiser.Net.Generated.Combat.StartPvpCombat.Request instance, ProtoBuf.ProtoReader source)
         {
-            int num;
-            while ((num = source.ReadFieldHeader()) > 0)
+            int fieldNumber;
+            while ((fieldNumber = source.ReadFieldHeader()) > 0)
             {
-                switch (num)
+                switch (fieldNumber)
                 {
                     case 1:
                         // The instance is only created once a field arrives, so a caller-supplied
@@ -31,12 +31,12 @@ using System;
                         // existing identifier instead of replacing it.
                         ElroRia.Hellraiser.Net.Generated.UUID obj = Read(obj2, source);
                         ProtoBuf.ProtoReader.EndSubItem(token, source);
-                        ElroRia.Hellraiser.Net.Generated.UUID obj3 = obj;
+                        ElroRia.Hellraiser.Net.Generated.UUID accountIdToAttack = obj;
                         // A null from the nested read leaves the existing value untouched rather
                         // than clearing it.
-                        if (obj3 != null)
+                        if (accountIdToAttack != null)
                         {
-                            instance.accountIdToAttack = obj3;
+                            instance.accountIdToAttack = accountIdToAttack;
                         }
                         continue;
                 }
@@ -296,10 +296,10 @@ using System;
         /// </summary>
         private static ElroRia.Hellraiser.Net.Generated.Combat.StartPvpCombat.Response Read(ElroRia.Hellraiser.Net.Generated.Combat.StartPvpCombat.Response instance, ProtoBuf.ProtoReader source)
         {
-            int num;
-            while ((num = source.ReadFieldHeader()) > 0)
+            int fieldNumber;
+            while ((fieldNumber = source.ReadFieldHeader()) > 0)
             {
-                switch (num)
+                switch (fieldNumber)
                 {
                     case 1:
                         if (instance == null)
@@ -517,10 +517,10 @@ using System;
                         // null result keeps the earlier value.
                         ElroRia.Hellraiser.Net.Generated.CombatCommon.CombatData obj = Read(obj2, source);
                         ProtoBuf.ProtoReader.EndSubItem(token, source);
-                        ElroRia.Hellraiser.Net.Generated.CombatCommon.CombatData obj3 = obj;
-                        if (obj3 != null)
+                        ElroRia.Hellraiser.Net.Generated.CombatCommon.CombatData combat = obj;
+                        if (combat != null)
                         {
-                            instance.combat = obj3;
+                            instance.combat = combat;
                         }
                         continue;
                 }
@@ -574,11 +574,11 @@ using System;
         /// </summary>
         private static ElroRia.Hellraiser.Net.Generated.CombatCommon.CombatAction Read(ElroRia.Hellraiser.Net.Generated.CombatCommon.CombatAction instance, ProtoBuf.ProtoReader source)
         {
-            int num;
-            while ((num = source.ReadFieldHeader()) > 0)
+            int fieldNumber;
+            while ((fieldNumber = source.ReadFieldHeader()) > 0)
             {
                 int num2;
-                switch (num)
+                switch (fieldNumber)
                 {
                     case 1:
                         if (instance == null)

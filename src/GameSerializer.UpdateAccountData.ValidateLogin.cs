@@ -235,12 +235,12 @@ using ProtoBuf;
             // default is never observable, because every path either assigns a member or throws
             // before value.error is set.
             ElroRia.Hellraiser.Net.Generated.ErrorCodes x = default(ElroRia.Hellraiser.Net.Generated.ErrorCodes);
-            int num;
+            int fieldNumber;
             // ReadFieldHeader returns 0 at the end of the message or sub-message, which ends the
             // loop. Fields may arrive in any order and any number of times.
-            while ((num = reader.ReadFieldHeader()) > 0)
+            while ((fieldNumber = reader.ReadFieldHeader()) > 0)
             {
-                switch(num)
+                switch(fieldNumber)
                 {
                     case 1:
                         // The object is created lazily, on the first field, so that a
@@ -512,12 +512,12 @@ using ProtoBuf;
         /// </summary>
         private static ElroRia.Hellraiser.Net.Generated.Account.ValidateLogin.Request Read(ElroRia.Hellraiser.Net.Generated.Account.ValidateLogin.Request value, ProtoBuf.ProtoReader reader)
         {
-            int num;
+            int fieldNumber;
             // A header of 0 ends the message. Both string fields may repeat, and each later
             // occurrence overwrites the earlier one.
-            while ((num = reader.ReadFieldHeader()) > 0)
+            while ((fieldNumber = reader.ReadFieldHeader()) > 0)
             {
-                switch(num)
+                switch(fieldNumber)
                 {
                     case 1:
                         if (value == null)
@@ -542,12 +542,12 @@ using ProtoBuf;
                             ProtoBuf.ProtoReader.NoteObject(created, reader);
                             value = created;
                         }
-                        string obj0;
+                        string password;
                         // The password follows the same rule as mail: the last occurrence wins,
                         // and a missing field leaves the existing value in place.
-                        if((obj0 = reader.ReadString()) != null)
+                        if((password = reader.ReadString()) != null)
                         {
-                            value.password = obj0;
+                            value.password = password;
                         }
                         break;
                     // Any other field number, including ones a newer sender adds, is kept as

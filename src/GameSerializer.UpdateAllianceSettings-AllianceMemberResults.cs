@@ -14,10 +14,10 @@ public sealed partial class GameSerializer : TypeModel
 	private static Generated.Alliance.UpdateAllianceSettings.Response Read(Generated.Alliance.UpdateAllianceSettings.Response obj, ProtoReader reader)
 	{
 		Generated.ErrorCodes result = default(Generated.ErrorCodes);
-		int num;
-		while ((num = reader.ReadFieldHeader()) > 0)
+		int fieldNumber;
+		while ((fieldNumber = reader.ReadFieldHeader()) > 0)
 		{
-			if (num == 1)
+			if (fieldNumber == 1)
 			{
 				// The object is created only when the first field arrives, and NoteObject
 				// registers it with the reader before any nested read can refer back to it.
@@ -219,11 +219,11 @@ public sealed partial class GameSerializer : TypeModel
 					reader.ThrowEnumException(typeof(Generated.ErrorCodes), num2);
 					break;
 				}
-				Generated.ErrorCodes val2 = result;
-				obj.error = val2;
+				Generated.ErrorCodes error = result;
+				obj.error = error;
 				continue;
 			}
-			if (num == 2)
+			if (fieldNumber == 2)
 			{
 				if (obj == null)
 				{
@@ -349,10 +349,10 @@ public sealed partial class GameSerializer : TypeModel
 	/// </summary>
 	private static Generated.AllianceCommon.AllianceApplication Read(Generated.AllianceCommon.AllianceApplication obj, ProtoReader reader)
 	{
-		int num;
-		while ((num = reader.ReadFieldHeader()) > 0)
+		int fieldNumber;
+		while ((fieldNumber = reader.ReadFieldHeader()) > 0)
 		{
-			if (num == 1)
+			if (fieldNumber == 1)
 			{
 				if (obj == null)
 				{
@@ -370,7 +370,7 @@ public sealed partial class GameSerializer : TypeModel
 				}
 				continue;
 			}
-			if (num == 2)
+			if (fieldNumber == 2)
 			{
 				if (obj == null)
 				{
@@ -385,28 +385,28 @@ public sealed partial class GameSerializer : TypeModel
 				}
 				continue;
 			}
-			if (num == 3)
+			if (fieldNumber == 3)
 			{
 				if (obj == null)
 				{
 					obj = new Generated.AllianceCommon.AllianceApplication();
 					ProtoReader.NoteObject(obj, reader);
 				}
-				int num2 = reader.ReadInt32();
-				obj.infamyPoints = num2;
+				int infamyPoints = reader.ReadInt32();
+				obj.infamyPoints = infamyPoints;
 				continue;
 			}
-			if (num == 4)
+			if (fieldNumber == 4)
 			{
 				if (obj == null)
 				{
 					obj = new Generated.AllianceCommon.AllianceApplication();
 					ProtoReader.NoteObject(obj, reader);
 				}
-				string text2 = reader.ReadString();
-				if (text2 != null)
+				string message = reader.ReadString();
+				if (message != null)
 				{
-					obj.message = text2;
+					obj.message = message;
 				}
 				continue;
 			}
@@ -603,10 +603,10 @@ public sealed partial class GameSerializer : TypeModel
 	/// </summary>
 	private static Generated.AllianceCommon.AllianceBasicData Read(Generated.AllianceCommon.AllianceBasicData obj, ProtoReader reader)
 	{
-		int num;
-		while ((num = reader.ReadFieldHeader()) > 0)
+		int fieldNumber;
+		while ((fieldNumber = reader.ReadFieldHeader()) > 0)
 		{
-			if (num == 1)
+			if (fieldNumber == 1)
 			{
 				if (obj == null)
 				{
@@ -623,7 +623,7 @@ public sealed partial class GameSerializer : TypeModel
 				}
 				continue;
 			}
-			if (num == 2)
+			if (fieldNumber == 2)
 			{
 				if (obj == null)
 				{
@@ -637,7 +637,7 @@ public sealed partial class GameSerializer : TypeModel
 				}
 				continue;
 			}
-			if (num == 3)
+			if (fieldNumber == 3)
 			{
 				if (obj == null)
 				{
@@ -651,7 +651,7 @@ public sealed partial class GameSerializer : TypeModel
 				}
 				continue;
 			}
-			if (num == 4)
+			if (fieldNumber == 4)
 			{
 				if (obj == null)
 				{
@@ -665,7 +665,7 @@ public sealed partial class GameSerializer : TypeModel
 				}
 				continue;
 			}
-			if (num == 5)
+			if (fieldNumber == 5)
 			{
 				if (obj == null)
 				{
@@ -676,7 +676,7 @@ public sealed partial class GameSerializer : TypeModel
 				obj.requiredInfamy = requiredInfamy;
 				continue;
 			}
-			if (num == 6)
+			if (fieldNumber == 6)
 			{
 				if (obj == null)
 				{
@@ -690,7 +690,7 @@ public sealed partial class GameSerializer : TypeModel
 				}
 				continue;
 			}
-			if (num == 7)
+			if (fieldNumber == 7)
 			{
 				if (obj == null)
 				{
@@ -701,7 +701,7 @@ public sealed partial class GameSerializer : TypeModel
 				obj.accessType = accessType;
 				continue;
 			}
-			if (num == 8)
+			if (fieldNumber == 8)
 			{
 				if (obj == null)
 				{
@@ -712,7 +712,7 @@ public sealed partial class GameSerializer : TypeModel
 				obj.memberCount = memberCount;
 				continue;
 			}
-			if (num == 9)
+			if (fieldNumber == 9)
 			{
 				if (obj == null)
 				{
@@ -723,7 +723,7 @@ public sealed partial class GameSerializer : TypeModel
 				obj.memberLimit = memberLimit;
 				continue;
 			}
-			if (num == 10)
+			if (fieldNumber == 10)
 			{
 				if (obj == null)
 				{
@@ -734,7 +734,7 @@ public sealed partial class GameSerializer : TypeModel
 				obj.points = points;
 				continue;
 			}
-			if (num == 11)
+			if (fieldNumber == 11)
 			{
 				if (obj == null)
 				{
@@ -745,7 +745,7 @@ public sealed partial class GameSerializer : TypeModel
 				obj.rank = rank;
 				continue;
 			}
-			if (num == 12)
+			if (fieldNumber == 12)
 			{
 				if (obj == null)
 				{
@@ -762,7 +762,7 @@ public sealed partial class GameSerializer : TypeModel
 				}
 				continue;
 			}
-			if (num == 13)
+			if (fieldNumber == 13)
 			{
 				if (obj == null)
 				{
@@ -773,7 +773,7 @@ public sealed partial class GameSerializer : TypeModel
 				obj.score = score;
 				continue;
 			}
-			if (num == 14)
+			if (fieldNumber == 14)
 			{
 				if (obj == null)
 				{
@@ -784,7 +784,7 @@ public sealed partial class GameSerializer : TypeModel
 				obj.prevRank = prevRank;
 				continue;
 			}
-			if (num == 15)
+			if (fieldNumber == 15)
 			{
 				if (obj == null)
 				{
@@ -825,8 +825,8 @@ public sealed partial class GameSerializer : TypeModel
 
 	private static Generated.AllianceCommon.AllianceChatEntry Read(Generated.AllianceCommon.AllianceChatEntry obj, ProtoReader reader)
 	{
-		int num;
-		while ((num = reader.ReadFieldHeader()) > 0)
+		int fieldNumber;
+		while ((fieldNumber = reader.ReadFieldHeader()) > 0)
 		{
 			if (obj == null)
 			{
@@ -854,8 +854,8 @@ public sealed partial class GameSerializer : TypeModel
 
 	private static Generated.AllianceCommon.AllianceChatMessages Read(Generated.AllianceCommon.AllianceChatMessages obj, ProtoReader reader)
 	{
-		int num;
-		while ((num = reader.ReadFieldHeader()) > 0)
+		int fieldNumber;
+		while ((fieldNumber = reader.ReadFieldHeader()) > 0)
 		{
 			if (obj == null)
 			{
@@ -883,8 +883,8 @@ public sealed partial class GameSerializer : TypeModel
 
 	private static Generated.AllianceCommon.AllianceMember Read(Generated.AllianceCommon.AllianceMember obj, ProtoReader reader)
 	{
-		int num;
-		while ((num = reader.ReadFieldHeader()) > 0)
+		int fieldNumber;
+		while ((fieldNumber = reader.ReadFieldHeader()) > 0)
 		{
 			if (obj == null)
 			{
@@ -912,8 +912,8 @@ public sealed partial class GameSerializer : TypeModel
 
 	private static Generated.AllianceCommon.AllianceMemberResults Read(Generated.AllianceCommon.AllianceMemberResults obj, ProtoReader reader)
 	{
-		int num;
-		while ((num = reader.ReadFieldHeader()) > 0)
+		int fieldNumber;
+		while ((fieldNumber = reader.ReadFieldHeader()) > 0)
 		{
 			if (obj == null)
 			{

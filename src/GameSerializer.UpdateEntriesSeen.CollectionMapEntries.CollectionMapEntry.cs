@@ -99,9 +99,9 @@
         }
         static ElroRia.Hellraiser.Net.Generated.CollectionMap.UpdateEntriesSeen.Response Read(ElroRia.Hellraiser.Net.Generated.CollectionMap.UpdateEntriesSeen.Response obj, global::ProtoBuf.ProtoReader reader)
         {
-            int num;
-            while((num = reader.ReadFieldHeader()) > 0)
-            switch(num)
+            int fieldNumber;
+            while((fieldNumber = reader.ReadFieldHeader()) > 0)
+            switch(fieldNumber)
             {
                 case 1:
                 // The instance is created lazily on the first field, so a caller that passes null
@@ -112,73 +112,73 @@
 				// The raw Int32 is checked against the known codes before it is stored. An unknown
 				// number never reaches obj.error but throws in the default case below.
 				var t = reader.ReadInt32();
-				global::ElroRia.Hellraiser.Net.Generated.ErrorCodes tmp = default(global::ElroRia.Hellraiser.Net.Generated.ErrorCodes);
+				global::ElroRia.Hellraiser.Net.Generated.ErrorCodes error = default(global::ElroRia.Hellraiser.Net.Generated.ErrorCodes);
 				switch(t) {
-				case (int)ElroRia.Hellraiser.Net.Generated.ErrorCodes.NO_ERROR: tmp = ElroRia.Hellraiser.Net.Generated.ErrorCodes.NO_ERROR; break;
-				case (int)ElroRia.Hellraiser.Net.Generated.ErrorCodes.CHEC____UP: tmp = ElroRia.Hellraiser.Net.Generated.ErrorCodes.CHEC____UP; break;
-				case (int)ElroRia.Hellraiser.Net.Generated.ErrorCodes.ACTION___E: tmp = ElroRia.Hellraiser.Net.Generated.ErrorCodes.ACTION___E; break;
-				case (int)ElroRia.Hellraiser.Net.Generated.ErrorCodes.NO_MESS____: tmp = ElroRia.Hellraiser.Net.Generated.ErrorCodes.NO_MESS____; break;
-				case (int)ElroRia.Hellraiser.Net.Generated.ErrorCodes.NOT_LOGG____IN: tmp = ElroRia.Hellraiser.Net.Generated.ErrorCodes.NOT_LOGG____IN; break;
-				case (int)ElroRia.Hellraiser.Net.Generated.ErrorCodes.BAD_PROTO_MEM: tmp = ElroRia.Hellraiser.Net.Generated.ErrorCodes.BAD_PROTO_MEM; break;
-				case (int)ElroRia.Hellraiser.Net.Generated.ErrorCodes.E_OWNER_IS_DEAD: tmp = ElroRia.Hellraiser.Net.Generated.ErrorCodes.E_OWNER_IS_DEAD; break;
-				case (int)ElroRia.Hellraiser.Net.Generated.ErrorCodes.E_NOT_AUTHO____OWNER: tmp = ElroRia.Hellraiser.Net.Generated.ErrorCodes.E_NOT_AUTHO____OWNER; break;
-				case (int)ElroRia.Hellraiser.Net.Generated.ErrorCodes.E_OWNER_DISA____LOGGED_IN: tmp = ElroRia.Hellraiser.Net.Generated.ErrorCodes.E_OWNER_DISA____LOGGED_IN; break;
-				case (int)ElroRia.Hellraiser.Net.Generated.ErrorCodes.E_ADVENTURER_IN_DUNGEON: tmp = ElroRia.Hellraiser.Net.Generated.ErrorCodes.E_ADVENTURER_IN_DUNGEON; break;
-				case (int)ElroRia.Hellraiser.Net.Generated.ErrorCodes.E_ADVENTURER_OUT_OF_DUNGEON: tmp = ElroRia.Hellraiser.Net.Generated.ErrorCodes.E_ADVENTURER_OUT_OF_DUNGEON; break;
-				case (int)ElroRia.Hellraiser.Net.Generated.ErrorCodes.BAD_PARAMETER: tmp = ElroRia.Hellraiser.Net.Generated.ErrorCodes.BAD_PARAMETER; break;
-				case (int)ElroRia.Hellraiser.Net.Generated.ErrorCodes.DB_ERROR: tmp = ElroRia.Hellraiser.Net.Generated.ErrorCodes.DB_ERROR; break;
-				case (int)ElroRia.Hellraiser.Net.Generated.ErrorCodes.GAME_LOGIC_ERROR: tmp = ElroRia.Hellraiser.Net.Generated.ErrorCodes.GAME_LOGIC_ERROR; break;
-				case (int)ElroRia.Hellraiser.Net.Generated.ErrorCodes.FORCE_LOGOUT: tmp = ElroRia.Hellraiser.Net.Generated.ErrorCodes.FORCE_LOGOUT; break;
-				case (int)ElroRia.Hellraiser.Net.Generated.ErrorCodes.NO_LAST_EVENT____ID: tmp = ElroRia.Hellraiser.Net.Generated.ErrorCodes.NO_LAST_EVENT____ID; break;
-				case (int)ElroRia.Hellraiser.Net.Generated.ErrorCodes.LAST_EVENT_____NOT_FOUND: tmp = ElroRia.Hellraiser.Net.Generated.ErrorCodes.LAST_EVENT_____NOT_FOUND; break;
-				case (int)ElroRia.Hellraiser.Net.Generated.ErrorCodes.REGISTRATION_ERROR: tmp = ElroRia.Hellraiser.Net.Generated.ErrorCodes.REGISTRATION_ERROR; break;
-				case (int)ElroRia.Hellraiser.Net.Generated.ErrorCodes.NAME_IN_USE: tmp = ElroRia.Hellraiser.Net.Generated.ErrorCodes.NAME_IN_USE; break;
-				case (int)ElroRia.Hellraiser.Net.Generated.ErrorCodes.BAD_LENGTH: tmp = ElroRia.Hellraiser.Net.Generated.ErrorCodes.BAD_LENGTH; break;
-				case (int)ElroRia.Hellraiser.Net.Generated.ErrorCodes.NAME_TOO_SHORT: tmp = ElroRia.Hellraiser.Net.Generated.ErrorCodes.NAME_TOO_SHORT; break;
-				case (int)ElroRia.Hellraiser.Net.Generated.ErrorCodes.NAME_TOO_LONG: tmp = ElroRia.Hellraiser.Net.Generated.ErrorCodes.NAME_TOO_LONG; break;
-				case (int)ElroRia.Hellraiser.Net.Generated.ErrorCodes.CHARACTER_CLASS_NOT_FOUND: tmp = ElroRia.Hellraiser.Net.Generated.ErrorCodes.CHARACTER_CLASS_NOT_FOUND; break;
-				case (int)ElroRia.Hellraiser.Net.Generated.ErrorCodes.SPECIALIZATION_NOT_FOUND: tmp = ElroRia.Hellraiser.Net.Generated.ErrorCodes.SPECIALIZATION_NOT_FOUND; break;
-				case (int)ElroRia.Hellraiser.Net.Generated.ErrorCodes.NAME_CONTAINS_ILLEGAL_CHARACTERS: tmp = ElroRia.Hellraiser.Net.Generated.ErrorCodes.NAME_CONTAINS_ILLEGAL_CHARACTERS; break;
-				case (int)ElroRia.Hellraiser.Net.Generated.ErrorCodes.BAD_CHAT_TYPE: tmp = ElroRia.Hellraiser.Net.Generated.ErrorCodes.BAD_CHAT_TYPE; break;
-				case (int)ElroRia.Hellraiser.Net.Generated.ErrorCodes.BAD_IGN_INFO: tmp = ElroRia.Hellraiser.Net.Generated.ErrorCodes.BAD_IGN_INFO; break;
-				case (int)ElroRia.Hellraiser.Net.Generated.ErrorCodes.IGN_CACHE_MISS: tmp = ElroRia.Hellraiser.Net.Generated.ErrorCodes.IGN_CACHE_MISS; break;
-				case (int)ElroRia.Hellraiser.Net.Generated.ErrorCodes.INVALID_GUILD_RECIPIENT: tmp = ElroRia.Hellraiser.Net.Generated.ErrorCodes.INVALID_GUILD_RECIPIENT; break;
-				case (int)ElroRia.Hellraiser.Net.Generated.ErrorCodes.INVALID_ADVENTURER_OR_SENDER: tmp = ElroRia.Hellraiser.Net.Generated.ErrorCodes.INVALID_ADVENTURER_OR_SENDER; break;
-				case (int)ElroRia.Hellraiser.Net.Generated.ErrorCodes.CHAT_DISABLED: tmp = ElroRia.Hellraiser.Net.Generated.ErrorCodes.CHAT_DISABLED; break;
-				case (int)ElroRia.Hellraiser.Net.Generated.ErrorCodes.E_BLOCKED: tmp = ElroRia.Hellraiser.Net.Generated.ErrorCodes.E_BLOCKED; break;
-				case (int)ElroRia.Hellraiser.Net.Generated.ErrorCodes.E_BLOCKED_BY: tmp = ElroRia.Hellraiser.Net.Generated.ErrorCodes.E_BLOCKED_BY; break;
-				case (int)ElroRia.Hellraiser.Net.Generated.ErrorCodes.E_ALREADY_IN_DUNGEON: tmp = ElroRia.Hellraiser.Net.Generated.ErrorCodes.E_ALREADY_IN_DUNGEON; break;
-				case (int)ElroRia.Hellraiser.Net.Generated.ErrorCodes.E_EVENT_CHAINED_NOT_FINISHED: tmp = ElroRia.Hellraiser.Net.Generated.ErrorCodes.E_EVENT_CHAINED_NOT_FINISHED; break;
-				case (int)ElroRia.Hellraiser.Net.Generated.ErrorCodes.E_BANNED: tmp = ElroRia.Hellraiser.Net.Generated.ErrorCodes.E_BANNED; break;
-				case (int)ElroRia.Hellraiser.Net.Generated.ErrorCodes.E_ENCHANT_TIER_0: tmp = ElroRia.Hellraiser.Net.Generated.ErrorCodes.E_ENCHANT_TIER_0; break;
-				case (int)ElroRia.Hellraiser.Net.Generated.ErrorCodes.E_ENCHANT_TIER_1: tmp = ElroRia.Hellraiser.Net.Generated.ErrorCodes.E_ENCHANT_TIER_1; break;
-				case (int)ElroRia.Hellraiser.Net.Generated.ErrorCodes.E_ENCHANT_TIER_2: tmp = ElroRia.Hellraiser.Net.Generated.ErrorCodes.E_ENCHANT_TIER_2; break;
-				case (int)ElroRia.Hellraiser.Net.Generated.ErrorCodes.E_ENCHANT_TIER_3: tmp = ElroRia.Hellraiser.Net.Generated.ErrorCodes.E_ENCHANT_TIER_3; break;
-				case (int)ElroRia.Hellraiser.Net.Generated.ErrorCodes.E_ENCHANT_TIER_4: tmp = ElroRia.Hellraiser.Net.Generated.ErrorCodes.E_ENCHANT_TIER_4; break;
-				case (int)ElroRia.Hellraiser.Net.Generated.ErrorCodes.E_ENCHANT_TIER_5: tmp = ElroRia.Hellraiser.Net.Generated.ErrorCodes.E_ENCHANT_TIER_5; break;
-				case (int)ElroRia.Hellraiser.Net.Generated.ErrorCodes.E_ENCHANT_TIER_6: tmp = ElroRia.Hellraiser.Net.Generated.ErrorCodes.E_ENCHANT_TIER_6; break;
-				case (int)ElroRia.Hellraiser.Net.Generated.ErrorCodes.E_ENHANCEMENT_ALREADY_SET: tmp = ElroRia.Hellraiser.Net.Generated.ErrorCodes.E_ENHANCEMENT_ALREADY_SET; break;
-				case (int)ElroRia.Hellraiser.Net.Generated.ErrorCodes.E_ENHANCEMENT_ALREADY_FULL_RANK: tmp = ElroRia.Hellraiser.Net.Generated.ErrorCodes.E_ENHANCEMENT_ALREADY_FULL_RANK; break;
-				case (int)ElroRia.Hellraiser.Net.Generated.ErrorCodes.E_ENHANCEMENT_OUTSIDE_OF_RANGE: tmp = ElroRia.Hellraiser.Net.Generated.ErrorCodes.E_ENHANCEMENT_OUTSIDE_OF_RANGE; break;
-				case (int)ElroRia.Hellraiser.Net.Generated.ErrorCodes.E_HIRE_EMPLOYEE_ALREADY_ON_MAX_EM: tmp = ElroRia.Hellraiser.Net.Generated.ErrorCodes.E_HIRE_EMPLOYEE_ALREADY_ON_MAX_EM; break;
-				case (int)ElroRia.Hellraiser.Net.Generated.ErrorCodes.E_HIRE_EMPLOYEE_ALREADY_ASSIGNED_: tmp = ElroRia.Hellraiser.Net.Generated.ErrorCodes.E_HIRE_EMPLOYEE_ALREADY_ASSIGNED_; break;
-				case (int)ElroRia.Hellraiser.Net.Generated.ErrorCodes.E_HIRE_EMPLOYEE_INTERNAL_ERROR: tmp = ElroRia.Hellraiser.Net.Generated.ErrorCodes.E_HIRE_EMPLOYEE_INTERNAL_ERROR; break;
-				case (int)ElroRia.Hellraiser.Net.Generated.ErrorCodes.E_FIRE_EMPLOYEE_IS_WORKING: tmp = ElroRia.Hellraiser.Net.Generated.ErrorCodes.E_FIRE_EMPLOYEE_IS_WORKING; break;
-				case (int)ElroRia.Hellraiser.Net.Generated.ErrorCodes.E_FIRE_EMPLOYEE_IS_PLAYER: tmp = ElroRia.Hellraiser.Net.Generated.ErrorCodes.E_FIRE_EMPLOYEE_IS_PLAYER; break;
-				case (int)ElroRia.Hellraiser.Net.Generated.ErrorCodes.E_FIRE_EMPLOYEE_INTERNAL_ERROR: tmp = ElroRia.Hellraiser.Net.Generated.ErrorCodes.E_FIRE_EMPLOYEE_INTERNAL_ERROR; break;
-				case (int)ElroRia.Hellraiser.Net.Generated.ErrorCodes.E_EMPLOYEE_ALREADY_ENGAGED: tmp = ElroRia.Hellraiser.Net.Generated.ErrorCodes.E_EMPLOYEE_ALREADY_ENGAGED; break;
-				case (int)ElroRia.Hellraiser.Net.Generated.ErrorCodes.E_TRAIN_EMPLOYEE_ALREADY_MAX_SKILL: tmp = ElroRia.Hellraiser.Net.Generated.ErrorCodes.E_TRAIN_EMPLOYEE_ALREADY_MAX_SKILL; break;
-				case (int)ElroRia.Hellraiser.Net.Generated.ErrorCodes.E_TRAIN_EMPLOYEE_NO_AVAILABLE_SKILL: tmp = ElroRia.Hellraiser.Net.Generated.ErrorCodes.E_TRAIN_EMPLOYEE_NO_AVAILABLE_SKILL; break;
-				case (int)ElroRia.Hellraiser.Net.Generated.ErrorCodes.E_TRAIN_EMPLOYEE_INTERNAL_ERROR: tmp = ElroRia.Hellraiser.Net.Generated.ErrorCodes.E_TRAIN_EMPLOYEE_INTERNAL_ERROR; break;
-				case (int)ElroRia.Hellraiser.Net.Generated.ErrorCodes.E_REFER_ALREADY_REFERRED: tmp = ElroRia.Hellraiser.Net.Generated.ErrorCodes.E_REFER_ALREADY_REFERRED; break;
-				case (int)ElroRia.Hellraiser.Net.Generated.ErrorCodes.E_REFER_INDIRECT_LOOP: tmp = ElroRia.Hellraiser.Net.Generated.ErrorCodes.E_REFER_INDIRECT_LOOP; break;
-				case (int)ElroRia.Hellraiser.Net.Generated.ErrorCodes.E_CONSUME_SCROLL_ALREADY_PAID_FOR: tmp = ElroRia.Hellraiser.Net.Generated.ErrorCodes.E_CONSUME_SCROLL_ALREADY_PAID_FOR; break;
-				case (int)ElroRia.Hellraiser.Net.Generated.ErrorCodes._ENUM_END_VALUE__EXCLUSIVE_: tmp = ElroRia.Hellraiser.Net.Generated.ErrorCodes._ENUM_END_VALUE__EXCLUSIVE_; break;
+				case (int)ElroRia.Hellraiser.Net.Generated.ErrorCodes.NO_ERROR: error = ElroRia.Hellraiser.Net.Generated.ErrorCodes.NO_ERROR; break;
+				case (int)ElroRia.Hellraiser.Net.Generated.ErrorCodes.CHEC____UP: error = ElroRia.Hellraiser.Net.Generated.ErrorCodes.CHEC____UP; break;
+				case (int)ElroRia.Hellraiser.Net.Generated.ErrorCodes.ACTION___E: error = ElroRia.Hellraiser.Net.Generated.ErrorCodes.ACTION___E; break;
+				case (int)ElroRia.Hellraiser.Net.Generated.ErrorCodes.NO_MESS____: error = ElroRia.Hellraiser.Net.Generated.ErrorCodes.NO_MESS____; break;
+				case (int)ElroRia.Hellraiser.Net.Generated.ErrorCodes.NOT_LOGG____IN: error = ElroRia.Hellraiser.Net.Generated.ErrorCodes.NOT_LOGG____IN; break;
+				case (int)ElroRia.Hellraiser.Net.Generated.ErrorCodes.BAD_PROTO_MEM: error = ElroRia.Hellraiser.Net.Generated.ErrorCodes.BAD_PROTO_MEM; break;
+				case (int)ElroRia.Hellraiser.Net.Generated.ErrorCodes.E_OWNER_IS_DEAD: error = ElroRia.Hellraiser.Net.Generated.ErrorCodes.E_OWNER_IS_DEAD; break;
+				case (int)ElroRia.Hellraiser.Net.Generated.ErrorCodes.E_NOT_AUTHO____OWNER: error = ElroRia.Hellraiser.Net.Generated.ErrorCodes.E_NOT_AUTHO____OWNER; break;
+				case (int)ElroRia.Hellraiser.Net.Generated.ErrorCodes.E_OWNER_DISA____LOGGED_IN: error = ElroRia.Hellraiser.Net.Generated.ErrorCodes.E_OWNER_DISA____LOGGED_IN; break;
+				case (int)ElroRia.Hellraiser.Net.Generated.ErrorCodes.E_ADVENTURER_IN_DUNGEON: error = ElroRia.Hellraiser.Net.Generated.ErrorCodes.E_ADVENTURER_IN_DUNGEON; break;
+				case (int)ElroRia.Hellraiser.Net.Generated.ErrorCodes.E_ADVENTURER_OUT_OF_DUNGEON: error = ElroRia.Hellraiser.Net.Generated.ErrorCodes.E_ADVENTURER_OUT_OF_DUNGEON; break;
+				case (int)ElroRia.Hellraiser.Net.Generated.ErrorCodes.BAD_PARAMETER: error = ElroRia.Hellraiser.Net.Generated.ErrorCodes.BAD_PARAMETER; break;
+				case (int)ElroRia.Hellraiser.Net.Generated.ErrorCodes.DB_ERROR: error = ElroRia.Hellraiser.Net.Generated.ErrorCodes.DB_ERROR; break;
+				case (int)ElroRia.Hellraiser.Net.Generated.ErrorCodes.GAME_LOGIC_ERROR: error = ElroRia.Hellraiser.Net.Generated.ErrorCodes.GAME_LOGIC_ERROR; break;
+				case (int)ElroRia.Hellraiser.Net.Generated.ErrorCodes.FORCE_LOGOUT: error = ElroRia.Hellraiser.Net.Generated.ErrorCodes.FORCE_LOGOUT; break;
+				case (int)ElroRia.Hellraiser.Net.Generated.ErrorCodes.NO_LAST_EVENT____ID: error = ElroRia.Hellraiser.Net.Generated.ErrorCodes.NO_LAST_EVENT____ID; break;
+				case (int)ElroRia.Hellraiser.Net.Generated.ErrorCodes.LAST_EVENT_____NOT_FOUND: error = ElroRia.Hellraiser.Net.Generated.ErrorCodes.LAST_EVENT_____NOT_FOUND; break;
+				case (int)ElroRia.Hellraiser.Net.Generated.ErrorCodes.REGISTRATION_ERROR: error = ElroRia.Hellraiser.Net.Generated.ErrorCodes.REGISTRATION_ERROR; break;
+				case (int)ElroRia.Hellraiser.Net.Generated.ErrorCodes.NAME_IN_USE: error = ElroRia.Hellraiser.Net.Generated.ErrorCodes.NAME_IN_USE; break;
+				case (int)ElroRia.Hellraiser.Net.Generated.ErrorCodes.BAD_LENGTH: error = ElroRia.Hellraiser.Net.Generated.ErrorCodes.BAD_LENGTH; break;
+				case (int)ElroRia.Hellraiser.Net.Generated.ErrorCodes.NAME_TOO_SHORT: error = ElroRia.Hellraiser.Net.Generated.ErrorCodes.NAME_TOO_SHORT; break;
+				case (int)ElroRia.Hellraiser.Net.Generated.ErrorCodes.NAME_TOO_LONG: error = ElroRia.Hellraiser.Net.Generated.ErrorCodes.NAME_TOO_LONG; break;
+				case (int)ElroRia.Hellraiser.Net.Generated.ErrorCodes.CHARACTER_CLASS_NOT_FOUND: error = ElroRia.Hellraiser.Net.Generated.ErrorCodes.CHARACTER_CLASS_NOT_FOUND; break;
+				case (int)ElroRia.Hellraiser.Net.Generated.ErrorCodes.SPECIALIZATION_NOT_FOUND: error = ElroRia.Hellraiser.Net.Generated.ErrorCodes.SPECIALIZATION_NOT_FOUND; break;
+				case (int)ElroRia.Hellraiser.Net.Generated.ErrorCodes.NAME_CONTAINS_ILLEGAL_CHARACTERS: error = ElroRia.Hellraiser.Net.Generated.ErrorCodes.NAME_CONTAINS_ILLEGAL_CHARACTERS; break;
+				case (int)ElroRia.Hellraiser.Net.Generated.ErrorCodes.BAD_CHAT_TYPE: error = ElroRia.Hellraiser.Net.Generated.ErrorCodes.BAD_CHAT_TYPE; break;
+				case (int)ElroRia.Hellraiser.Net.Generated.ErrorCodes.BAD_IGN_INFO: error = ElroRia.Hellraiser.Net.Generated.ErrorCodes.BAD_IGN_INFO; break;
+				case (int)ElroRia.Hellraiser.Net.Generated.ErrorCodes.IGN_CACHE_MISS: error = ElroRia.Hellraiser.Net.Generated.ErrorCodes.IGN_CACHE_MISS; break;
+				case (int)ElroRia.Hellraiser.Net.Generated.ErrorCodes.INVALID_GUILD_RECIPIENT: error = ElroRia.Hellraiser.Net.Generated.ErrorCodes.INVALID_GUILD_RECIPIENT; break;
+				case (int)ElroRia.Hellraiser.Net.Generated.ErrorCodes.INVALID_ADVENTURER_OR_SENDER: error = ElroRia.Hellraiser.Net.Generated.ErrorCodes.INVALID_ADVENTURER_OR_SENDER; break;
+				case (int)ElroRia.Hellraiser.Net.Generated.ErrorCodes.CHAT_DISABLED: error = ElroRia.Hellraiser.Net.Generated.ErrorCodes.CHAT_DISABLED; break;
+				case (int)ElroRia.Hellraiser.Net.Generated.ErrorCodes.E_BLOCKED: error = ElroRia.Hellraiser.Net.Generated.ErrorCodes.E_BLOCKED; break;
+				case (int)ElroRia.Hellraiser.Net.Generated.ErrorCodes.E_BLOCKED_BY: error = ElroRia.Hellraiser.Net.Generated.ErrorCodes.E_BLOCKED_BY; break;
+				case (int)ElroRia.Hellraiser.Net.Generated.ErrorCodes.E_ALREADY_IN_DUNGEON: error = ElroRia.Hellraiser.Net.Generated.ErrorCodes.E_ALREADY_IN_DUNGEON; break;
+				case (int)ElroRia.Hellraiser.Net.Generated.ErrorCodes.E_EVENT_CHAINED_NOT_FINISHED: error = ElroRia.Hellraiser.Net.Generated.ErrorCodes.E_EVENT_CHAINED_NOT_FINISHED; break;
+				case (int)ElroRia.Hellraiser.Net.Generated.ErrorCodes.E_BANNED: error = ElroRia.Hellraiser.Net.Generated.ErrorCodes.E_BANNED; break;
+				case (int)ElroRia.Hellraiser.Net.Generated.ErrorCodes.E_ENCHANT_TIER_0: error = ElroRia.Hellraiser.Net.Generated.ErrorCodes.E_ENCHANT_TIER_0; break;
+				case (int)ElroRia.Hellraiser.Net.Generated.ErrorCodes.E_ENCHANT_TIER_1: error = ElroRia.Hellraiser.Net.Generated.ErrorCodes.E_ENCHANT_TIER_1; break;
+				case (int)ElroRia.Hellraiser.Net.Generated.ErrorCodes.E_ENCHANT_TIER_2: error = ElroRia.Hellraiser.Net.Generated.ErrorCodes.E_ENCHANT_TIER_2; break;
+				case (int)ElroRia.Hellraiser.Net.Generated.ErrorCodes.E_ENCHANT_TIER_3: error = ElroRia.Hellraiser.Net.Generated.ErrorCodes.E_ENCHANT_TIER_3; break;
+				case (int)ElroRia.Hellraiser.Net.Generated.ErrorCodes.E_ENCHANT_TIER_4: error = ElroRia.Hellraiser.Net.Generated.ErrorCodes.E_ENCHANT_TIER_4; break;
+				case (int)ElroRia.Hellraiser.Net.Generated.ErrorCodes.E_ENCHANT_TIER_5: error = ElroRia.Hellraiser.Net.Generated.ErrorCodes.E_ENCHANT_TIER_5; break;
+				case (int)ElroRia.Hellraiser.Net.Generated.ErrorCodes.E_ENCHANT_TIER_6: error = ElroRia.Hellraiser.Net.Generated.ErrorCodes.E_ENCHANT_TIER_6; break;
+				case (int)ElroRia.Hellraiser.Net.Generated.ErrorCodes.E_ENHANCEMENT_ALREADY_SET: error = ElroRia.Hellraiser.Net.Generated.ErrorCodes.E_ENHANCEMENT_ALREADY_SET; break;
+				case (int)ElroRia.Hellraiser.Net.Generated.ErrorCodes.E_ENHANCEMENT_ALREADY_FULL_RANK: error = ElroRia.Hellraiser.Net.Generated.ErrorCodes.E_ENHANCEMENT_ALREADY_FULL_RANK; break;
+				case (int)ElroRia.Hellraiser.Net.Generated.ErrorCodes.E_ENHANCEMENT_OUTSIDE_OF_RANGE: error = ElroRia.Hellraiser.Net.Generated.ErrorCodes.E_ENHANCEMENT_OUTSIDE_OF_RANGE; break;
+				case (int)ElroRia.Hellraiser.Net.Generated.ErrorCodes.E_HIRE_EMPLOYEE_ALREADY_ON_MAX_EM: error = ElroRia.Hellraiser.Net.Generated.ErrorCodes.E_HIRE_EMPLOYEE_ALREADY_ON_MAX_EM; break;
+				case (int)ElroRia.Hellraiser.Net.Generated.ErrorCodes.E_HIRE_EMPLOYEE_ALREADY_ASSIGNED_: error = ElroRia.Hellraiser.Net.Generated.ErrorCodes.E_HIRE_EMPLOYEE_ALREADY_ASSIGNED_; break;
+				case (int)ElroRia.Hellraiser.Net.Generated.ErrorCodes.E_HIRE_EMPLOYEE_INTERNAL_ERROR: error = ElroRia.Hellraiser.Net.Generated.ErrorCodes.E_HIRE_EMPLOYEE_INTERNAL_ERROR; break;
+				case (int)ElroRia.Hellraiser.Net.Generated.ErrorCodes.E_FIRE_EMPLOYEE_IS_WORKING: error = ElroRia.Hellraiser.Net.Generated.ErrorCodes.E_FIRE_EMPLOYEE_IS_WORKING; break;
+				case (int)ElroRia.Hellraiser.Net.Generated.ErrorCodes.E_FIRE_EMPLOYEE_IS_PLAYER: error = ElroRia.Hellraiser.Net.Generated.ErrorCodes.E_FIRE_EMPLOYEE_IS_PLAYER; break;
+				case (int)ElroRia.Hellraiser.Net.Generated.ErrorCodes.E_FIRE_EMPLOYEE_INTERNAL_ERROR: error = ElroRia.Hellraiser.Net.Generated.ErrorCodes.E_FIRE_EMPLOYEE_INTERNAL_ERROR; break;
+				case (int)ElroRia.Hellraiser.Net.Generated.ErrorCodes.E_EMPLOYEE_ALREADY_ENGAGED: error = ElroRia.Hellraiser.Net.Generated.ErrorCodes.E_EMPLOYEE_ALREADY_ENGAGED; break;
+				case (int)ElroRia.Hellraiser.Net.Generated.ErrorCodes.E_TRAIN_EMPLOYEE_ALREADY_MAX_SKILL: error = ElroRia.Hellraiser.Net.Generated.ErrorCodes.E_TRAIN_EMPLOYEE_ALREADY_MAX_SKILL; break;
+				case (int)ElroRia.Hellraiser.Net.Generated.ErrorCodes.E_TRAIN_EMPLOYEE_NO_AVAILABLE_SKILL: error = ElroRia.Hellraiser.Net.Generated.ErrorCodes.E_TRAIN_EMPLOYEE_NO_AVAILABLE_SKILL; break;
+				case (int)ElroRia.Hellraiser.Net.Generated.ErrorCodes.E_TRAIN_EMPLOYEE_INTERNAL_ERROR: error = ElroRia.Hellraiser.Net.Generated.ErrorCodes.E_TRAIN_EMPLOYEE_INTERNAL_ERROR; break;
+				case (int)ElroRia.Hellraiser.Net.Generated.ErrorCodes.E_REFER_ALREADY_REFERRED: error = ElroRia.Hellraiser.Net.Generated.ErrorCodes.E_REFER_ALREADY_REFERRED; break;
+				case (int)ElroRia.Hellraiser.Net.Generated.ErrorCodes.E_REFER_INDIRECT_LOOP: error = ElroRia.Hellraiser.Net.Generated.ErrorCodes.E_REFER_INDIRECT_LOOP; break;
+				case (int)ElroRia.Hellraiser.Net.Generated.ErrorCodes.E_CONSUME_SCROLL_ALREADY_PAID_FOR: error = ElroRia.Hellraiser.Net.Generated.ErrorCodes.E_CONSUME_SCROLL_ALREADY_PAID_FOR; break;
+				case (int)ElroRia.Hellraiser.Net.Generated.ErrorCodes._ENUM_END_VALUE__EXCLUSIVE_: error = ElroRia.Hellraiser.Net.Generated.ErrorCodes._ENUM_END_VALUE__EXCLUSIVE_; break;
 				default: reader.ThrowEnumException(typeof(ElroRia.Hellraiser.Net.Generated.ErrorCodes), t); break;
 				}
 				// If field 1 appears more than once, each later value overwrites the earlier one,
 				// so the last occurrence wins.
-				obj.error = tmp;
+				obj.error = error;
 			}
                     continue;
                 // Field numbers other than 1 are kept as extension data instead of being dropped.

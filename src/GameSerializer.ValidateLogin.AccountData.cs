@@ -220,195 +220,195 @@ private static ElroRia.Hellraiser.Net.Generated.Account.ValidateLogin.Response R
 				obj = f;}{
 			// Every wire number must map back to the same enum member Write used, for example 16
 			// to NO_BUILDING_QUEUE_SLOT_AVAILABLE; the two switches have to be changed together.
-			ElroRia.Hellraiser.Net.Generated.ErrorCodes d = default(ElroRia.Hellraiser.Net.Generated.ErrorCodes);
+			ElroRia.Hellraiser.Net.Generated.ErrorCodes error = default(ElroRia.Hellraiser.Net.Generated.ErrorCodes);
 			int e = reader.ReadInt32();
 			switch(e){
 				case 0:
-				d = ElroRia.Hellraiser.Net.Generated.ErrorCodes.NONE;
+				error = ElroRia.Hellraiser.Net.Generated.ErrorCodes.NONE;
 				break;
 				case 1:
-				d = ElroRia.Hellraiser.Net.Generated.ErrorCodes.INVALID_USERNAME_OR_PASSWORD;
+				error = ElroRia.Hellraiser.Net.Generated.ErrorCodes.INVALID_USERNAME_OR_PASSWORD;
 				break;
 				case 2:
-				d = ElroRia.Hellraiser.Net.Generated.ErrorCodes.NOT_ENOUGH_RESOURCES;
+				error = ElroRia.Hellraiser.Net.Generated.ErrorCodes.NOT_ENOUGH_RESOURCES;
 				break;
 				case 3:
-				d = ElroRia.Hellraiser.Net.Generated.ErrorCodes.NOT_ENOUGH_TROOPS;
+				error = ElroRia.Hellraiser.Net.Generated.ErrorCodes.NOT_ENOUGH_TROOPS;
 				break;
 				case 4:
-				d = ElroRia.Hellraiser.Net.Generated.ErrorCodes.NOT_ENOUGH_HONOUR;
+				error = ElroRia.Hellraiser.Net.Generated.ErrorCodes.NOT_ENOUGH_HONOUR;
 				break;
 				case 5:
-				d = ElroRia.Hellraiser.Net.Generated.ErrorCodes.NOT_A_WARLORD;
+				error = ElroRia.Hellraiser.Net.Generated.ErrorCodes.NOT_A_WARLORD;
 				break;
 				case 6:
-				d = ElroRia.Hellraiser.Net.Generated.ErrorCodes.CASTLE_IN_CAST_RANGE;
+				error = ElroRia.Hellraiser.Net.Generated.ErrorCodes.CASTLE_IN_CAST_RANGE;
 				break;
 				case 16:
-				d = ElroRia.Hellraiser.Net.Generated.ErrorCodes.NO_BUILDING_QUEUE_SLOT_AVAILABLE;
+				error = ElroRia.Hellraiser.Net.Generated.ErrorCodes.NO_BUILDING_QUEUE_SLOT_AVAILABLE;
 				break;
 				case 17:
-				d = ElroRia.Hellraiser.Net.Generated.ErrorCodes.BUILDING_NOT_FOUND;
+				error = ElroRia.Hellraiser.Net.Generated.ErrorCodes.BUILDING_NOT_FOUND;
 				break;
 				case 18:
-				d = ElroRia.Hellraiser.Net.Generated.ErrorCodes.BUILDING_NOT_IDLE;
+				error = ElroRia.Hellraiser.Net.Generated.ErrorCodes.BUILDING_NOT_IDLE;
 				break;
 				case 19:
-				d = ElroRia.Hellraiser.Net.Generated.ErrorCodes.NO_TRAINING_QUEUE_SLOT_AVAILABLE;
+				error = ElroRia.Hellraiser.Net.Generated.ErrorCodes.NO_TRAINING_QUEUE_SLOT_AVAILABLE;
 				break;
 				case 27:
-				d = ElroRia.Hellraiser.Net.Generated.ErrorCodes.MARCH_THIS_MARCH_DOES_NOT_STATION_MARCH;
+				error = ElroRia.Hellraiser.Net.Generated.ErrorCodes.MARCH_THIS_MARCH_DOES_NOT_STATION_MARCH;
 				break;
 				case 28:
-				d = ElroRia.Hellraiser.Net.Generated.ErrorCodes.MARCH_NOT_APPROVED;
+				error = ElroRia.Hellraiser.Net.Generated.ErrorCodes.MARCH_NOT_APPROVED;
 				break;
 				case 29:
-				d = ElroRia.Hellraiser.Net.Generated.ErrorCodes.MARCH_NOT_COMPLETE;
+				error = ElroRia.Hellraiser.Net.Generated.ErrorCodes.MARCH_NOT_COMPLETE;
 				break;
 				case 7:
-				d = ElroRia.Hellraiser.Net.Generated.ErrorCodes.USERNAME_ALREADY_EXISTS;
+				error = ElroRia.Hellraiser.Net.Generated.ErrorCodes.USERNAME_ALREADY_EXISTS;
 				break;
 				case 8:
-				d = ElroRia.Hellraiser.Net.Generated.ErrorCodes.INVALID_EMAIL_ADDRESS;
+				error = ElroRia.Hellraiser.Net.Generated.ErrorCodes.INVALID_EMAIL_ADDRESS;
 				break;
 				case 9:
-				d = ElroRia.Hellraiser.Net.Generated.ErrorCodes.INVALID_PASSWORD;
+				error = ElroRia.Hellraiser.Net.Generated.ErrorCodes.INVALID_PASSWORD;
 				break;
 				case 10:
-				d = ElroRia.Hellraiser.Net.Generated.ErrorCodes.INVALID_PARAMETERS;
+				error = ElroRia.Hellraiser.Net.Generated.ErrorCodes.INVALID_PARAMETERS;
 				break;
 				case 11:
-				d = ElroRia.Hellraiser.Net.Generated.ErrorCodes.INVALID_GENDER;
+				error = ElroRia.Hellraiser.Net.Generated.ErrorCodes.INVALID_GENDER;
 				break;
 				case 12:
-				d = ElroRia.Hellraiser.Net.Generated.ErrorCodes.CITY_ALREADY_EXISTS;
+				error = ElroRia.Hellraiser.Net.Generated.ErrorCodes.CITY_ALREADY_EXISTS;
 				break;
 				case 13:
-				d = ElroRia.Hellraiser.Net.Generated.ErrorCodes.ALREADY_A_MEMBER;
+				error = ElroRia.Hellraiser.Net.Generated.ErrorCodes.ALREADY_A_MEMBER;
 				break;
 				case 14:
-				d = ElroRia.Hellraiser.Net.Generated.ErrorCodes.ALREADY_DEFENDER;
+				error = ElroRia.Hellraiser.Net.Generated.ErrorCodes.ALREADY_DEFENDER;
 				break;
 				case 15:
-				d = ElroRia.Hellraiser.Net.Generated.ErrorCodes.NOT_A_MEMBER;
+				error = ElroRia.Hellraiser.Net.Generated.ErrorCodes.NOT_A_MEMBER;
 				break;
 				case 20:
-				d = ElroRia.Hellraiser.Net.Generated.ErrorCodes.LORD_NOT_AN_ACTIVE_COMMANDER;
+				error = ElroRia.Hellraiser.Net.Generated.ErrorCodes.LORD_NOT_AN_ACTIVE_COMMANDER;
 				break;
 				case 23:
-				d = ElroRia.Hellraiser.Net.Generated.ErrorCodes.MAX_SLOTS_ALREADY_REACHED;
+				error = ElroRia.Hellraiser.Net.Generated.ErrorCodes.MAX_SLOTS_ALREADY_REACHED;
 				break;
 				case 21:
-				d = ElroRia.Hellraiser.Net.Generated.ErrorCodes.TRAP_ALREADY_DISARMED;
+				error = ElroRia.Hellraiser.Net.Generated.ErrorCodes.TRAP_ALREADY_DISARMED;
 				break;
 				case 22:
-				d = ElroRia.Hellraiser.Net.Generated.ErrorCodes.TRAP_ALREADY_REVEALED;
+				error = ElroRia.Hellraiser.Net.Generated.ErrorCodes.TRAP_ALREADY_REVEALED;
 				break;
 				case 24:
-				d = ElroRia.Hellraiser.Net.Generated.ErrorCodes.CASTLE_IS_HIBERNATING;
+				error = ElroRia.Hellraiser.Net.Generated.ErrorCodes.CASTLE_IS_HIBERNATING;
 				break;
 				case 25:
-				d = ElroRia.Hellraiser.Net.Generated.ErrorCodes.PLAYER_IS_BLOCKED;
+				error = ElroRia.Hellraiser.Net.Generated.ErrorCodes.PLAYER_IS_BLOCKED;
 				break;
 				case 26:
-				d = ElroRia.Hellraiser.Net.Generated.ErrorCodes.EVENT_ALREADY_ACCOMPLISHED;
+				error = ElroRia.Hellraiser.Net.Generated.ErrorCodes.EVENT_ALREADY_ACCOMPLISHED;
 				break;
 				case 30:
-				d = ElroRia.Hellraiser.Net.Generated.ErrorCodes.STORE_ITEM_IS_NOT_TECH;
+				error = ElroRia.Hellraiser.Net.Generated.ErrorCodes.STORE_ITEM_IS_NOT_TECH;
 				break;
 				case 31:
-				d = ElroRia.Hellraiser.Net.Generated.ErrorCodes.STORE_ALREADY_HAVE_TECH;
+				error = ElroRia.Hellraiser.Net.Generated.ErrorCodes.STORE_ALREADY_HAVE_TECH;
 				break;
 				case 32:
-				d = ElroRia.Hellraiser.Net.Generated.ErrorCodes.STORE_TOO_EARLY_OR_TIER_LOCKED;
+				error = ElroRia.Hellraiser.Net.Generated.ErrorCodes.STORE_TOO_EARLY_OR_TIER_LOCKED;
 				break;
 				case 33:
-				d = ElroRia.Hellraiser.Net.Generated.ErrorCodes.MAX_SEASONAL_PACK_PURCHASES;
+				error = ElroRia.Hellraiser.Net.Generated.ErrorCodes.MAX_SEASONAL_PACK_PURCHASES;
 				break;
 				case 34:
-				d = ElroRia.Hellraiser.Net.Generated.ErrorCodes.INVALID_PRICE_DOUBLECHECK;
+				error = ElroRia.Hellraiser.Net.Generated.ErrorCodes.INVALID_PRICE_DOUBLECHECK;
 				break;
 				case 35:
-				d = ElroRia.Hellraiser.Net.Generated.ErrorCodes.RESOURCE_DEPOT_FULL;
+				error = ElroRia.Hellraiser.Net.Generated.ErrorCodes.RESOURCE_DEPOT_FULL;
 				break;
 				case 36:
-				d = ElroRia.Hellraiser.Net.Generated.ErrorCodes.EXCEEDED_MAX_POWER_PY_SERVER;
+				error = ElroRia.Hellraiser.Net.Generated.ErrorCodes.EXCEEDED_MAX_POWER_PY_SERVER;
 				break;
 				case 37:
-				d = ElroRia.Hellraiser.Net.Generated.ErrorCodes.EXCEEDED_MAX_POWER_FOR_RANK;
+				error = ElroRia.Hellraiser.Net.Generated.ErrorCodes.EXCEEDED_MAX_POWER_FOR_RANK;
 				break;
 				case 38:
-				d = ElroRia.Hellraiser.Net.Generated.ErrorCodes.INVALID_TARGET_LOCATION;
+				error = ElroRia.Hellraiser.Net.Generated.ErrorCodes.INVALID_TARGET_LOCATION;
 				break;
 				case 39:
-				d = ElroRia.Hellraiser.Net.Generated.ErrorCodes.NOT_ENOUGH_ITEMS;
+				error = ElroRia.Hellraiser.Net.Generated.ErrorCodes.NOT_ENOUGH_ITEMS;
 				break;
 				case 40:
-				d = ElroRia.Hellraiser.Net.Generated.ErrorCodes.BOOST_ALREADY_ACTIVE;
+				error = ElroRia.Hellraiser.Net.Generated.ErrorCodes.BOOST_ALREADY_ACTIVE;
 				break;
 				case 41:
-				d = ElroRia.Hellraiser.Net.Generated.ErrorCodes.MONSTER_HEAVILY_GUARDED;
+				error = ElroRia.Hellraiser.Net.Generated.ErrorCodes.MONSTER_HEAVILY_GUARDED;
 				break;
 				case 42:
-				d = ElroRia.Hellraiser.Net.Generated.ErrorCodes.DIVIDED_BUT_NOT_NEEDED;
+				error = ElroRia.Hellraiser.Net.Generated.ErrorCodes.DIVIDED_BUT_NOT_NEEDED;
 				break;
 				case 43:
-				d = ElroRia.Hellraiser.Net.Generated.ErrorCodes.INSUFFICENT_FUNDS;
+				error = ElroRia.Hellraiser.Net.Generated.ErrorCodes.INSUFFICENT_FUNDS;
 				break;
 				case 44:
-				d = ElroRia.Hellraiser.Net.Generated.ErrorCodes.NO_SAVED_CITIES;
+				error = ElroRia.Hellraiser.Net.Generated.ErrorCodes.NO_SAVED_CITIES;
 				break;
 				case 45:
-				d = ElroRia.Hellraiser.Net.Generated.ErrorCodes.WRONG_FRAMEWORK;
+				error = ElroRia.Hellraiser.Net.Generated.ErrorCodes.WRONG_FRAMEWORK;
 				break;
 				case 46:
-				d = ElroRia.Hellraiser.Net.Generated.ErrorCodes.DUPLICATE_RECEIPT;
+				error = ElroRia.Hellraiser.Net.Generated.ErrorCodes.DUPLICATE_RECEIPT;
 				break;
 				case 47:
-				d = ElroRia.Hellraiser.Net.Generated.ErrorCodes.INVALID_RECEIPT_47;
+				error = ElroRia.Hellraiser.Net.Generated.ErrorCodes.INVALID_RECEIPT_47;
 				break;
 				case 48:
-				d = ElroRia.Hellraiser.Net.Generated.ErrorCodes.INVALID_ITEM_48;
+				error = ElroRia.Hellraiser.Net.Generated.ErrorCodes.INVALID_ITEM_48;
 				break;
 				case 49:
-				d = ElroRia.Hellraiser.Net.Generated.ErrorCodes.INVALID_AMOUNT;
+				error = ElroRia.Hellraiser.Net.Generated.ErrorCodes.INVALID_AMOUNT;
 				break;
 				case 50:
-				d = ElroRia.Hellraiser.Net.Generated.ErrorCodes.INVALID_ITEM_IN_LOOT_TABLE;
+				error = ElroRia.Hellraiser.Net.Generated.ErrorCodes.INVALID_ITEM_IN_LOOT_TABLE;
 				break;
 				case 51:
-				d = ElroRia.Hellraiser.Net.Generated.ErrorCodes.INVALID_ITEM_COUNT;
+				error = ElroRia.Hellraiser.Net.Generated.ErrorCodes.INVALID_ITEM_COUNT;
 				break;
 				case 52:
-				d = ElroRia.Hellraiser.Net.Generated.ErrorCodes.DUPLICATE_CAVE_PERK_ID;
+				error = ElroRia.Hellraiser.Net.Generated.ErrorCodes.DUPLICATE_CAVE_PERK_ID;
 				break;
 				case 53:
-				d = ElroRia.Hellraiser.Net.Generated.ErrorCodes.RELIC_ALREADY_OWNED;
+				error = ElroRia.Hellraiser.Net.Generated.ErrorCodes.RELIC_ALREADY_OWNED;
 				break;
 				case 54:
-				d = ElroRia.Hellraiser.Net.Generated.ErrorCodes.RELIC_ALREADY_ACTIVATED;
+				error = ElroRia.Hellraiser.Net.Generated.ErrorCodes.RELIC_ALREADY_ACTIVATED;
 				break;
 				case 55:
-				d = ElroRia.Hellraiser.Net.Generated.ErrorCodes.PIECE_OF_RELIC_DOES_NOT_EXIST;
+				error = ElroRia.Hellraiser.Net.Generated.ErrorCodes.PIECE_OF_RELIC_DOES_NOT_EXIST;
 				break;
 				case 56:
-				d = ElroRia.Hellraiser.Net.Generated.ErrorCodes.NOT_ENOUGH_PIECES_OF_RELIC;
+				error = ElroRia.Hellraiser.Net.Generated.ErrorCodes.NOT_ENOUGH_PIECES_OF_RELIC;
 				break;
 				case 57:
-				d = ElroRia.Hellraiser.Net.Generated.ErrorCodes.RELIC_IS_NOT_ACTIVATED_YET;
+				error = ElroRia.Hellraiser.Net.Generated.ErrorCodes.RELIC_IS_NOT_ACTIVATED_YET;
 				break;
 				case 58:
-				d = ElroRia.Hellraiser.Net.Generated.ErrorCodes.INVALID_MSGPACK_OBJECT;
+				error = ElroRia.Hellraiser.Net.Generated.ErrorCodes.INVALID_MSGPACK_OBJECT;
 				break;
 				case 59:
-				d = ElroRia.Hellraiser.Net.Generated.ErrorCodes.CHEATING_DETECTED;
+				error = ElroRia.Hellraiser.Net.Generated.ErrorCodes.CHEATING_DETECTED;
 				break;
 				// A wire number outside this table throws instead of being stored as a raw cast
 				// value, so an unknown code from a newer peer fails the whole read.
 				default:
 				reader.ThrowEnumException(typeof(ElroRia.Hellraiser.Net.Generated.ErrorCodes), e);
 				break;}
-			obj.error = d;
+			obj.error = error;
 			continue;}
 			// Any other field number is stored as extension data on the instance instead of being
 			// dropped.
@@ -485,8 +485,8 @@ private static ElroRia.Hellraiser.Net.Generated.AccountData Read(ElroRia.Hellrai
 				obj = j;}{
 			// A duplicated field 1 overwrites the earlier value, so the last occurrence on the
 			// wire wins.
-			int d = reader.ReadInt32();
-			obj.playerId = d;
+			int playerId = reader.ReadInt32();
+			obj.playerId = playerId;
 			continue;}
 			case 2:
 			if(((object)(obj)) == null){
@@ -501,45 +501,45 @@ private static ElroRia.Hellraiser.Net.Generated.AccountData Read(ElroRia.Hellrai
 			ProtoBuf.SubItemToken e = ProtoBuf.ProtoReader.StartSubItem(reader);
 			ElroRia.Hellraiser.Net.Generated.UUID m = Read(l, reader);
 			ProtoBuf.ProtoReader.EndSubItem(e, reader);
-			ElroRia.Hellraiser.Net.Generated.UUID f = m;
-			if(f != null){
-				obj.accountId = f;}
+			ElroRia.Hellraiser.Net.Generated.UUID accountId = m;
+			if(accountId != null){
+				obj.accountId = accountId;}
 			continue;}
 			case 3:
 			if(((object)(obj)) == null){
 				ElroRia.Hellraiser.Net.Generated.AccountData n = new ElroRia.Hellraiser.Net.Generated.AccountData();
 				ProtoBuf.ProtoReader.NoteObject((object)n, reader);
 				obj = n;}{
-			string g = reader.ReadString();
+			string mail = reader.ReadString();
 			// A null string leaves the current value unchanged instead of clearing it.
-			if(g != null){
-				obj.mail = g;}
+			if(mail != null){
+				obj.mail = mail;}
 			continue;}
 			case 4:
 			if(((object)(obj)) == null){
 				ElroRia.Hellraiser.Net.Generated.AccountData o = new ElroRia.Hellraiser.Net.Generated.AccountData();
 				ProtoBuf.ProtoReader.NoteObject((object)o, reader);
 				obj = o;}{
-			string g = reader.ReadString();
-			if(g != null){
-				obj.name = g;}
+			string name = reader.ReadString();
+			if(name != null){
+				obj.name = name;}
 			continue;}
 			case 5:
 			if(((object)(obj)) == null){
 				ElroRia.Hellraiser.Net.Generated.AccountData p = new ElroRia.Hellraiser.Net.Generated.AccountData();
 				ProtoBuf.ProtoReader.NoteObject((object)p, reader);
 				obj = p;}{
-			string g = reader.ReadString();
-			if(g != null){
-				obj.password = g;}
+			string password = reader.ReadString();
+			if(password != null){
+				obj.password = password;}
 			continue;}
 			case 6:
 			if(((object)(obj)) == null){
 				ElroRia.Hellraiser.Net.Generated.AccountData q = new ElroRia.Hellraiser.Net.Generated.AccountData();
 				ProtoBuf.ProtoReader.NoteObject((object)q, reader);
 				obj = q;}{
-			long h = reader.ReadInt64();
-			obj.accountHash = h;
+			long accountHash = reader.ReadInt64();
+			obj.accountHash = accountHash;
 			continue;}
 			case 7:
 			if(((object)(obj)) == null){
